@@ -1,0 +1,237 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using JALRONOR.Common.Geometry;
+using JALRONOR.DBOCC;
+using JALRONOR.DBClass.IFCs;
+
+public partial class A60: UserControl
+{
+    private Container components;
+
+    /// <summary>
+    /// InitializeView runs inside the same guard, so a failure there also disposes the half-built
+    /// control.
+    /// </summary>
+    public A60()
+    {
+        bool flag = false;
+        try
+        {
+            this.InitializeComponent();
+            this.InitializeView();
+            flag = true;
+        }
+        finally
+        {
+            if (!flag)
+            {
+                base.Dispose(true);
+            }
+        }
+    }
+
+    private void InitializeComponent()
+    {
+        base.AutoScaleMode = AutoScaleMode.Font;
+    }
+
+    /// <summary>
+    /// B and A run only while Module1.lf is null, B first.
+    /// </summary>
+    public unsafe void InitializeView()
+    {
+        if (Module1.lf == null)
+        {
+            this.B();
+            this.A();
+        }
+    }
+
+    private unsafe sbyte* BuildStoreyKey(string prefix, int storey)
+    {
+        // Prefix "d" and storey 2 give "d|storey:2".
+        string key = prefix + "|storey:" + storey.ToString();
+        return this.A(key);
+    }
+
+    private unsafe sbyte* BuildKindKey(string prefix, int storey, IfcSharedBldgElementsExtension.ElementKind kind)
+    {
+        // The kind part is the enum member name, so renaming a member changes the key.
+        string key = prefix + "|storey:" + storey.ToString() + "|kind:" + kind.ToString();
+        return this.A(key);
+    }
+
+    private unsafe sbyte* BuildElementKey(string prefix, int storey, int elementKey)
+    {
+        string key = prefix + "|storey:" + storey.ToString() + "|key:" + elementKey.ToString();
+        return this.A(key);
+    }
+
+    /// <summary>
+    /// Points are raised by height along z and packed as three floats each, 12 bytes per point. The
+    /// buffer is freed right after it is handed to the node at offset 48.
+    /// </summary>
+    unsafe private void BuildCircle(POINT center, double radius, double height, B4Q* b4q_0, BK5* bk5_0)
+    {
+        List<POINT> pts = new Circle(center, radius).A(20, 0.0);
+        int count = pts.Count;
+        float* ptr = (float*)Module1.B((uint)((4 + 8) * count));
+        for (int i = 0; i < count; i++)
+        {
+            var pt = pts[i];
+            ptr[i * 3] = (float)pt.E();
+            ptr[i * 3 + 1] = (float)pt.D();
+            ptr[i * 3 + 2] = (float)(pt.F() + height);
+        }
+
+        Module1.A((DSV*)((byte*)b4q_0 + 48), 0, count, (AGC*)ptr);
+        Module1.rb((void*)ptr);
+
+        // Each segment takes three ints: two consecutive point indexes followed by -1. For 21
+        // points this gives 60 ints, or 20 segments.
+        int num2 = count * 3 - 3;
+        int* array = (int*)Module1.B((uint)(num2 * 4));
+        int num3 = 0;
+        for (int i = 0; i < num2; i += 3)
+        {
+            array[i] = num3;
+            int num4 = num3 + 1;
+            array[i + 1] = num4;
+            array[i + 2] = -1;
+            num3 = num4;
+        }
+        Module1.A((ATY*)((byte*)bk5_0 + 72), 0, num2, array);
+        Module1.rb((void*)array);
+    }
+
+    /// <summary>
+    /// Same layout as BuildCircle, with the points taken from the curve.
+    /// </summary>
+    unsafe private void BuildCurve(JALRONOR.Common.Geometry.Curve curve_0, double double_0, B4Q* b4q_0, BK5* bk5_0)
+    {
+        List<JALRONOR.Common.Geometry.POINT> pts = curve_0.A(20, 0.0);
+        int count = pts.Count;
+        float* ptr = (float*)Module1.B((uint)((4 + 8) * count));
+        for(int i = 0; i < count; i++)
+        {
+            var pt = pts[i];
+            ptr[i * 3] = (float)pt.E();
+            ptr[i * 3 + 1] = (float)pt.D();
+            ptr[i * 3 + 2] = (float)(pt.F() + double_0);
+        }
+
+        Module1.A((DSV*)((byte*)b4q_0 + 48), 0, count, (AGC*)ptr);
+        Module1.rb((void*)ptr);
+
+        int num2 = count * 3 - 3;
+        int* array = (int*)Module1.B((uint)(num2 * 4));
+        int num3 = 0;
+        for (int i = 0; i < num2; i += 3)
+        {
+            array[i] = num3;
+            int num4 = num3 + 1;
+            int num5 = i + 1;
+            array[num5] = num4;
+            int num6 = i + 2;
+            array[num6] = -1;
+            num3 = num4;
+        }
+        Module1.A((ATY*)((byte*)bk5_0 + 72), 0, num2, array);
+        Module1.rb((void*)array);
+    }
+
+    unsafe private void SetMaterialColor(BX3* bx3_0, double double_0, double double_1, double double_2)
+    {
+        // Colour channels from 0 to 255 are scaled to 0 to 1; (255, 128, 0) becomes (1, about
+        // 0.502, 0). The other colours and the 0.5 value are fixed.
+        Module1.A((CSO*)((byte*)bx3_0 + 76), (float)(double_0 / 255.0), (float)(double_1 / 255.0), (float)(double_2 / 255.0));
+        Module1.A((CSO*)((byte*)bx3_0 + 132), 0.1f, 0.1f, 0f);
+        Module1.A((CSO*)((byte*)bx3_0 + 48), 1f, 1f, 1f);
+        Module1.A((CSO*)((byte*)bx3_0 + 104), 0.5f, 0.1f, 0f);
+        Module1.A((CVN*)((byte*)bx3_0 + 160), 0.5f);
+    }
+
+    private unsafe sbyte* BuildDetailKey(string prefix, int detail)
+    {
+        // Prefix "d" and detail 7 give "d|detail:7".
+        string key = prefix + "|detail:" + detail.ToString();
+        return this.A(key);
+    }
+
+    public int GetCount()
+    {
+        return 0;
+    }
+
+    unsafe public void SetKindVisible(int i, IfcSharedBldgElementsExtension.ElementKind elementKind, [MarshalAs(UnmanagedType.U1)] bool flag)
+    {
+        // Does nothing until Module1.lf is set. The key buffer is freed with Module1.C once it has
+        // been used.
+        if (Module1.lf != null)
+        {
+            sbyte* topKey = this.BuildKindKey("d", i, elementKind);
+            this.A(topKey, flag);
+            Module1.C((void*)topKey);
+        }
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public bool AddShape(int index, TJ_TopoDS_Shape shape)
+    {
+        // Plain shapes are added in white with flags 0.
+        Color white = Color.White;
+        return this.B(index, shape, white, 0);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public bool AddColoredShape(int index, TJ_TopoDS_Shape shape, System.ValueType color, int flags)
+    {
+        return false;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public bool TryAddShape(int index, TJ_TopoDS_Shape shape)
+    {
+        Color white = Color.White;
+        return this.AddColoredShape(index, shape, white, 0);
+    }
+
+    public void AddKeys(List<int> keys)
+    {
+        keys.Add(Module1.ku);
+    }
+
+    public void SetColor(int index, System.ValueType color)
+    {
+    }
+
+    public System.ValueType GetColor(int index)
+    {
+        return Color.White;
+    }
+
+    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+        if (disposing)
+        {
+            try
+            {
+                // D runs before the base control is disposed, and the base disposal still runs if
+                // D throws.
+                this.D();
+            }
+            finally
+            {
+                base.Dispose(true);
+            }
+        }
+        else
+        {
+            base.Dispose(false);
+        }
+    }
+}
