@@ -370,7 +370,7 @@ namespace MyInputBox
     [TypeLibType(((short)(34)))]
     [ClassInterface(((short)(0)))]
     [ComImport()]
-    public class InputEditBoxClass : IInputEditBox, InputEditBox, IInputEditBoxEvents_Event
+    public partial class InputEditBoxClass : IInputEditBox, InputEditBox, IInputEditBoxEvents_Event
     {
         
         /// <summary>

@@ -1,0 +1,20 @@
+using System;
+using System.Linq;
+
+// The example program: one sub-command per library, each in its own *Command.cs file.
+internal static class Program
+{
+    [STAThread]
+    private static int Main(string[] args)
+    {
+        string command = args.Length > 0 ? args[0] : "";
+        string[] rest = args.Skip(1).ToArray();
+        switch (command)
+        {
+            case "inputbox": return InputBoxCommand.Run(rest);
+            default:
+                Console.Error.WriteLine("usage: Example.exe <sub-command> [arguments]; sub-commands: inputbox");
+                return 2;
+        }
+    }
+}
