@@ -12,8 +12,10 @@ internal static class Program
         switch (command)
         {
             case "inputbox": return InputBoxCommand.Run(rest);
+            case "chatform": return ChatFormCommand.Run(rest);
+            case "messageview": return MessageViewCommand.Run(rest);
             default:
-                Console.Error.WriteLine("usage: Example.exe <sub-command> [arguments]; sub-commands: inputbox");
+                Console.Error.WriteLine("usage: Example.exe <sub-command> [arguments]; sub-commands: inputbox, chatform, messageview, shapes, view");
                 return 2;
         }
     }

@@ -1,0 +1,80 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using AxTalbeTec;
+using Stubs.ChatForm;
+using TalbeTec;
+using Xunit;
+
+public class ChatFormTests
+{
+    [Fact]
+    public void J3_ProviderDeliversComEvents()
+    {
+        var control = new ChatFormControl();
+        var events = ComHost.CreateEventProvider<IActiveOICQFormXEvents_Event>(control);
+        var got = new List<string>();
+        events.OnSendedMessage += m => got.Add("sended " + ((ChatMessage)m).Receiver + " " + ((ChatMessage)m).Text);
+        events.OnReceivedMessage += m => got.Add("received " + ((ChatMessage)m).Sender + " " + ((ChatMessage)m).Text);
+
+        control.SendMessageByLoginName("bob", "Arial", "hi");
+        control.ReceiveMessage("carol", "Arial", "hello");
+
+        Assert.Equal(new[] { "sended bob hi", "received carol hello" }, got);
+    }
+
+    [Fact]
+    public void J4_WrapperReachesControlAndRaisesNetEvents()
+    {
+        var control = new ChatFormControl();
+        var form = new AxActiveOICQFormX();
+        ComHost.Attach(form, control, typeof(IActiveOICQFormXEvents));
+        var got = new List<string>();
+        form.OnLoginResult += (s, e) => got.Add("login " + e.loginResultType + " " + e.resultMessage);
+        form.OnSendedMessage += (s, e) => got.Add("sended " + ((ChatMessage)e.lorroNiaMessage).Sender + " " + ((ChatMessage)e.lorroNiaMessage).Receiver + " " + ((ChatMessage)e.lorroNiaMessage).Text);
+
+        form.RemoteAddress = "chat.example.org";
+        form.CtlVisible = false;
+        form.Login("alice", "secret", default(TLorroNiaLoginState), "", false);
+        control.LoginResult(true, 3, "ok");
+        form.SendMessageByLoginName("bob", "Arial", "hi");
+
+        Assert.Equal("chat.example.org", form.RemoteAddress);
+        Assert.Equal("chat.example.org", control.RemoteAddress);
+        Assert.False(control.Visible);
+        Assert.True(form.Logined);
+        Assert.Equal(new[] { "login 3 ok", "sended alice bob hi" }, got);
+    }
+
+    [Fact]
+    public void Wrapper_WithNoControlAttachedThrows_ButEnabledFallsBackToTheHost()
+    {
+        var form = new AxActiveOICQFormX();
+
+        Assert.Throws<AxHost.InvalidActiveXStateException>(() => form.RemoteAddress);
+        Assert.Throws<AxHost.InvalidActiveXStateException>(() => form.RemotePort = 1);
+        Assert.Throws<AxHost.InvalidActiveXStateException>(() => form.SendMessageByLoginName("bob", "", "hi"));
+        form.Enabled = false;
+        Assert.False(form.Enabled);
+    }
+
+    [Fact]
+    public void Provider_RemovedHandlerNoLongerFires_AndRemovingAnUnknownHandlerChangesNothing()
+    {
+        var control = new ChatFormControl();
+        var events = ComHost.CreateEventProvider<IActiveOICQFormXEvents_Event>(control);
+        int sent = 0, received = 0;
+        TalbeTec.IActiveOICQFormXEvents_OnSendedMessageEventHandler onSent = m => sent++;
+        events.OnReceivedMessage += m => received++;
+        events.OnSendedMessage += onSent;
+
+        control.SendMessageByLoginName("bob", "", "1");
+        events.OnSendedMessage -= m => sent++;
+        control.SendMessageByLoginName("bob", "", "2");
+        events.OnSendedMessage -= onSent;
+        control.SendMessageByLoginName("bob", "", "3");
+        control.ReceiveMessage("bob", "", "4");
+
+        Assert.Equal(2, sent);
+        Assert.Equal(1, received);
+    }
+}

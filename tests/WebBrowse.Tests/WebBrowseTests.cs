@@ -1,0 +1,45 @@
+using System.Collections.Generic;
+using AxWebBrowse;
+using Stubs.MessageView;
+using WebBrowse;
+using Xunit;
+
+public class WebBrowseTests
+{
+    [Fact]
+    public void J5_ProviderDeliversComEvents()
+    {
+        var control = new MessageViewControl();
+        var events = ComHost.CreateEventProvider<IMyWebBrowseEvents_Event>(control);
+        var got = new List<string>();
+        events.OnFileAccept += (id, name) => got.Add("accept " + id + " " + name);
+        events.OnDragFileName += name => got.Add("drag " + name);
+        events.OnVideoDecline += id => got.Add("video declined " + id);
+
+        control.AcceptFile("7", "notes.txt");
+        control.DragFileName("photo.png");
+        control.DeclineVideo("8");
+        control.DeclineAudio("9");
+
+        Assert.Equal(new[] { "accept 7 notes.txt", "drag photo.png", "video declined 8" }, got);
+    }
+
+    [Fact]
+    public void J6_WrapperRaisesNetEventsWithItselfAsSender()
+    {
+        var control = new MessageViewControl();
+        var view = new AxMyWebBrowse();
+        ComHost.Attach(view, control, typeof(IMyWebBrowseEvents));
+        var got = new List<string>();
+        view.OnFileAccept += (s, e) => got.Add((s == view) + " accept " + e.aBaseID + " " + e.aFileName);
+        view.OnOpenPath += (s, e) => got.Add((s == view) + " path " + e.aBaseID);
+        view.OnRemoteAccepte += (s, e) => got.Add((s == view) + " remote " + e.aBaseID);
+
+        control.AcceptFile("7", "notes.txt");
+        control.OpenPath("7");
+        control.AcceptRemote("3");
+        control.OpenFile("7");
+
+        Assert.Equal(new[] { "True accept 7 notes.txt", "True path 7", "True remote 3" }, got);
+    }
+}
