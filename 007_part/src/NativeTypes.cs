@@ -4,7 +4,7 @@ using Microsoft.VisualC;
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct A01
 {
@@ -12,7 +12,7 @@ internal struct A01
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct A0W
 {
@@ -20,13 +20,13 @@ internal struct A0W
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct A12
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 20)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -34,7 +34,7 @@ internal struct A12
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct B
 	{
@@ -43,7 +43,7 @@ internal struct A12
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 20)]
 [MiscellaneousBits(64)]
 internal struct A1N
 {
@@ -51,7 +51,7 @@ internal struct A1N
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct A1O
 {
@@ -59,7 +59,7 @@ internal struct A1O
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 16)]
 [MiscellaneousBits(64)]
 internal struct A2
 {
@@ -67,7 +67,7 @@ internal struct A2
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct A2C
 {
@@ -75,7 +75,7 @@ internal struct A2C
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct A2Q
 {
@@ -83,7 +83,7 @@ internal struct A2Q
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct A3F
 {
@@ -91,7 +91,7 @@ internal struct A3F
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct A3J
 {
@@ -107,7 +107,7 @@ internal struct A3S
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct A4D
 {
@@ -115,7 +115,7 @@ internal struct A4D
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct A4P
 {
@@ -123,7 +123,7 @@ internal struct A4P
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct A4T
 {
@@ -131,7 +131,7 @@ internal struct A4T
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct A53
 {
@@ -139,7 +139,7 @@ internal struct A53
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 16)]
 [MiscellaneousBits(64)]
 internal struct A5H
 {
@@ -147,13 +147,13 @@ internal struct A5H
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 12)]
 [MiscellaneousBits(64)]
 internal struct A62
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -161,7 +161,7 @@ internal struct A62
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct B
 	{
@@ -169,7 +169,7 @@ internal struct A62
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct D
 	{
@@ -178,7 +178,7 @@ internal struct A62
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct A6N
 {
@@ -186,7 +186,7 @@ internal struct A6N
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct A6T
 {
@@ -194,7 +194,7 @@ internal struct A6T
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 128)]
 [MiscellaneousBits(64)]
 internal struct A7S
 {
@@ -202,7 +202,7 @@ internal struct A7S
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct A7W
 {
@@ -210,7 +210,7 @@ internal struct A7W
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct A7Y
 {
@@ -218,7 +218,7 @@ internal struct A7Y
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct A80
 {
@@ -226,7 +226,7 @@ internal struct A80
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 12)]
 [MiscellaneousBits(64)]
 internal struct A8Z
 {
@@ -234,7 +234,7 @@ internal struct A8Z
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct A9C
 {
@@ -242,7 +242,7 @@ internal struct A9C
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct A9S
 {
@@ -250,7 +250,7 @@ internal struct A9S
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct A9V
 {
@@ -258,7 +258,7 @@ internal struct A9V
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AAE
 {
@@ -266,7 +266,7 @@ internal struct AAE
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AB7
 {
@@ -274,7 +274,7 @@ internal struct AB7
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AC5
 {
@@ -282,7 +282,7 @@ internal struct AC5
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct ACF
 {
@@ -290,7 +290,7 @@ internal struct ACF
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct ADJ
 {
@@ -298,7 +298,7 @@ internal struct ADJ
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct ADZ
 {
@@ -306,7 +306,7 @@ internal struct ADZ
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AEM
 {
@@ -314,7 +314,7 @@ internal struct AEM
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AEQ
 {
@@ -322,7 +322,7 @@ internal struct AEQ
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AFD
 {
@@ -330,7 +330,7 @@ internal struct AFD
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 20)]
 [MiscellaneousBits(64)]
 internal struct AFN
 {
@@ -338,13 +338,13 @@ internal struct AFN
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AFV
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct B
 	{
@@ -352,7 +352,7 @@ internal struct AFV
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct C
 	{
@@ -360,7 +360,7 @@ internal struct AFV
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct D
 	{
@@ -369,7 +369,7 @@ internal struct AFV
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AFW
 {
@@ -377,13 +377,13 @@ internal struct AFW
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AFX
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -392,7 +392,7 @@ internal struct AFX
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AGH
 {
@@ -400,7 +400,7 @@ internal struct AGH
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AH3
 {
@@ -408,7 +408,7 @@ internal struct AH3
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AH7
 {
@@ -416,7 +416,7 @@ internal struct AH7
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AHH
 {
@@ -424,7 +424,7 @@ internal struct AHH
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct AHL
 {
@@ -432,7 +432,7 @@ internal struct AHL
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AK0
 {
@@ -446,7 +446,7 @@ internal struct AKO
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct B
 	{
@@ -454,7 +454,7 @@ internal struct AKO
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct C
 	{
@@ -462,7 +462,7 @@ internal struct AKO
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct D
 	{
@@ -470,7 +470,7 @@ internal struct AKO
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct E
 	{
@@ -478,7 +478,7 @@ internal struct AKO
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct G
 	{
@@ -487,7 +487,7 @@ internal struct AKO
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AlgebraicKernel
 {
@@ -495,7 +495,7 @@ internal struct AlgebraicKernel
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct AlgebraicReal
 {
@@ -503,7 +503,7 @@ internal struct AlgebraicReal
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct ALO
 {
@@ -511,7 +511,7 @@ internal struct ALO
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct ALT
 {
@@ -519,7 +519,7 @@ internal struct ALT
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AM0
 {
@@ -527,7 +527,7 @@ internal struct AM0
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AM1
 {
@@ -535,7 +535,7 @@ internal struct AM1
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 16)]
 [MiscellaneousBits(64)]
 internal struct AM2
 {
@@ -543,7 +543,7 @@ internal struct AM2
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AML
 {
@@ -551,7 +551,7 @@ internal struct AML
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AMM
 {
@@ -559,13 +559,13 @@ internal struct AMM
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct ANK
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 20)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -573,7 +573,7 @@ internal struct ANK
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct B
 	{
@@ -582,7 +582,7 @@ internal struct ANK
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AOL
 {
@@ -590,7 +590,7 @@ internal struct AOL
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AP2
 {
@@ -604,7 +604,7 @@ internal struct AP4
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -613,7 +613,7 @@ internal struct AP4
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct AQ0
 {
@@ -621,7 +621,7 @@ internal struct AQ0
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 12)]
 [MiscellaneousBits(64)]
 internal struct AQ5
 {
@@ -629,7 +629,7 @@ internal struct AQ5
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct AQE
 {
@@ -637,7 +637,7 @@ internal struct AQE
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AQF
 {
@@ -645,13 +645,13 @@ internal struct AQF
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AQP
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 20)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -660,7 +660,7 @@ internal struct AQP
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AQT
 {
@@ -668,7 +668,7 @@ internal struct AQT
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct AR1
 {
@@ -676,7 +676,7 @@ internal struct AR1
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct ARA
 {
@@ -690,7 +690,7 @@ internal struct ARI
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct B
 	{
@@ -699,7 +699,7 @@ internal struct ARI
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct ARO
 {
@@ -707,7 +707,7 @@ internal struct ARO
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct Arrangement
 {
@@ -715,7 +715,7 @@ internal struct Arrangement
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct ArrangementHandle
 {
@@ -723,7 +723,7 @@ internal struct ArrangementHandle
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AS4
 {
@@ -731,7 +731,7 @@ internal struct AS4
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 44)]
 [MiscellaneousBits(64)]
 internal struct AS8
 {
@@ -739,13 +739,13 @@ internal struct AS8
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 12)]
 [MiscellaneousBits(64)]
 internal struct ASE
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -753,7 +753,7 @@ internal struct ASE
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct B
 	{
@@ -762,7 +762,7 @@ internal struct ASE
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct ASJ
 {
@@ -770,7 +770,7 @@ internal struct ASJ
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 16)]
 [MiscellaneousBits(64)]
 internal struct ASN
 {
@@ -778,7 +778,7 @@ internal struct ASN
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct ASQ
 {
@@ -792,7 +792,7 @@ internal struct ASW
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -801,13 +801,13 @@ internal struct ASW
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AT5
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -815,7 +815,7 @@ internal struct AT5
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct B
 	{
@@ -824,7 +824,7 @@ internal struct AT5
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AT7
 {
@@ -832,7 +832,7 @@ internal struct AT7
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct ATG
 {
@@ -840,7 +840,7 @@ internal struct ATG
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct ATJ
 {
@@ -848,7 +848,7 @@ internal struct ATJ
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 16)]
 [MiscellaneousBits(64)]
 internal struct ATZ
 {
@@ -856,7 +856,7 @@ internal struct ATZ
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AU5
 {
@@ -864,7 +864,7 @@ internal struct AU5
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AUN
 {
@@ -872,7 +872,7 @@ internal struct AUN
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct AUP
 {
@@ -880,7 +880,7 @@ internal struct AUP
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 16)]
 [MiscellaneousBits(64)]
 internal struct AV0
 {
@@ -888,7 +888,7 @@ internal struct AV0
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct AVD
 {
@@ -896,7 +896,7 @@ internal struct AVD
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AW6
 {
@@ -904,7 +904,7 @@ internal struct AW6
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct AW8
 {
@@ -912,7 +912,7 @@ internal struct AW8
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct AWC
 {
@@ -920,7 +920,7 @@ internal struct AWC
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AXY
 {
@@ -928,7 +928,7 @@ internal struct AXY
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 16)]
 [MiscellaneousBits(64)]
 internal struct AYA
 {
@@ -936,7 +936,7 @@ internal struct AYA
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AZ6
 {
@@ -944,7 +944,7 @@ internal struct AZ6
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AZO
 {
@@ -952,7 +952,7 @@ internal struct AZO
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AZQ
 {
@@ -960,7 +960,7 @@ internal struct AZQ
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct AZZ
 {
@@ -968,7 +968,7 @@ internal struct AZZ
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 40)]
 [MiscellaneousBits(64)]
 internal struct B03
 {
@@ -976,7 +976,7 @@ internal struct B03
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 20)]
 [MiscellaneousBits(64)]
 internal struct B06
 {
@@ -984,7 +984,7 @@ internal struct B06
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct B0D
 {
@@ -992,7 +992,7 @@ internal struct B0D
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 16)]
 [MiscellaneousBits(64)]
 internal struct B0J
 {
@@ -1000,7 +1000,7 @@ internal struct B0J
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct B0Q
 {
@@ -1008,30 +1008,28 @@ internal struct B0Q
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct B22
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 20)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
 	}
 
-	[DebugInfoInPDB]
-	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[MiscellaneousBits(64)]
-	internal struct Bound_type
+	internal enum Bound_type
 	{
+		LOWER_BOUND,
+		UPPER_BOUND
 	}
 }
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct B25
 {
@@ -1039,7 +1037,7 @@ internal struct B25
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct B28
 {
@@ -1055,7 +1053,7 @@ internal struct B29
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct B2D
 {
@@ -1063,13 +1061,13 @@ internal struct B2D
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct B3
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -1078,7 +1076,7 @@ internal struct B3
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct B3D
 {
@@ -1086,7 +1084,7 @@ internal struct B3D
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 16)]
 [MiscellaneousBits(64)]
 internal struct B4O
 {
@@ -1094,7 +1092,7 @@ internal struct B4O
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct B5F
 {
@@ -1102,7 +1100,7 @@ internal struct B5F
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct B5G
 {
@@ -1110,7 +1108,7 @@ internal struct B5G
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct B5O
 {
@@ -1118,7 +1116,7 @@ internal struct B5O
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct B5W
 {
@@ -1126,7 +1124,7 @@ internal struct B5W
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 16)]
 [MiscellaneousBits(64)]
 internal struct B67
 {
@@ -1134,13 +1132,13 @@ internal struct B67
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct B8Y
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -1149,7 +1147,7 @@ internal struct B8Y
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct B9X
 {
@@ -1157,7 +1155,7 @@ internal struct B9X
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BAG
 {
@@ -1165,7 +1163,7 @@ internal struct BAG
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BBH
 {
@@ -1173,7 +1171,7 @@ internal struct BBH
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BBM
 {
@@ -1181,7 +1179,7 @@ internal struct BBM
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BCM
 {
@@ -1189,7 +1187,7 @@ internal struct BCM
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BDN
 {
@@ -1197,7 +1195,7 @@ internal struct BDN
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BE6
 {
@@ -1205,7 +1203,7 @@ internal struct BE6
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct BEQ
 {
@@ -1219,7 +1217,7 @@ internal struct BGB
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 12)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -1228,7 +1226,7 @@ internal struct BGB
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BGD
 {
@@ -1236,7 +1234,7 @@ internal struct BGD
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BGK
 {
@@ -1252,7 +1250,7 @@ internal struct BHV
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BI7
 {
@@ -1260,7 +1258,7 @@ internal struct BI7
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BIL
 {
@@ -1276,7 +1274,7 @@ internal struct BIN
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 12)]
 [MiscellaneousBits(64)]
 internal struct BitIterator
 {
@@ -1284,7 +1282,7 @@ internal struct BitIterator
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 12)]
 [MiscellaneousBits(64)]
 internal struct BitReference
 {
@@ -1292,7 +1290,7 @@ internal struct BitReference
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BitReverseIterator
 {
@@ -1300,7 +1298,7 @@ internal struct BitReverseIterator
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 12)]
 [MiscellaneousBits(64)]
 internal struct BitVectorStorage
 {
@@ -1308,7 +1306,7 @@ internal struct BitVectorStorage
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BJJ
 {
@@ -1316,7 +1314,7 @@ internal struct BJJ
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BJK
 {
@@ -1332,7 +1330,7 @@ internal struct BJV
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct BK1
 {
@@ -1340,7 +1338,7 @@ internal struct BK1
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 28)]
 [MiscellaneousBits(64)]
 internal struct BK2
 {
@@ -1348,13 +1346,13 @@ internal struct BK2
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BKL
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -1362,7 +1360,7 @@ internal struct BKL
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct B
 	{
@@ -1371,7 +1369,7 @@ internal struct BKL
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BKR
 {
@@ -1379,7 +1377,7 @@ internal struct BKR
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BKU
 {
@@ -1387,7 +1385,7 @@ internal struct BKU
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BL8
 {
@@ -1395,13 +1393,13 @@ internal struct BL8
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BLM
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -1409,7 +1407,7 @@ internal struct BLM
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct C
 	{
@@ -1417,7 +1415,7 @@ internal struct BLM
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct D
 	{
@@ -1426,13 +1424,13 @@ internal struct BLM
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BLS
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct B
 	{
@@ -1441,7 +1439,7 @@ internal struct BLS
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BM3
 {
@@ -1449,7 +1447,7 @@ internal struct BM3
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BM5
 {
@@ -1457,7 +1455,7 @@ internal struct BM5
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 16)]
 [MiscellaneousBits(64)]
 internal struct BMM
 {
@@ -1465,7 +1463,7 @@ internal struct BMM
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BMV
 {
@@ -1473,7 +1471,7 @@ internal struct BMV
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 28)]
 [MiscellaneousBits(64)]
 internal struct BNU
 {
@@ -1481,7 +1479,7 @@ internal struct BNU
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BO9
 {
@@ -1489,13 +1487,13 @@ internal struct BO9
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BOF
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 48)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -1512,7 +1510,7 @@ internal struct BoundaryTag
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BOW
 {
@@ -1520,7 +1518,7 @@ internal struct BOW
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 24)]
 [MiscellaneousBits(64)]
 internal struct BP2
 {
@@ -1528,7 +1526,7 @@ internal struct BP2
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BPB
 {
@@ -1536,7 +1534,7 @@ internal struct BPB
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BPQ
 {
@@ -1544,7 +1542,7 @@ internal struct BPQ
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BPR
 {
@@ -1552,7 +1550,7 @@ internal struct BPR
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BQA
 {
@@ -1560,13 +1558,13 @@ internal struct BQA
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BR1
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -1575,13 +1573,13 @@ internal struct BR1
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BR5
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -1589,7 +1587,7 @@ internal struct BR5
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct B
 	{
@@ -1597,7 +1595,7 @@ internal struct BR5
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 16)]
 	[MiscellaneousBits(64)]
 	internal struct C
 	{
@@ -1605,7 +1603,7 @@ internal struct BR5
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct E
 	{
@@ -1613,7 +1611,7 @@ internal struct BR5
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct F
 	{
@@ -1621,7 +1619,7 @@ internal struct BR5
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct G
 	{
@@ -1629,7 +1627,7 @@ internal struct BR5
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 36)]
 	[MiscellaneousBits(64)]
 	internal struct H
 	{
@@ -1637,7 +1635,7 @@ internal struct BR5
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct I
 	{
@@ -1645,7 +1643,7 @@ internal struct BR5
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct J
 	{
@@ -1654,7 +1652,7 @@ internal struct BR5
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BR7
 {
@@ -1662,7 +1660,7 @@ internal struct BR7
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct BRK
 {
@@ -1670,7 +1668,7 @@ internal struct BRK
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BRO
 {
@@ -1678,7 +1676,7 @@ internal struct BRO
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 44)]
 [MiscellaneousBits(64)]
 internal struct BS7
 {
@@ -1686,15 +1684,11 @@ internal struct BS7
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 32)]
 [MiscellaneousBits(64)]
 internal struct BS9
 {
-	[DebugInfoInPDB]
-	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[MiscellaneousBits(64)]
-	internal struct Attribute
+	internal enum Attribute
 	{
 	}
 }
@@ -1707,7 +1701,7 @@ internal struct BSV
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -1716,7 +1710,7 @@ internal struct BSV
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BT4
 {
@@ -1732,13 +1726,13 @@ internal struct BTA
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 12)]
 [MiscellaneousBits(64)]
 internal struct BTG
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -1746,7 +1740,7 @@ internal struct BTG
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct B
 	{
@@ -1754,7 +1748,7 @@ internal struct BTG
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct D
 	{
@@ -1763,7 +1757,7 @@ internal struct BTG
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BTP
 {
@@ -1771,13 +1765,13 @@ internal struct BTP
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BUC
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct B
 	{
@@ -1794,7 +1788,7 @@ internal struct BUC
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BUG
 {
@@ -1802,7 +1796,7 @@ internal struct BUG
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 12)]
 [MiscellaneousBits(64)]
 internal struct BUM
 {
@@ -1810,7 +1804,7 @@ internal struct BUM
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BWL
 {
@@ -1818,7 +1812,7 @@ internal struct BWL
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BWY
 {
@@ -1826,7 +1820,7 @@ internal struct BWY
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BX4
 {
@@ -1834,7 +1828,7 @@ internal struct BX4
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BYA
 {
@@ -1842,7 +1836,7 @@ internal struct BYA
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BYI
 {
@@ -1850,7 +1844,7 @@ internal struct BYI
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BYN
 {
@@ -1858,7 +1852,7 @@ internal struct BYN
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BYT
 {
@@ -1866,7 +1860,7 @@ internal struct BYT
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BYZ
 {
@@ -1882,7 +1876,7 @@ internal struct BZ8
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BZQ
 {
@@ -1890,7 +1884,7 @@ internal struct BZQ
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct BZT
 {
@@ -1898,7 +1892,7 @@ internal struct BZT
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct C11
 {
@@ -1906,7 +1900,7 @@ internal struct C11
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct C1I
 {
@@ -1914,7 +1908,7 @@ internal struct C1I
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct C1K
 {
@@ -1922,7 +1916,7 @@ internal struct C1K
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct C2C
 {
@@ -1930,13 +1924,13 @@ internal struct C2C
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 48)]
 [MiscellaneousBits(64)]
 internal struct C2V
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -1944,24 +1938,22 @@ internal struct C2V
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 20)]
 	[MiscellaneousBits(64)]
 	internal struct B
 	{
 	}
 
-	[DebugInfoInPDB]
-	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[MiscellaneousBits(64)]
-	internal struct Bound_type
+	internal enum Bound_type
 	{
+		LOWER_BOUND,
+		UPPER_BOUND
 	}
 }
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct C2X
 {
@@ -1969,7 +1961,7 @@ internal struct C2X
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct C2Y
 {
@@ -1977,7 +1969,7 @@ internal struct C2Y
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 12)]
 [MiscellaneousBits(64)]
 internal struct C2Z
 {
@@ -1985,7 +1977,7 @@ internal struct C2Z
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct C32
 {
@@ -2001,7 +1993,7 @@ internal struct C3G
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct C47
 {
@@ -2009,7 +2001,7 @@ internal struct C47
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct C4U
 {
@@ -2017,7 +2009,7 @@ internal struct C4U
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct C55
 {
@@ -2025,7 +2017,7 @@ internal struct C55
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct C5B
 {
@@ -2033,7 +2025,7 @@ internal struct C5B
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct C5Q
 {
@@ -2041,7 +2033,7 @@ internal struct C5Q
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct C5R
 {
@@ -2049,7 +2041,7 @@ internal struct C5R
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 64)]
 [MiscellaneousBits(64)]
 internal struct C5U
 {
@@ -2057,7 +2049,7 @@ internal struct C5U
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 16)]
 [MiscellaneousBits(64)]
 internal struct C77
 {
@@ -2065,7 +2057,7 @@ internal struct C77
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct C8K
 {
@@ -2073,13 +2065,13 @@ internal struct C8K
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct C8Z
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 20)]
 	[MiscellaneousBits(64)]
 	internal struct B
 	{
@@ -2088,7 +2080,7 @@ internal struct C8Z
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct C9G
 {
@@ -2096,7 +2088,7 @@ internal struct C9G
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CAD
 {
@@ -2104,7 +2096,7 @@ internal struct CAD
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct CAR
 {
@@ -2112,7 +2104,7 @@ internal struct CAR
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CartesianPoint
 {
@@ -2120,7 +2112,7 @@ internal struct CartesianPoint
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CAU
 {
@@ -2136,7 +2128,7 @@ internal struct CBK
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CCA
 {
@@ -2144,7 +2136,7 @@ internal struct CCA
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CCP
 {
@@ -2152,7 +2144,7 @@ internal struct CCP
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CCX
 {
@@ -2160,13 +2152,13 @@ internal struct CCX
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CCZ
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 20)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -2175,13 +2167,13 @@ internal struct CCZ
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CDE
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 20)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -2190,7 +2182,7 @@ internal struct CDE
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 12)]
 [MiscellaneousBits(64)]
 internal struct CDM
 {
@@ -2198,7 +2190,7 @@ internal struct CDM
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CDY
 {
@@ -2206,7 +2198,7 @@ internal struct CDY
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CE4
 {
@@ -2214,7 +2206,7 @@ internal struct CE4
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CEB
 {
@@ -2222,7 +2214,7 @@ internal struct CEB
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CEC
 {
@@ -2230,7 +2222,7 @@ internal struct CEC
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CEK
 {
@@ -2238,7 +2230,7 @@ internal struct CEK
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CEL
 {
@@ -2246,7 +2238,7 @@ internal struct CEL
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 16)]
 [MiscellaneousBits(64)]
 internal struct CFN
 {
@@ -2254,7 +2246,7 @@ internal struct CFN
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct CFQ
 {
@@ -2262,7 +2254,7 @@ internal struct CFQ
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CFW
 {
@@ -2270,7 +2262,7 @@ internal struct CFW
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 16)]
 [MiscellaneousBits(64)]
 internal struct CFX
 {
@@ -2278,7 +2270,7 @@ internal struct CFX
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 44)]
 [MiscellaneousBits(64)]
 internal struct CGH
 {
@@ -2286,7 +2278,7 @@ internal struct CGH
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CGW
 {
@@ -2294,7 +2286,7 @@ internal struct CGW
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 252)]
 [MiscellaneousBits(64)]
 internal struct CH3
 {
@@ -2302,13 +2294,13 @@ internal struct CH3
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CHR
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct B
 	{
@@ -2316,7 +2308,7 @@ internal struct CHR
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct c
 	{
@@ -2325,7 +2317,7 @@ internal struct CHR
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct CIO
 {
@@ -2333,7 +2325,7 @@ internal struct CIO
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CJ6
 {
@@ -2341,13 +2333,13 @@ internal struct CJ6
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CKH
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -2356,7 +2348,7 @@ internal struct CKH
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CKU
 {
@@ -2364,13 +2356,13 @@ internal struct CKU
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CKW
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct D
 	{
@@ -2378,7 +2370,7 @@ internal struct CKW
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct E
 	{
@@ -2386,7 +2378,7 @@ internal struct CKW
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct F
 	{
@@ -2395,7 +2387,7 @@ internal struct CKW
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 12)]
 [MiscellaneousBits(64)]
 internal struct CLB
 {
@@ -2403,7 +2395,7 @@ internal struct CLB
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CLC
 {
@@ -2411,7 +2403,7 @@ internal struct CLC
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CLR
 {
@@ -2419,7 +2411,7 @@ internal struct CLR
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CM5
 {
@@ -2427,7 +2419,7 @@ internal struct CM5
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CNA
 {
@@ -2435,7 +2427,7 @@ internal struct CNA
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 20)]
 [MiscellaneousBits(64)]
 internal struct CNG
 {
@@ -2443,7 +2435,7 @@ internal struct CNG
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CNI
 {
@@ -2451,7 +2443,7 @@ internal struct CNI
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 12)]
 [MiscellaneousBits(64)]
 internal struct CNR
 {
@@ -2459,13 +2451,13 @@ internal struct CNR
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CO6
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 20)]
 	[MiscellaneousBits(64)]
 	internal struct B
 	{
@@ -2474,7 +2466,7 @@ internal struct CO6
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CompareX
 {
@@ -2482,7 +2474,7 @@ internal struct CompareX
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CompareXProvider
 {
@@ -2490,7 +2482,7 @@ internal struct CompareXProvider
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CompareXTraits
 {
@@ -2498,7 +2490,7 @@ internal struct CompareXTraits
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CompareY
 {
@@ -2506,7 +2498,7 @@ internal struct CompareY
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CompareYTraits
 {
@@ -2514,7 +2506,7 @@ internal struct CompareYTraits
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct ConstructX
 {
@@ -2522,7 +2514,7 @@ internal struct ConstructX
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct ConstructY
 {
@@ -2530,7 +2522,7 @@ internal struct ConstructY
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CoordinateKernel
 {
@@ -2538,7 +2530,7 @@ internal struct CoordinateKernel
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct COP
 {
@@ -2554,7 +2546,7 @@ internal struct CopyTag
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CPO
 {
@@ -2562,7 +2554,7 @@ internal struct CPO
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CPQ
 {
@@ -2570,7 +2562,7 @@ internal struct CPQ
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct CPW
 {
@@ -2578,7 +2570,7 @@ internal struct CPW
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 12)]
 [MiscellaneousBits(64)]
 internal struct CQM
 {
@@ -2586,7 +2578,7 @@ internal struct CQM
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 16)]
 [MiscellaneousBits(64)]
 internal struct CQO
 {
@@ -2594,7 +2586,7 @@ internal struct CQO
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CQS
 {
@@ -2602,7 +2594,7 @@ internal struct CQS
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CRR
 {
@@ -2610,7 +2602,7 @@ internal struct CRR
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CRT
 {
@@ -2618,7 +2610,7 @@ internal struct CRT
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CS
 {
@@ -2626,7 +2618,7 @@ internal struct CS
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CS7
 {
@@ -2634,7 +2626,7 @@ internal struct CS7
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CSM
 {
@@ -2650,7 +2642,7 @@ internal struct CSU
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CT4
 {
@@ -2658,7 +2650,7 @@ internal struct CT4
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct CTL
 {
@@ -2666,7 +2658,7 @@ internal struct CTL
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CTR
 {
@@ -2674,7 +2666,7 @@ internal struct CTR
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CurveAllocator
 {
@@ -2682,7 +2674,7 @@ internal struct CurveAllocator
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CurveAllocatorProxy
 {
@@ -2696,7 +2688,7 @@ internal struct CurveComparer
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct Context
 	{
@@ -2705,13 +2697,13 @@ internal struct CurveComparer
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CurveSet
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 20)]
 	[MiscellaneousBits(64)]
 	internal struct Node
 	{
@@ -2720,13 +2712,13 @@ internal struct CurveSet
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CurveTraits
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct CompareYAtX
 	{
@@ -2734,7 +2726,7 @@ internal struct CurveTraits
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct Curve
 	{
@@ -2742,7 +2734,7 @@ internal struct CurveTraits
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct Point
 	{
@@ -2751,13 +2743,13 @@ internal struct CurveTraits
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CurveTraitsAdapter
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct Functor
 	{
@@ -2766,7 +2758,7 @@ internal struct CurveTraitsAdapter
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CurveTraitsBase
 {
@@ -2774,7 +2766,7 @@ internal struct CurveTraitsBase
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 80)]
 [MiscellaneousBits(64)]
 internal struct CV
 {
@@ -2782,7 +2774,7 @@ internal struct CV
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CW
 {
@@ -2790,7 +2782,7 @@ internal struct CW
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct CXC
 {
@@ -2798,7 +2790,7 @@ internal struct CXC
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct CXF
 {
@@ -2806,7 +2798,7 @@ internal struct CXF
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 32)]
 [MiscellaneousBits(64)]
 internal struct CY3
 {
@@ -2814,7 +2806,7 @@ internal struct CY3
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct CYY
 {
@@ -2822,7 +2814,7 @@ internal struct CYY
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct D3
 {
@@ -2830,13 +2822,13 @@ internal struct D3
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct DA5
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct B
 	{
@@ -2845,7 +2837,7 @@ internal struct DA5
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct DAH
 {
@@ -2859,7 +2851,7 @@ internal struct DAZ
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 12)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -2868,7 +2860,7 @@ internal struct DAZ
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct DB0
 {
@@ -2876,7 +2868,7 @@ internal struct DB0
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct DBM
 {
@@ -2884,7 +2876,7 @@ internal struct DBM
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct DC4
 {
@@ -2892,7 +2884,7 @@ internal struct DC4
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct DC7
 {
@@ -2900,7 +2892,7 @@ internal struct DC7
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct DDH
 {
@@ -2908,13 +2900,13 @@ internal struct DDH
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct DDX
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -2923,7 +2915,7 @@ internal struct DDX
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct DE2
 {
@@ -2931,7 +2923,7 @@ internal struct DE2
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct DEP
 {
@@ -2953,7 +2945,7 @@ internal struct DF3
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -2962,7 +2954,7 @@ internal struct DF3
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct DFB
 {
@@ -2970,7 +2962,7 @@ internal struct DFB
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct DGE
 {
@@ -2978,13 +2970,13 @@ internal struct DGE
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct DGM
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -2993,7 +2985,7 @@ internal struct DGM
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct DGZ
 {
@@ -3001,7 +2993,7 @@ internal struct DGZ
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct DH4
 {
@@ -3009,13 +3001,13 @@ internal struct DH4
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct DI2
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -3023,7 +3015,7 @@ internal struct DI2
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct B
 	{
@@ -3031,7 +3023,7 @@ internal struct DI2
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct C
 	{
@@ -3039,7 +3031,7 @@ internal struct DI2
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct D
 	{
@@ -3048,7 +3040,7 @@ internal struct DI2
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct DJ1
 {
@@ -3056,7 +3048,7 @@ internal struct DJ1
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct DJ2
 {
@@ -3064,7 +3056,7 @@ internal struct DJ2
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 12)]
 [MiscellaneousBits(64)]
 internal struct DJA
 {
@@ -3072,7 +3064,7 @@ internal struct DJA
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct DJE
 {
@@ -3080,7 +3072,7 @@ internal struct DJE
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct DK
 {
@@ -3088,7 +3080,7 @@ internal struct DK
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct DKV
 {
@@ -3096,7 +3088,7 @@ internal struct DKV
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct DLC
 {
@@ -3112,7 +3104,7 @@ internal struct DM2
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct DNF
 {
@@ -3120,7 +3112,7 @@ internal struct DNF
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 16)]
 [MiscellaneousBits(64)]
 internal struct DO
 {
@@ -3128,7 +3120,7 @@ internal struct DO
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct DOA
 {
@@ -3136,7 +3128,7 @@ internal struct DOA
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct DOH
 {
@@ -3144,13 +3136,13 @@ internal struct DOH
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct DOO
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -3159,7 +3151,7 @@ internal struct DOO
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct DOT
 {
@@ -3167,7 +3159,7 @@ internal struct DOT
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct DP1
 {
@@ -3175,7 +3167,7 @@ internal struct DP1
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct DPF
 {
@@ -3189,7 +3181,7 @@ internal struct DPX
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -3198,7 +3190,7 @@ internal struct DPX
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 16)]
 [MiscellaneousBits(64)]
 internal struct DQ
 {
@@ -3206,7 +3198,7 @@ internal struct DQ
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct DQN
 {
@@ -3214,7 +3206,7 @@ internal struct DQN
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct DQO
 {
@@ -3222,7 +3214,7 @@ internal struct DQO
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct DRP
 {
@@ -3230,7 +3222,7 @@ internal struct DRP
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct DT2
 {
@@ -3238,13 +3230,13 @@ internal struct DT2
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct DT6
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -3253,7 +3245,7 @@ internal struct DT6
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct DTT
 {
@@ -3261,7 +3253,7 @@ internal struct DTT
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct DUJ
 {
@@ -3269,7 +3261,7 @@ internal struct DUJ
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct E5
 {
@@ -3277,7 +3269,7 @@ internal struct E5
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct E6
 {
@@ -3285,7 +3277,7 @@ internal struct E6
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct EB
 {
@@ -3293,7 +3285,7 @@ internal struct EB
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct EdgeAllocator
 {
@@ -3301,13 +3293,13 @@ internal struct EdgeAllocator
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct EdgeSet
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 20)]
 	[MiscellaneousBits(64)]
 	internal struct Node
 	{
@@ -3316,7 +3308,7 @@ internal struct EdgeSet
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct EM
 {
@@ -3332,7 +3324,7 @@ internal struct EndpointTag
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct FaceAllocator
 {
@@ -3346,7 +3338,7 @@ internal struct FaceBucket
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct Node
 	{
@@ -3361,7 +3353,7 @@ internal struct FaceIndexSet
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 20)]
 	[MiscellaneousBits(64)]
 	internal struct Node
 	{
@@ -3370,13 +3362,13 @@ internal struct FaceIndexSet
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct FaceList
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct ConstIterator
 	{
@@ -3384,7 +3376,7 @@ internal struct FaceList
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct Iterator
 	{
@@ -3392,7 +3384,7 @@ internal struct FaceList
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct ReverseIterator
 	{
@@ -3401,13 +3393,13 @@ internal struct FaceList
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct FaceSet
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 20)]
 	[MiscellaneousBits(64)]
 	internal struct Node
 	{
@@ -3416,7 +3408,7 @@ internal struct FaceSet
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct FP
 {
@@ -3424,7 +3416,7 @@ internal struct FP
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct FZ
 {
@@ -3432,7 +3424,7 @@ internal struct FZ
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct G
 {
@@ -3440,13 +3432,13 @@ internal struct G
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 12)]
 [MiscellaneousBits(64)]
 internal struct GA
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -3454,7 +3446,7 @@ internal struct GA
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct B
 	{
@@ -3463,7 +3455,7 @@ internal struct GA
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct GJ
 {
@@ -3471,7 +3463,7 @@ internal struct GJ
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct GU
 {
@@ -3479,7 +3471,7 @@ internal struct GU
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct GW
 {
@@ -3487,7 +3479,7 @@ internal struct GW
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct H6
 {
@@ -3495,7 +3487,7 @@ internal struct H6
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct H9
 {
@@ -3503,7 +3495,7 @@ internal struct H9
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct HalfedgeAllocator
 {
@@ -3511,13 +3503,13 @@ internal struct HalfedgeAllocator
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct HalfedgeSet
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 20)]
 	[MiscellaneousBits(64)]
 	internal struct Node
 	{
@@ -3526,7 +3518,7 @@ internal struct HalfedgeSet
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct HH
 {
@@ -3534,7 +3526,7 @@ internal struct HH
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct II
 {
@@ -3542,7 +3534,7 @@ internal struct II
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct IJ
 {
@@ -3550,7 +3542,7 @@ internal struct IJ
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct IntervalPoint
 {
@@ -3558,7 +3550,7 @@ internal struct IntervalPoint
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct IntervalStorage
 {
@@ -3566,7 +3558,7 @@ internal struct IntervalStorage
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct IntervalValue
 {
@@ -3574,7 +3566,7 @@ internal struct IntervalValue
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct KQ
 {
@@ -3582,7 +3574,7 @@ internal struct KQ
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 16)]
 [MiscellaneousBits(64)]
 internal struct L8
 {
@@ -3590,7 +3582,7 @@ internal struct L8
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct LazyExactStorage
 {
@@ -3598,7 +3590,7 @@ internal struct LazyExactStorage
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct LazyExactValue
 {
@@ -3606,7 +3598,7 @@ internal struct LazyExactValue
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct LazyPoint
 {
@@ -3614,7 +3606,7 @@ internal struct LazyPoint
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct LF
 {
@@ -3622,7 +3614,7 @@ internal struct LF
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct LineHandle
 {
@@ -3630,7 +3622,7 @@ internal struct LineHandle
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct LineRep
 {
@@ -3638,7 +3630,7 @@ internal struct LineRep
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct LQ
 {
@@ -3646,7 +3638,7 @@ internal struct LQ
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 16)]
 [MiscellaneousBits(64)]
 internal struct M
 {
@@ -3654,7 +3646,7 @@ internal struct M
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct MI
 {
@@ -3662,7 +3654,7 @@ internal struct MI
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct MN
 {
@@ -3676,7 +3668,7 @@ internal struct Module3
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct L
 	{
@@ -3685,7 +3677,7 @@ internal struct Module3
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct N4
 {
@@ -3693,7 +3685,7 @@ internal struct N4
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct N6
 {
@@ -3701,7 +3693,7 @@ internal struct N6
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct NK
 {
@@ -3709,13 +3701,13 @@ internal struct NK
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 48)]
 [MiscellaneousBits(64)]
 internal struct O7
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -3723,24 +3715,22 @@ internal struct O7
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 20)]
 	[MiscellaneousBits(64)]
 	internal struct B
 	{
 	}
 
-	[DebugInfoInPDB]
-	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[MiscellaneousBits(64)]
-	internal struct Bound_type
+	internal enum Bound_type
 	{
+		LOWER_BOUND,
+		UPPER_BOUND
 	}
 }
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct OF
 {
@@ -3748,7 +3738,7 @@ internal struct OF
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct ON
 {
@@ -3756,7 +3746,7 @@ internal struct ON
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 72)]
 [MiscellaneousBits(64)]
 internal struct P6
 {
@@ -3764,7 +3754,7 @@ internal struct P6
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct PB
 {
@@ -3772,7 +3762,7 @@ internal struct PB
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct PO
 {
@@ -3780,7 +3770,7 @@ internal struct PO
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct PointAllocatorProxy
 {
@@ -3788,7 +3778,7 @@ internal struct PointAllocatorProxy
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct PointHandle
 {
@@ -3796,7 +3786,7 @@ internal struct PointHandle
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct PointRep
 {
@@ -3804,7 +3794,7 @@ internal struct PointRep
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct PointRepHandle
 {
@@ -3812,7 +3802,7 @@ internal struct PointRepHandle
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct PointStorage
 {
@@ -3820,7 +3810,7 @@ internal struct PointStorage
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct PT
 {
@@ -3834,7 +3824,7 @@ internal struct PY
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct A
 	{
@@ -3851,7 +3841,7 @@ internal struct Q5
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct QL
 {
@@ -3859,7 +3849,7 @@ internal struct QL
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct R8
 {
@@ -3867,7 +3857,7 @@ internal struct R8
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 44)]
 [MiscellaneousBits(64)]
 internal struct RationalSegment
 {
@@ -3875,7 +3865,7 @@ internal struct RationalSegment
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct RationalSegmentAllocatorProxy
 {
@@ -3883,7 +3873,7 @@ internal struct RationalSegmentAllocatorProxy
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 44)]
 [MiscellaneousBits(64)]
 internal struct RationalSegmentData
 {
@@ -3891,7 +3881,7 @@ internal struct RationalSegmentData
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct RationalSegmentTraits
 {
@@ -3899,13 +3889,13 @@ internal struct RationalSegmentTraits
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct RationalSegmentTraitsAdapter
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct Functor
 	{
@@ -3914,7 +3904,7 @@ internal struct RationalSegmentTraitsAdapter
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct RootStack
 {
@@ -3922,7 +3912,7 @@ internal struct RootStack
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct RU
 {
@@ -3930,7 +3920,7 @@ internal struct RU
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 12)]
 [MiscellaneousBits(64)]
 internal struct S5
 {
@@ -3946,7 +3936,7 @@ internal struct ScalarTag
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 32)]
 [MiscellaneousBits(64)]
 internal struct Segment
 {
@@ -3954,7 +3944,7 @@ internal struct Segment
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct SegmentAllocatorProxy
 {
@@ -3962,7 +3952,7 @@ internal struct SegmentAllocatorProxy
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 32)]
 [MiscellaneousBits(64)]
 internal struct SegmentData
 {
@@ -3970,7 +3960,7 @@ internal struct SegmentData
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct SegmentHandle
 {
@@ -3978,7 +3968,7 @@ internal struct SegmentHandle
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct SegmentRep
 {
@@ -3986,7 +3976,7 @@ internal struct SegmentRep
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct SegmentTraits
 {
@@ -3994,13 +3984,13 @@ internal struct SegmentTraits
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct SegmentTraitsAdapter
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct Functor
 	{
@@ -4009,7 +3999,7 @@ internal struct SegmentTraitsAdapter
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct SubcurveAllocator
 {
@@ -4023,7 +4013,7 @@ internal struct SubcurveBucket
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct Node
 	{
@@ -4032,13 +4022,13 @@ internal struct SubcurveBucket
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct SubcurveList
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct ConstIterator
 	{
@@ -4046,7 +4036,7 @@ internal struct SubcurveList
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct Iterator
 	{
@@ -4054,7 +4044,7 @@ internal struct SubcurveList
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct Node
 	{
@@ -4062,7 +4052,7 @@ internal struct SubcurveList
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct ReverseIterator
 	{
@@ -4071,13 +4061,13 @@ internal struct SubcurveList
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct SubcurveSet
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 20)]
 	[MiscellaneousBits(64)]
 	internal struct Node
 	{
@@ -4086,7 +4076,7 @@ internal struct SubcurveSet
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct SweepCurve
 {
@@ -4094,7 +4084,7 @@ internal struct SweepCurve
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct SweepEvent
 {
@@ -4102,7 +4092,7 @@ internal struct SweepEvent
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct SweepInitializer
 {
@@ -4110,7 +4100,7 @@ internal struct SweepInitializer
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct SweepQueue
 {
@@ -4118,7 +4108,7 @@ internal struct SweepQueue
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct SweepStatus
 {
@@ -4140,7 +4130,7 @@ internal struct SweepVisitor
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct Event
 	{
@@ -4157,7 +4147,7 @@ internal struct SweepVisitor
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct TrapezoidAllocator
 {
@@ -4171,7 +4161,7 @@ internal struct TrapezoidBucket
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct Node
 	{
@@ -4180,13 +4170,13 @@ internal struct TrapezoidBucket
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct TrapezoidList
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct ConstIterator
 	{
@@ -4194,7 +4184,7 @@ internal struct TrapezoidList
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct Iterator
 	{
@@ -4202,7 +4192,7 @@ internal struct TrapezoidList
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct ReverseIterator
 	{
@@ -4211,13 +4201,13 @@ internal struct TrapezoidList
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct TrapezoidSet
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 20)]
 	[MiscellaneousBits(64)]
 	internal struct Node
 	{
@@ -4226,7 +4216,7 @@ internal struct TrapezoidSet
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct TriangleHandle
 {
@@ -4234,7 +4224,7 @@ internal struct TriangleHandle
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct TriangleRep
 {
@@ -4242,7 +4232,7 @@ internal struct TriangleRep
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct UT
 {
@@ -4250,7 +4240,7 @@ internal struct UT
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 16)]
 [MiscellaneousBits(64)]
 internal struct V
 {
@@ -4258,7 +4248,7 @@ internal struct V
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct V4
 {
@@ -4266,7 +4256,7 @@ internal struct V4
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct ValueConstructor
 {
@@ -4274,7 +4264,7 @@ internal struct ValueConstructor
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct ValueHolder
 {
@@ -4282,7 +4272,7 @@ internal struct ValueHolder
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct ValueSlot
 {
@@ -4290,7 +4280,7 @@ internal struct ValueSlot
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct VertexAllocator
 {
@@ -4304,7 +4294,7 @@ internal struct VertexBucket
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct Node
 	{
@@ -4313,7 +4303,7 @@ internal struct VertexBucket
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct VertexHandle
 {
@@ -4321,13 +4311,13 @@ internal struct VertexHandle
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct VertexList
 {
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct ConstIterator
 	{
@@ -4335,7 +4325,7 @@ internal struct VertexList
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct Iterator
 	{
@@ -4343,7 +4333,7 @@ internal struct VertexList
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 4)]
 	[MiscellaneousBits(64)]
 	internal struct Node
 	{
@@ -4351,7 +4341,7 @@ internal struct VertexList
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[MiscellaneousBits(64)]
 	internal struct ReverseIterator
 	{
@@ -4360,21 +4350,19 @@ internal struct VertexList
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct VertexSet
 {
-	[DebugInfoInPDB]
-	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
-	[MiscellaneousBits(64)]
-	internal struct Bound_type
+	internal enum Bound_type
 	{
+		LOWER_BOUND,
+		UPPER_BOUND
 	}
 
 	[DebugInfoInPDB]
 	[NativeCppClass]
-	[StructLayout(LayoutKind.Sequential, Size = 1)]
+	[StructLayout(LayoutKind.Sequential, Size = 20)]
 	[MiscellaneousBits(64)]
 	internal struct Node
 	{
@@ -4383,7 +4371,7 @@ internal struct VertexSet
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 8)]
 [MiscellaneousBits(64)]
 internal struct VY
 {
@@ -4391,7 +4379,7 @@ internal struct VY
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 16)]
 [MiscellaneousBits(64)]
 internal struct WB
 {
@@ -4399,7 +4387,7 @@ internal struct WB
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct WL
 {
@@ -4407,7 +4395,7 @@ internal struct WL
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct WordAllocator
 {
@@ -4415,7 +4403,7 @@ internal struct WordAllocator
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct WordAllocatorReference
 {
@@ -4423,7 +4411,7 @@ internal struct WordAllocatorReference
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct WordConstructor
 {
@@ -4431,7 +4419,7 @@ internal struct WordConstructor
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct XE
 {
@@ -4439,7 +4427,7 @@ internal struct XE
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct XF
 {
@@ -4447,7 +4435,7 @@ internal struct XF
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct Z4
 {
@@ -4455,7 +4443,7 @@ internal struct Z4
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct Z6
 {
@@ -4463,7 +4451,7 @@ internal struct Z6
 
 [DebugInfoInPDB]
 [NativeCppClass]
-[StructLayout(LayoutKind.Sequential, Size = 1)]
+[StructLayout(LayoutKind.Sequential, Size = 4)]
 [MiscellaneousBits(64)]
 internal struct ZZ
 {
