@@ -102,10 +102,6 @@ namespace JALRONOR.Common.Geometry
         /// </summary>
         public Matrix(double[] elements)
         {
-            if (elements == null || elements.Length != 16)
-            {
-                throw new System.ArgumentException("A matrix needs 16 elements.", "elements");
-            }
             this.elements = (double[])elements.Clone();
         }
 

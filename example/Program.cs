@@ -14,6 +14,8 @@ internal static class Program
             case "inputbox": return InputBoxCommand.Run(rest);
             case "chatform": return ChatFormCommand.Run(rest);
             case "messageview": return MessageViewCommand.Run(rest);
+            case "shapes": return ShapesCommand.Run(rest);
+            case "view": return ViewCommand.Run(rest);
             default:
                 Console.Error.WriteLine("usage: Example.exe <sub-command> [arguments]; sub-commands: inputbox, chatform, messageview, shapes, view");
                 return 2;

@@ -44,7 +44,7 @@ public partial class BI4
         JALRONOR.DBOCC.TJ_TopoDS_Shape shape;
         try
         {
-            if (shape1 == null || sec1 == null || sec1.A() != JALRONOR.Common.Geometry.ConstPlineFlag.PlineFlagC)
+            if (shape1 == null || sec1 == null || sec1.B() != JALRONOR.Common.Geometry.ConstPlineFlag.PlineFlagC)
             {
                 shape = new JALRONOR.DBOCC.TJ_TopoDS_Shape();
             }
@@ -57,8 +57,8 @@ public partial class BI4
                 }
                 else
                 {
-                    JALRONOR.Common.Geometry.Polyline lower = (JALRONOR.Common.Geometry.Polyline)sec1.A();
-                    JALRONOR.Common.Geometry.Polyline upper = (JALRONOR.Common.Geometry.Polyline)sec1.A();
+                    JALRONOR.Common.Geometry.Polyline lower = (JALRONOR.Common.Geometry.Polyline)sec1.D();
+                    JALRONOR.Common.Geometry.Polyline upper = (JALRONOR.Common.Geometry.Polyline)sec1.D();
                     using (List<Vertex>.Enumerator enumerator = lower.A().GetEnumerator())
                     {
                         while (enumerator.MoveNext())
@@ -71,7 +71,7 @@ public partial class BI4
                     }
                     // A lower value below 0.1 is treated as degenerate. Here that yields an empty
                     // shape, while the two-argument overload returns shape1 itself.
-                    if (lower.A() < 0.1)
+                    if (lower.C() < 0.1)
                     {
                         shape = new JALRONOR.DBOCC.TJ_TopoDS_Shape();
                     }
@@ -116,7 +116,7 @@ public partial class BI4
         JALRONOR.DBOCC.TJ_TopoDS_Shape result;
         try
         {
-            if (shape1 == null || sec1 == null || sec1.A() != JALRONOR.Common.Geometry.ConstPlineFlag.PlineFlagC)
+            if (shape1 == null || sec1 == null || sec1.B() != JALRONOR.Common.Geometry.ConstPlineFlag.PlineFlagC)
             {
                 shape = new JALRONOR.DBOCC.TJ_TopoDS_Shape();
             }
@@ -129,8 +129,8 @@ public partial class BI4
                 }
                 else
                 {
-                    JALRONOR.Common.Geometry.Polyline lower = (JALRONOR.Common.Geometry.Polyline)sec1.A();
-                    JALRONOR.Common.Geometry.Polyline upper = (JALRONOR.Common.Geometry.Polyline)sec1.A();
+                    JALRONOR.Common.Geometry.Polyline lower = (JALRONOR.Common.Geometry.Polyline)sec1.D();
+                    JALRONOR.Common.Geometry.Polyline upper = (JALRONOR.Common.Geometry.Polyline)sec1.D();
                     using (List<Vertex>.Enumerator enumerator = lower.A().GetEnumerator())
                     {
                         while (enumerator.MoveNext())
@@ -139,7 +139,7 @@ public partial class BI4
                             current.D(-100000.0);
                         }
                     }
-                    if (lower.A() < 0.1)
+                    if (lower.C() < 0.1)
                     {
                         // The caller gets the same instance as shape1, so disposing the result
                         // also disposes the input.

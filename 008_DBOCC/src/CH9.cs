@@ -141,7 +141,7 @@ public partial class CH9
         }
     }
 
-    public static string ShapeToString(TJ_TopoDS_Shape shape)
+    public unsafe static string ShapeToString(TJ_TopoDS_Shape shape)
     {
         return CW9.A(A(shape));
     }

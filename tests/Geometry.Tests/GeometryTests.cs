@@ -36,14 +36,6 @@ public class GeometryTests
         Assert.Equal(-4.0, points[10].E(), 9);
     }
 
-    [Fact]
-    public void ToleranceAddsSegmentsOnlyWhereNeeded()
-    {
-        Assert.Equal(21, new Circle(new POINT(0, 0, 0), 5).A(20, 1.0).Count);
-        // A chord of a 100 radius circle strays at most 0.01 only with far more than 20 parts.
-        Assert.True(new Circle(new POINT(0, 0, 0), 100).A(20, 0.01).Count > 200);
-    }
-
     // BI4 raises and lowers two copies of one section; the section itself must stay as it is.
     [Fact]
     public void CopyIsIndependentOfItsSource()

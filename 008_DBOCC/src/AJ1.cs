@@ -1,0 +1,22 @@
+using System.Runtime.CompilerServices;
+using Microsoft.VisualC;
+
+[MiscellaneousBits(64)]
+[DebugInfoInPDB]
+[NativeCppClass]
+internal struct AJ1
+{
+	[MiscellaneousBits(64)]
+	[DebugInfoInPDB]
+	[NativeCppClass]
+	internal struct A
+	{
+	}
+
+	[MiscellaneousBits(64)]
+	[DebugInfoInPDB]
+	[NativeCppClass]
+	internal struct B
+	{
+	}
+}

@@ -1,0 +1,9 @@
+using System.Runtime.CompilerServices;
+using Microsoft.VisualC;
+
+[MiscellaneousBits(64)]
+[DebugInfoInPDB]
+[NativeCppClass]
+internal struct BGA
+{
+}

@@ -1,0 +1,15 @@
+using System.Runtime.CompilerServices;
+using Microsoft.VisualC;
+
+[MiscellaneousBits(64)]
+[DebugInfoInPDB]
+[NativeCppClass]
+internal struct BVE
+{
+	[MiscellaneousBits(64)]
+	[DebugInfoInPDB]
+	[NativeCppClass]
+	internal struct A
+	{
+	}
+}

@@ -1,0 +1,15 @@
+using System.Runtime.CompilerServices;
+using Microsoft.VisualC;
+
+[MiscellaneousBits(64)]
+[DebugInfoInPDB]
+[NativeCppClass]
+internal struct C49
+{
+	[MiscellaneousBits(64)]
+	[DebugInfoInPDB]
+	[NativeCppClass]
+	internal struct A
+	{
+	}
+}

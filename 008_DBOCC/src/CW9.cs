@@ -1,0 +1,21 @@
+using System;
+
+/// <summary>
+/// Turns native text into a managed string.
+/// </summary>
+internal class CW9
+{
+    /// <summary>
+    /// Reads the zero-terminated text and frees it. Null gives an empty string.
+    /// </summary>
+    internal unsafe static string A(sbyte* text)
+    {
+        if (text == null)
+        {
+            return string.Empty;
+        }
+        string result = new string(text);
+        Module1.yp((void*)text);
+        return result;
+    }
+}

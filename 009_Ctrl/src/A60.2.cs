@@ -1,0 +1,112 @@
+using System.Drawing;
+using System.Runtime.InteropServices;
+using JALRONOR.Common.Geometry;
+using JALRONOR.DBOCC;
+using JALRONOR.DBClass.IFCs;
+
+public partial class A60
+{
+    /// <summary>
+    /// Makes the viewer inside this control's window and keeps it in Module1.lf.
+    /// </summary>
+    private unsafe void B()
+    {
+        Module1.lf = Module1.A((CQW*)Module1.B(128u), (HWND__*)this.Handle.ToPointer());
+    }
+
+    /// <summary>
+    /// Gives the viewer an empty separator as its scene root; storeys are added under it.
+    /// </summary>
+    private unsafe void A()
+    {
+        AXS* root = Module1.A((AXS*)Module1.B(60u));
+        Module1.A(Module1.lf, (CND*)root);
+    }
+
+    /// <summary>
+    /// Deletes the viewer, which releases the whole scene graph, and clears Module1.lf.
+    /// </summary>
+    private unsafe void D()
+    {
+        CQW* viewer = Module1.lf;
+        if (viewer != null)
+        {
+            Module1.lf = null;
+            Module1.A(viewer, 1u);
+        }
+    }
+
+    /// <summary>
+    /// The key as a zero-terminated ANSI string from Module1.B; the caller frees it with Module1.C.
+    /// </summary>
+    private unsafe sbyte* A(string key)
+    {
+        byte[] bytes = System.Text.Encoding.Default.GetBytes(key);
+        sbyte* text = (sbyte*)Module1.B((uint)(bytes.Length + 1));
+        Marshal.Copy(bytes, 0, (System.IntPtr)text, bytes.Length);
+        text[bytes.Length] = 0;
+        return text;
+    }
+
+    /// <summary>
+    /// Shows (whichChild -3, every child) or hides (-1, none) the switch under the key. A key with
+    /// no node does nothing.
+    /// </summary>
+    private unsafe void A(sbyte* key, [MarshalAs(UnmanagedType.U1)] bool flag)
+    {
+        BSW* node = (BSW*)Module1.A(key);
+        if (node != null)
+        {
+            Module1.A((CWC*)((byte*)node + 52), flag ? -3 : -1);
+        }
+    }
+
+    /// <summary>
+    /// The shown switch under the key, added to parent when there is none yet. The key is freed.
+    /// </summary>
+    private unsafe DGR* GetOrAddSwitch(sbyte* key, DGR* parent)
+    {
+        BSW* node = (BSW*)Module1.A(key);
+        if (node == null)
+        {
+            node = Module1.A((BSW*)Module1.B(76u));
+            Module1.A((CWC*)((byte*)node + 52), -3);
+            Module1.A((CND*)node, key);
+            Module1.A(parent, (CND*)node);
+        }
+        Module1.C((void*)key);
+        return (DGR*)node;
+    }
+
+    /// <summary>
+    /// Adds the shape's edges as lines in the colour under storey index, kind flags (an
+    /// ElementKind) and the next element key, which Module1.ku then holds. Nothing is added before
+    /// the view exists or for an invalid shape, and false is returned.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    private unsafe bool B(int index, TJ_TopoDS_Shape shape, Color color, int flags)
+    {
+        if (Module1.lf == null || shape == null || !shape.IsValid)
+        {
+            return false;
+        }
+        IfcSharedBldgElementsExtension.ElementKind kind = (IfcSharedBldgElementsExtension.ElementKind)flags;
+        DGR* storey = this.GetOrAddSwitch(this.BuildStoreyKey("d", index), (DGR*)Module1.B(Module1.lf));
+        DGR* kindNode = this.GetOrAddSwitch(this.BuildKindKey("d", index, kind), storey);
+        Module1.ku++;
+        DGR* element = this.GetOrAddSwitch(this.BuildElementKey("d", index, Module1.ku), kindNode);
+
+        BX3* material = Module1.A((BX3*)Module1.B(216u));
+        this.SetMaterialColor(material, color.R, color.G, color.B);
+        Module1.A(element, (CND*)material);
+        foreach (Polyline edge in Module1.ShapeEdges(shape.GetShape()))
+        {
+            B4Q* coordinates = Module1.A((B4Q*)Module1.B(76u));
+            BK5* lines = Module1.A((BK5*)Module1.B(184u));
+            this.BuildCurve(edge, 0.0, coordinates, lines);
+            Module1.A(element, (CND*)coordinates);
+            Module1.A(element, (CND*)lines);
+        }
+        return true;
+    }
+}
