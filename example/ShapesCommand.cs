@@ -56,7 +56,7 @@ internal static class ShapesCommand
         return 0;
     }
 
-    private static Polyline Parse(string text)
+    internal static Polyline Parse(string text)
     {
         Polyline polyline = new Polyline();
         foreach (string point in text.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))

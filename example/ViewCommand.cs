@@ -25,8 +25,8 @@ internal static class ViewCommand
             Console.Error.WriteLine("usage: Example.exe view PNG [POLYLINE1 POLYLINE2 HEIGHT]");
             return 2;
         }
-        Polyline first = Parse(args.Length > 1 ? args[1] : "0,0,0 10,0,0 10,10,0 0,10,0 0,0,0");
-        Polyline second = Parse(args.Length > 2 ? args[2] : "5,5,0 15,5,0 15,15,0 5,15,0 5,5,0");
+        Polyline first = ShapesCommand.Parse(args.Length > 1 ? args[1] : "0,0,0 10,0,0 10,10,0 0,10,0 0,0,0");
+        Polyline second = ShapesCommand.Parse(args.Length > 2 ? args[2] : "5,5,0 15,5,0 15,15,0 5,15,0 5,5,0");
         double height = args.Length > 3 ? double.Parse(args[3], CultureInfo.InvariantCulture) : 5.0;
         Line up = new Line(new POINT(0, 0, 0), new POINT(0, 0, 1));
 
@@ -74,16 +74,5 @@ internal static class ViewCommand
             view.Dispose();
         }
         return 0;
-    }
-
-    private static Polyline Parse(string text)
-    {
-        Polyline polyline = new Polyline();
-        foreach (string point in text.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
-        {
-            string[] xyz = point.Split(',');
-            polyline.A(new Vertex(double.Parse(xyz[0], CultureInfo.InvariantCulture), double.Parse(xyz[1], CultureInfo.InvariantCulture), double.Parse(xyz[2], CultureInfo.InvariantCulture)));
-        }
-        return polyline;
     }
 }

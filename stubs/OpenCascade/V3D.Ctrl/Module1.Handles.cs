@@ -1,6 +1,6 @@
 // Stand-in for the OpenCascade handle calls that 009's Module1.cs makes (vb, B, uy, zm, the
 // four-byte copies, the destructors and zi). A handle is four bytes holding a pointer to an object
-// whose first int is its reference count, as stubs/OpenCascade lays it out, or NullHandle for none;
+// whose first int is its reference count, as stubs/OpenCascade lays it out (compiled into PelsaLin.ESMT.Addins.V3D.Ctrl), or NullHandle for none;
 // an object whose count drops to zero is freed with rb.
 using System;
 
