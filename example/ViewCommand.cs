@@ -12,9 +12,10 @@ using JALRONOR.DBOCC;
 /// <summary>
 /// `view PNG [POLYLINE1 POLYLINE2 HEIGHT]`: opens a form holding an A60 3D view and a BQC control,
 /// builds a shape from each polyline ("x,y,z x,y,z ...", pushed HEIGHT up along z, as `shapes`
-/// does), adds them to the view at storeys 0 and 1, hides the walls of storey 1, prints the scene
-/// graph that the view built (keys, shown or hidden, colour, point count) and the view's keys, and
-/// saves a screenshot of the form to PNG.
+/// does), adds them to the view at storeys 0 and 1 and the first again in orange at storey 2, hides
+/// the walls of storey 1, turns storey 0 blue, prints the count, colours and keys and the scene
+/// graph that the view built (keys, shown or hidden, colour, point count), and saves a screenshot
+/// of the form to PNG.
 /// </summary>
 internal static class ViewCommand
 {
@@ -43,7 +44,11 @@ internal static class ViewCommand
 
             Console.WriteLine("AddShape(0, shape1): " + view.AddShape(0, shape1));
             Console.WriteLine("AddShape(1, shape2): " + view.AddShape(1, shape2));
+            Console.WriteLine("AddColoredShape(2, shape1, Orange, 0): " + view.AddColoredShape(2, shape1, Color.Orange, 0));
             view.SetKindVisible(1, IfcSharedBldgElementsExtension.ElementKind.Wall, false);
+            view.SetColor(0, Color.Blue);
+            Console.WriteLine("GetCount: " + view.GetCount());
+            Console.WriteLine("GetColor(0): " + view.GetColor(0) + ", GetColor(1): " + view.GetColor(1) + ", GetColor(2): " + view.GetColor(2));
             List<int> keys = new List<int>();
             view.AddKeys(keys);
             Console.WriteLine("AddKeys: " + string.Join(", ", keys));

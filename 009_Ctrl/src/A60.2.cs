@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Runtime.InteropServices;
 using JALRONOR.Common.Geometry;
@@ -6,6 +8,11 @@ using JALRONOR.DBClass.IFCs;
 
 public partial class A60
 {
+    /// <summary>
+    /// The colour last given to the shapes under each storey index of the view.
+    /// </summary>
+    private readonly Dictionary<int, Color> colors = new Dictionary<int, Color>();
+
     /// <summary>
     /// Makes the viewer inside this control's window and keeps it in Module1.lf.
     /// </summary>
@@ -32,6 +39,7 @@ public partial class A60
         if (viewer != null)
         {
             Module1.lf = null;
+            this.colors.Clear();
             Module1.A(viewer, 1u);
         }
     }
@@ -43,7 +51,7 @@ public partial class A60
     {
         byte[] bytes = System.Text.Encoding.Default.GetBytes(key);
         sbyte* text = (sbyte*)Module1.B((uint)(bytes.Length + 1));
-        Marshal.Copy(bytes, 0, (System.IntPtr)text, bytes.Length);
+        Marshal.Copy(bytes, 0, (IntPtr)text, bytes.Length);
         text[bytes.Length] = 0;
         return text;
     }
@@ -80,8 +88,9 @@ public partial class A60
 
     /// <summary>
     /// Adds the shape's edges as lines in the colour under storey index, kind flags (an
-    /// ElementKind) and the next element key, which Module1.ku then holds. Nothing is added before
-    /// the view exists or for an invalid shape, and false is returned.
+    /// ElementKind) and the next element key, which Module1.ku then holds, and keeps the colour for
+    /// GetColor. Nothing is added before the view exists or for an invalid shape, and false is
+    /// returned.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     private unsafe bool B(int index, TJ_TopoDS_Shape shape, Color color, int flags)
@@ -107,6 +116,28 @@ public partial class A60
             Module1.A(element, (CND*)coordinates);
             Module1.A(element, (CND*)lines);
         }
+        this.colors[index] = color;
         return true;
+    }
+
+    /// <summary>
+    /// The groups depth levels under group: from the root, 3 gives the element switches.
+    /// </summary>
+    private unsafe List<IntPtr> A(DGR* group, int depth)
+    {
+        List<IntPtr> nodes = new List<IntPtr>();
+        for (int i = 0; i < Module1.A(group); i++)
+        {
+            DGR* child = (DGR*)Module1.A(group, i);
+            if (depth == 1)
+            {
+                nodes.Add((IntPtr)child);
+            }
+            else
+            {
+                nodes.AddRange(this.A(child, depth - 1));
+            }
+        }
+        return nodes;
     }
 }

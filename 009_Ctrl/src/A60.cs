@@ -162,9 +162,10 @@ public partial class A60: UserControl
         return this.A(key);
     }
 
-    public int GetCount()
+    unsafe public int GetCount()
     {
-        return 0;
+        // Each shape is one element switch, three levels under the root (storey, kind, element).
+        return Module1.lf == null ? 0 : this.A((DGR*)Module1.B(Module1.lf), 3).Count;
     }
 
     unsafe public void SetKindVisible(int i, IfcSharedBldgElementsExtension.ElementKind elementKind, [MarshalAs(UnmanagedType.U1)] bool flag)
@@ -190,7 +191,7 @@ public partial class A60: UserControl
     [return: MarshalAs(UnmanagedType.U1)]
     public bool AddColoredShape(int index, TJ_TopoDS_Shape shape, System.ValueType color, int flags)
     {
-        return false;
+        return this.B(index, shape, (Color)color, flags);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -205,13 +206,27 @@ public partial class A60: UserControl
         keys.Add(Module1.ku);
     }
 
-    public void SetColor(int index, System.ValueType color)
+    unsafe public void SetColor(int index, System.ValueType color)
     {
+        // Every element under the storey keeps its material as its first child.
+        Color newColor = (Color)color;
+        sbyte* key = this.BuildStoreyKey("d", index);
+        DGR* storey = (DGR*)Module1.A(key);
+        Module1.C((void*)key);
+        if (storey != null)
+        {
+            foreach (IntPtr element in this.A(storey, 2))
+            {
+                this.SetMaterialColor((BX3*)Module1.A((DGR*)element, 0), newColor.R, newColor.G, newColor.B);
+            }
+            this.colors[index] = newColor;
+        }
     }
 
     public System.ValueType GetColor(int index)
     {
-        return Color.White;
+        Color color;
+        return this.colors.TryGetValue(index, out color) ? color : Color.White;
     }
 
     protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

@@ -127,6 +127,18 @@ internal partial class Module1
         B(child);
     }
 
+    /// <summary>SoGroup::getNumChildren.</summary>
+    internal static unsafe int A(DGR* group)
+    {
+        return soNodes[(long)group].Children.Count;
+    }
+
+    /// <summary>SoGroup::getChild.</summary>
+    internal static unsafe CND* A(DGR* group, int index)
+    {
+        return (CND*)soNodes[(long)group].Children[index];
+    }
+
     /// <summary>SoBase::setName.</summary>
     internal static unsafe void A(CND* node, sbyte* name)
     {

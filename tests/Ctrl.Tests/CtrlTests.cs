@@ -70,6 +70,65 @@ public class CtrlTests
         }
     }
 
+    private static A60 ShownView(Form form)
+    {
+        A60 view = new A60();
+        form.Controls.Add(view);
+        form.Show();
+        return view;
+    }
+
+    [Fact]
+    public void ColouredShapeShowsItsColourInTheScene()
+    {
+        using (Form form = new Form())
+        using (TJ_TopoDS_Shape shape = Block(0))
+        {
+            A60 view = ShownView(form);
+            Assert.True(view.AddColoredShape(5, shape, Color.Red, 0));
+            Assert.Equal("d|storey:5 shown colour 255,0,0 points 10", Scene()[0]);
+            view.Dispose();
+        }
+    }
+
+    [Fact]
+    public void CountIsTheShapesTheViewHolds()
+    {
+        using (Form form = new Form())
+        using (TJ_TopoDS_Shape shape = Block(0))
+        {
+            A60 view = ShownView(form);
+            Assert.Equal(0, view.GetCount());
+            view.AddShape(0, shape);
+            view.AddShape(3, shape);
+            view.AddColoredShape(3, shape, Color.Red, 1);
+            Assert.Equal(3, view.GetCount());
+            view.Dispose();
+            Assert.Equal(0, view.GetCount());
+        }
+    }
+
+    [Fact]
+    public void SetColorRecoloursTheIndexAndGetColorReadsItBack()
+    {
+        using (Form form = new Form())
+        using (TJ_TopoDS_Shape shape = Block(0))
+        {
+            A60 view = ShownView(form);
+            view.AddShape(1, shape);
+            view.AddShape(2, shape);
+            view.SetColor(1, Color.Blue);
+            view.SetColor(4, Color.Green);
+            Assert.Equal(Color.Blue, view.GetColor(1));
+            Assert.Equal(Color.White, view.GetColor(2));
+            // Index 4 holds nothing: it takes no colour.
+            Assert.Equal(Color.White, view.GetColor(4));
+            Assert.Equal("d|storey:1|key:" + (LastKey(view) - 1) + " shown colour 0,0,255 points 10", Scene()[2]);
+            Assert.Equal("d|storey:2 shown colour 255,255,255 points 10", Scene()[3]);
+            view.Dispose();
+        }
+    }
+
     [Fact]
     public void J11_ButtonShowsItsImageResource()
     {
@@ -90,6 +149,7 @@ public class CtrlTests
             int key = LastKey(view);
             Assert.False(view.AddShape(0, empty));
             Assert.False(view.AddShape(0, null));
+            Assert.False(view.TryAddShape(0, empty));
             Assert.Equal(key, LastKey(view));
             Assert.Empty(Scene());
         }
