@@ -6,8 +6,9 @@ using TalbeTec;
 
 /// <summary>
 /// `chatform TEXT...`: hosts the chat form, sets properties and reads them back, logs in, sends
-/// the text to bob, has bob's answer arrive, and prints each event at the provider's handlers and
-/// at the wrapper's .NET events; then shows that a wrapper with no control attached throws
+/// the text to bob, has bob's answer arrive, adds bob as a friend and looks him up, sends the text
+/// to team 7, and prints each event at the provider's handlers and at the wrapper's .NET events and
+/// the calls that the server would have received; then shows that a wrapper with no control attached throws
 /// InvalidActiveXStateException.
 /// </summary>
 internal static class ChatFormCommand
@@ -29,6 +30,11 @@ internal static class ChatFormCommand
         form.OnSendedMessage += (s, e) => Console.WriteLine("AxActiveOICQFormX: OnSendedMessage " + Describe(e.lorroNiaMessage));
         form.OnReceivedMessage += (s, e) => Console.WriteLine("AxActiveOICQFormX: OnReceivedMessage " + Describe(e.lorroNiaMessage));
         form.OnLoginResult += (s, e) => Console.WriteLine("AxActiveOICQFormX: OnLoginResult " + e.loginResultType + " \"" + e.resultMessage + "\"");
+        form.OnSendedTeamMessage += (s, e) =>
+        {
+            var m = (ChatTeamMessage)e.lorroNiaTeamMessage;
+            Console.WriteLine("AxActiveOICQFormX: OnSendedTeamMessage " + m.Sender + " -> team " + m.TeamID + " [" + m.Font + "] \"" + m.Text + "\"");
+        };
 
         form.RemoteAddress = "chat.example.org";
         form.RemotePort = 8000;
@@ -39,6 +45,10 @@ internal static class ChatFormCommand
         Console.WriteLine("logged in as " + form.GetCurrentLoginName() + ": " + form.Logined);
         form.SendMessageByLoginName("bob", "Tahoma", text);
         control.ReceiveMessage("bob", "Arial", "re: " + text);
+        form.AddFriend("bob", "colleague", false);
+        Console.WriteLine("FriendsIndexOf(bob): " + form.FriendsIndexOf("bob") + ", FriendsIndexOf(carol): " + form.FriendsIndexOf("carol"));
+        form.SendTeamMessage(7, "Tahoma", text);
+        Console.WriteLine("server calls: " + string.Join("; ", control.ServerCalls));
 
         try
         {

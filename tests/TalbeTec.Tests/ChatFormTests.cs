@@ -46,6 +46,26 @@ public class ChatFormTests
     }
 
     [Fact]
+    public void WrapperKeepsServerCallsAndLookupsReadTheLists()
+    {
+        var control = new ChatFormControl();
+        var form = new AxActiveOICQFormX();
+        ComHost.Attach(form, control, typeof(IActiveOICQFormXEvents));
+
+        form.AddFriend("bob", "work", false);
+        form.AddFriend("carol", "", true);
+        form.MoveToBlacklists("carol");
+        form.TransFileAccept("42", "a.txt");
+
+        Assert.Equal(new[] { "AddFriend(bob, work, False)", "AddFriend(carol, , True)", "MoveToBlacklists(carol)", "TransFileAccept(42, a.txt)" },
+            control.ServerCalls.ConvertAll(c => c.ToString()));
+        Assert.True(form.FriendsIndexOf("bob"));
+        Assert.False(form.FriendsIndexOf("carol"));
+        Assert.True(form.IsBlacklist("carol"));
+        Assert.False(form.StrangersIndexOf("carol"));
+    }
+
+    [Fact]
     public void Wrapper_WithNoControlAttachedThrows_ButEnabledFallsBackToTheHost()
     {
         var form = new AxActiveOICQFormX();
