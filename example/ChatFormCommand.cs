@@ -18,13 +18,13 @@ internal static class ChatFormCommand
         string text = args.Length > 0 ? string.Join(" ", args) : "hello";
         var control = new ChatFormControl();
 
-        // J3: the COM events through IActiveOICQFormXEvents_EventProvider.
+        // The COM events through IActiveOICQFormXEvents_EventProvider.
         var events = ComHost.CreateEventProvider<IActiveOICQFormXEvents_Event>(control);
         events.OnSendedMessage += m => Console.WriteLine("provider: OnSendedMessage " + Describe(m));
         events.OnReceivedMessage += m => Console.WriteLine("provider: OnReceivedMessage " + Describe(m));
         events.OnLoginResult += (type, message) => Console.WriteLine("provider: OnLoginResult " + type + " \"" + message + "\"");
 
-        // J4: the control hosted in AxActiveOICQFormX.
+        // The control hosted in AxActiveOICQFormX.
         var form = new AxActiveOICQFormX();
         ComHost.Attach(form, control, typeof(IActiveOICQFormXEvents));
         form.OnSendedMessage += (s, e) => Console.WriteLine("AxActiveOICQFormX: OnSendedMessage " + Describe(e.lorroNiaMessage));

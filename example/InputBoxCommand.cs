@@ -16,13 +16,13 @@ internal static class InputBoxCommand
         var control = new InputEditBoxControl();
         control.AddCartoon("wave", "hello there");
 
-        // J1: the COM events through IInputEditBoxEvents_EventProvider.
+        // The COM events through IInputEditBoxEvents_EventProvider.
         var events = ComHost.CreateEventProvider<IInputEditBoxEvents_Event>(control);
         events.OnSendInputText += t => Console.WriteLine("provider: OnSendInputText \"" + t + "\"");
         events.OnKeyPress += (ref short key) => Console.WriteLine("provider: OnKeyPress " + key);
         events.OnPlayCartoon += (name, mean) => Console.WriteLine("provider: OnPlayCartoon " + name + " = " + mean);
 
-        // J2: the control hosted in AxInputEditBox.
+        // The control hosted in AxInputEditBox.
         var box = new AxInputEditBox();
         ComHost.Attach(box, control, typeof(IInputEditBoxEvents));
         box.OnSendInputText += (s, e) => Console.WriteLine("AxInputEditBox: OnSendInputText \"" + e.aInputText + "\"");

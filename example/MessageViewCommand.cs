@@ -16,13 +16,13 @@ internal static class MessageViewCommand
         string dropped = args.Length > 1 ? args[1] : file;
         var control = new MessageViewControl();
 
-        // J5: the COM events through IMyWebBrowseEvents_EventProvider.
+        // The COM events through IMyWebBrowseEvents_EventProvider.
         var events = ComHost.CreateEventProvider<IMyWebBrowseEvents_Event>(control);
         events.OnFileAccept += (id, name) => Console.WriteLine("provider: OnFileAccept " + id + " \"" + name + "\"");
         events.OnDragFileName += name => Console.WriteLine("provider: OnDragFileName \"" + name + "\"");
         events.OnVideoDecline += id => Console.WriteLine("provider: OnVideoDecline " + id);
 
-        // J6: the control hosted in AxMyWebBrowse.
+        // The control hosted in AxMyWebBrowse.
         var view = new AxMyWebBrowse();
         ComHost.Attach(view, control, typeof(IMyWebBrowseEvents));
         view.OnFileAccept += (s, e) => Console.WriteLine("AxMyWebBrowse: OnFileAccept " + e.aBaseID + " \"" + e.aFileName + "\"");

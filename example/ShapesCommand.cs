@@ -19,7 +19,7 @@ internal static class ShapesCommand
         Polyline section = Parse(args.Length > 2 ? args[2] : "2,2,0 4,2,0 4,4,0 2,4,0 2,2,0");
         double height = args.Length > 3 ? double.Parse(args[3], CultureInfo.InvariantCulture) : 5.0;
 
-        // J9: shapes from polylines, pushed along a straight segment.
+        // Shapes from polylines, pushed along a straight segment.
         Line up = new Line(new POINT(0, 0, 0), new POINT(0, 0, 1));
         using (TJ_TopoDS_Shape shape1 = CH9.A(first, up, height))
         using (TJ_TopoDS_Shape shape2 = CH9.A(second, up, height))
@@ -27,7 +27,7 @@ internal static class ShapesCommand
             Print("shape1", shape1);
             Print("shape2", shape2);
 
-            // J8: boolean operations and the cut by a closed section.
+            // Boolean operations and the cut by a closed section.
             using (TJ_TopoDS_Shape common = BI4.A(shape1, shape2))
             using (TJ_TopoDS_Shape fused = BI4.B(shape1, shape2))
             using (TJ_TopoDS_Shape cut = BI4.C(shape1, shape2))
@@ -39,7 +39,7 @@ internal static class ShapesCommand
                 Print("cut by section", holed);
             }
 
-            // J7: faces cached on the shape and joined into TEMPLET_ALL.
+            // Faces cached on the shape and joined into TEMPLET_ALL.
             TJ_TopoDS_Shape bottom = shape1.GetFaceTopology();
             shape1.Faces.Add(FaceType.TEMPLET_BOT, bottom);
             shape1.Faces.Add(FaceType.TEMPLET_TOP, bottom.FaceToFace(new Vector(0, 0, height)));

@@ -8,7 +8,7 @@ namespace AxWebBrowse
 
     /// <summary>
     /// Hosts the message view. The CLSID here must stay identical to the string passed to the base
-    /// constructor and to MyWebBrowseClass's, since all name the COM class AxHost creates.
+    /// constructor, since both name the COM class AxHost creates.
     /// </summary>
     [DesignTimeVisible(true), AxHost.ClsidAttribute("{b55798df-1807-45fa-b7dc-77b019a742ea}")]
     public class AxMyWebBrowse : AxHost

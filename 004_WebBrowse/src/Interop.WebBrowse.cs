@@ -5,35 +5,13 @@ namespace WebBrowse
 
     /// <summary>
     /// The message view's dispatch interface. Only its identity is declared: no file calls a member
-    /// of the control. The type library is not among these files, so this IID and the CLSID below
-    /// were made new for this build; the events IID is the one Init asks for.
+    /// of the control. The type library is not among these files, so this IID and AxMyWebBrowse's
+    /// CLSID were made new for this build; the events IID is the one Init asks for.
     /// </summary>
     [Guid("01EA1153-5605-4354-B85F-0653644F9D02")]
     [TypeLibType(((short)(4160)))]
     [ComImport()]
     public interface IMyWebBrowse
-    {
-    }
-
-    /// <summary>
-    /// The coclass interface: code writes `MyWebBrowse` and CoClass names the class COM creates.
-    /// </summary>
-    [Guid("01EA1153-5605-4354-B85F-0653644F9D02")]
-    [CoClass(typeof(MyWebBrowseClass))]
-    [ComImport()]
-    public interface MyWebBrowse : IMyWebBrowse
-    {
-    }
-
-    /// <summary>
-    /// The message view's class; AxMyWebBrowse names the same CLSID.
-    /// </summary>
-    [Guid("B55798DF-1807-45FA-B7DC-77B019A742EA")]
-    [ComSourceInterfaces("WebBrowse.IMyWebBrowseEvents\0\0")]
-    [TypeLibType(((short)(34)))]
-    [ClassInterface(((short)(0)))]
-    [ComImport()]
-    public class MyWebBrowseClass : IMyWebBrowse, MyWebBrowse
     {
     }
 

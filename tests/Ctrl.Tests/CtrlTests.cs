@@ -37,7 +37,7 @@ public class CtrlTests
     }
 
     [Fact]
-    public void J10_ViewOnFormAddsShapesPerStoreyHidesAKindAndDisposes()
+    public void ViewOnFormAddsShapesPerStoreyHidesAKindAndDisposes()
     {
         using (Form form = new Form())
         using (TJ_TopoDS_Shape first = Block(0))
@@ -130,7 +130,7 @@ public class CtrlTests
     }
 
     [Fact]
-    public void J11_ButtonShowsItsImageResource()
+    public void ButtonShowsItsImageResource()
     {
         using (BQC control = new BQC())
         {

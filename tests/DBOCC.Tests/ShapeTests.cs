@@ -31,7 +31,6 @@ public class ShapeTests
         return CH9.ShapeToString(shape).Split('\n')[0];
     }
 
-    // J7
     [Fact]
     public void ShapeCachesItsFacesAndDisposesThemWithItself()
     {
@@ -107,7 +106,6 @@ public class ShapeTests
         }
     }
 
-    // J8
     [Fact]
     public void BooleansAndSectionCutWorkOnTheirOperands()
     {
@@ -169,7 +167,6 @@ public class ShapeTests
         }
     }
 
-    // J9
     [Fact]
     public void ShapesFromPolylinesAndCurvesRememberTheirInput()
     {

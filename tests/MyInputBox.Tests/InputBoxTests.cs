@@ -7,7 +7,7 @@ using Xunit;
 public class InputBoxTests
 {
     [Fact]
-    public void J1_ProviderDeliversComEvents()
+    public void ProviderDeliversComEvents()
     {
         var control = new InputEditBoxControl();
         control.AddCartoon("wave", "hello");
@@ -24,7 +24,7 @@ public class InputBoxTests
     }
 
     [Fact]
-    public void J2_WrapperRaisesNetEventsAndHandsChangedKeyBack()
+    public void WrapperRaisesNetEventsAndHandsChangedKeyBack()
     {
         var control = new InputEditBoxControl();
         var box = new AxInputEditBox();

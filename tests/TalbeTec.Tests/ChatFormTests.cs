@@ -8,7 +8,7 @@ using Xunit;
 public class ChatFormTests
 {
     [Fact]
-    public void J3_ProviderDeliversComEvents()
+    public void ProviderDeliversComEvents()
     {
         var control = new ChatFormControl();
         var events = ComHost.CreateEventProvider<IActiveOICQFormXEvents_Event>(control);
@@ -23,7 +23,7 @@ public class ChatFormTests
     }
 
     [Fact]
-    public void J4_WrapperReachesControlAndRaisesNetEvents()
+    public void WrapperReachesControlAndRaisesNetEvents()
     {
         var control = new ChatFormControl();
         var form = new AxActiveOICQFormX();

@@ -7,7 +7,7 @@ using Xunit;
 public class WebBrowseTests
 {
     [Fact]
-    public void J5_ProviderDeliversComEvents()
+    public void ProviderDeliversComEvents()
     {
         var control = new MessageViewControl();
         var events = ComHost.CreateEventProvider<IMyWebBrowseEvents_Event>(control);
@@ -25,7 +25,7 @@ public class WebBrowseTests
     }
 
     [Fact]
-    public void J6_WrapperRaisesNetEventsWithItselfAsSender()
+    public void WrapperRaisesNetEventsWithItselfAsSender()
     {
         var control = new MessageViewControl();
         var view = new AxMyWebBrowse();
