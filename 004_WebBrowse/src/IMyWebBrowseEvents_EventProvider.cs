@@ -2365,9 +2365,9 @@ namespace WebBrowse
 
 	    public void Dispose()
 		    {
-		    // Calls Finalize directly, then GC.SuppressFinalize keeps the runtime from also
-		    // running this object's finalizer.
-		    Finalize();
+		    // Runs the finalizer's cleanup directly, then GC.SuppressFinalize keeps the runtime
+		    // from also running this object's finalizer.
+		    Cleanup();
 		    System.GC.SuppressFinalize(this);
 		    }
         }

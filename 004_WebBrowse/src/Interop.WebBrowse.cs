@@ -561,11 +561,16 @@ namespace WebBrowse
             remove { this.remove_OnFileCompleted(value); }
         }
 
+        ~IMyWebBrowseEvents_EventProvider()
+        {
+            Cleanup();
+        }
+
         /// <summary>
-        /// Unadvises every helper still in the list and releases the connection point. Failures
-        /// are swallowed, as a finalizer must not throw.
+        /// The finalizer's work, which Dispose runs too: unadvises every helper still in the list
+        /// and releases the connection point. Failures are swallowed, as a finalizer must not throw.
         /// </summary>
-        public void Finalize()
+        private void Cleanup()
         {
             System.Threading.Monitor.Enter(this);
             try

@@ -648,9 +648,9 @@ namespace TalbeTec
 
         public void Dispose()
         {
-            // Finalize is run directly here, then SuppressFinalize keeps the collector from
-            // queuing this object for finalization afterwards.
-            Finalize();
+            // The finalizer's cleanup is run directly here, then SuppressFinalize keeps the
+            // collector from queuing this object for finalization afterwards.
+            Cleanup();
             global::System.GC.SuppressFinalize(this);
         }
     }

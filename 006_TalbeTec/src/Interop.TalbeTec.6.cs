@@ -1787,11 +1787,16 @@ namespace TalbeTec
             remove { this.remove_OnJoinedTeam(value); }
         }
 
+        ~IActiveOICQFormXEvents_EventProvider()
+        {
+            Cleanup();
+        }
+
         /// <summary>
-        /// Unadvises every helper still in the list and releases the connection point. Failures
-        /// are swallowed, as a finalizer must not throw.
+        /// The finalizer's work, which Dispose runs too: unadvises every helper still in the list
+        /// and releases the connection point. Failures are swallowed, as a finalizer must not throw.
         /// </summary>
-        public void Finalize()
+        private void Cleanup()
         {
             System.Threading.Monitor.Enter(this);
             try

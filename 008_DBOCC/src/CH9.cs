@@ -30,7 +30,7 @@ public partial class CH9
         // falls through to the plain sweep.
         if (System.Math.Abs(distance) > 1E-06)
         {
-            JALRONOR.Common.Geometry.Polyline line = curve2.A();
+            JALRONOR.Common.Geometry.Polyline line = (curve2 == null) ? null : curve2.A();
             if (line != null && !line.E() && line.A().Count == 2)
             {
                 JALRONOR.Common.Geometry.Vertex startVertex = line.A()[0];
@@ -95,7 +95,7 @@ public partial class CH9
         TJ_TopoDS_Shape result;
         if (System.Math.Abs(distance) > 1E-06)
         {
-            JALRONOR.Common.Geometry.Polyline line = curve.A();
+            JALRONOR.Common.Geometry.Polyline line = (curve == null) ? null : curve.A();
             if (line != null && !line.E() && line.A().Count == 2)
             {
                 JALRONOR.Common.Geometry.Vertex startVertex = line.A()[0];

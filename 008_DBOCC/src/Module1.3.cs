@@ -350,7 +350,11 @@ internal partial class Module1
 
     internal static unsafe void RefreshContext(OccViewer* viewer)
     {
-        B(*(uint*)((byte*)viewer + 8), 0u);
+        uint context = *(uint*)((byte*)viewer + 8);
+        if (context != UndefinedHandleAddress)
+        {
+            B(context, 0u);
+        }
     }
 
     internal static unsafe ValueType ToDrawingColor(OccViewer* viewer, QuantityColor* color)

@@ -195,6 +195,8 @@ public class ShapeTests
     {
         Assert.False(CH9.A((Curve)null, Up).IsValid);
         Assert.False(CH9.A(Square(0, 0, 1), (Curve)null, 0.0).IsValid);
+        Assert.False(CH9.A(Square(0, 0, 1), (Curve)null, 5.0).IsValid);
+        Assert.False(CH9.A((Curve)Square(0, 0, 1), (Curve)null, 5.0).IsValid);
         Assert.False(CH9.A(Square(0, 0, 1), new Vertex(1, 1, 1), new POINT(1, 1, 1), 5).IsValid);
         // A solid needs closed sections.
         Assert.False(CH9.B(Square(0, 0, 4, false), Square(1, 1, 2)).IsValid);

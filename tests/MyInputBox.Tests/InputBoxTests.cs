@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using AxMyInputBox;
 using MyInputBox;
 using Stubs.InputEditBox;
@@ -73,5 +75,25 @@ public class InputBoxTests
         control.KeyPress((short)'q');
 
         Assert.Equal("q", control.Text);
+    }
+
+    [Fact]
+    public void Provider_DroppedWithoutDisposeIsFinalizedAndUnadvisesItsSinks()
+    {
+        var control = new InputEditBoxControl();
+        int clicks = 0;
+        AddHandlerAndDropProvider(control, () => clicks++);
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
+
+        control.Click();
+
+        Assert.Equal(0, clicks);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private static void AddHandlerAndDropProvider(InputEditBoxControl control, IInputEditBoxEvents_OnClickEventHandler handler)
+    {
+        ComHost.CreateEventProvider<IInputEditBoxEvents_Event>(control).OnClick += handler;
     }
 }

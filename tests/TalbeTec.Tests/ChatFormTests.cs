@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using AxTalbeTec;
 using Stubs.ChatForm;
@@ -96,5 +98,25 @@ public class ChatFormTests
 
         Assert.Equal(2, sent);
         Assert.Equal(1, received);
+    }
+
+    [Fact]
+    public void Provider_DroppedWithoutDisposeIsFinalizedAndUnadvisesItsSinks()
+    {
+        var control = new ChatFormControl();
+        int received = 0;
+        AddHandlerAndDropProvider(control, m => received++);
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
+
+        control.ReceiveMessage("bob", "", "hi");
+
+        Assert.Equal(0, received);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private static void AddHandlerAndDropProvider(ChatFormControl control, TalbeTec.IActiveOICQFormXEvents_OnReceivedMessageEventHandler handler)
+    {
+        ComHost.CreateEventProvider<IActiveOICQFormXEvents_Event>(control).OnReceivedMessage += handler;
     }
 }

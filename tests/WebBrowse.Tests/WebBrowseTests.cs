@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using AxWebBrowse;
 using Stubs.MessageView;
 using WebBrowse;
@@ -41,5 +43,25 @@ public class WebBrowseTests
         control.OpenFile("7");
 
         Assert.Equal(new[] { "True accept 7 notes.txt", "True path 7", "True remote 3" }, got);
+    }
+
+    [Fact]
+    public void Provider_DroppedWithoutDisposeIsFinalizedAndUnadvisesItsSinks()
+    {
+        var control = new MessageViewControl();
+        int drags = 0;
+        AddHandlerAndDropProvider(control, name => drags++);
+        GC.Collect();
+        GC.WaitForPendingFinalizers();
+
+        control.DragFileName("photo.png");
+
+        Assert.Equal(0, drags);
+    }
+
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    private static void AddHandlerAndDropProvider(MessageViewControl control, WebBrowse.IMyWebBrowseEvents_OnDragFileNameEventHandler handler)
+    {
+        ComHost.CreateEventProvider<IMyWebBrowseEvents_Event>(control).OnDragFileName += handler;
     }
 }
