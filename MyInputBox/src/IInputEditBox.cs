@@ -12,7 +12,7 @@ namespace MyInputBox
     /// inserting or removing a member shifts every later slot.
     /// </summary>
     [Guid("06785CCF-B2A4-49A8-8E50-4E9727FBB656")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(4160)]
     [ComImport()]
     public interface IInputEditBox
     {
@@ -102,8 +102,8 @@ namespace MyInputBox
     /// that event from reaching handlers.
     /// </summary>
     [Guid("CAE68998-468D-4652-9896-988760504B13")]
-    [InterfaceType(((short)(2)))]
-    [TypeLibType(((short)(4096)))]
+    [InterfaceType(2)]
+    [TypeLibType(4096)]
     [ComImport()]
     public interface IInputEditBoxEvents
     {
@@ -367,7 +367,7 @@ namespace MyInputBox
     /// </summary>
     [Guid("469DE213-6EE3-4A17-A099-39DF25D7F18F")]
     [ComSourceInterfaces("MyInputBox.IInputEditBoxEvents\0\0")]
-    [TypeLibType(((short)(34)))]
+    [TypeLibType(34)]
     [ClassInterface(((short)(0)))]
     [ComImport()]
     public partial class InputEditBoxClass : IInputEditBox, InputEditBox, IInputEditBoxEvents_Event

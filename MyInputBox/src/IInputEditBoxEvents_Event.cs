@@ -18,7 +18,7 @@ namespace MyInputBox
     /// runtime creates over the COM object to add and remove handlers.
     /// </summary>
     [ComEventInterface(typeof(IInputEditBoxEvents), typeof(IInputEditBoxEvents_EventProvider))]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(16)]
     [ComVisible(false)]
     public interface IInputEditBoxEvents_Event
     {

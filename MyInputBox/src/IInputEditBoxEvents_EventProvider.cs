@@ -36,10 +36,10 @@ namespace MyInputBox
             // A failing HRESULT surfaces as an exception here. In that case m_ConnectionPoint
             // stays null, so the next add_ call tries Init again.
             m_ConnectionPointContainer.FindConnectionPoint(ref g_IID_IInputEditBoxEvents, out pCP);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             // A new list is created on every Init, because the last remove_ call sets the list to
             // null together with the connection point.
-            m_aEventSinkHelpers = (new System.Collections.ArrayList());
+            m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
         /// <summary>
