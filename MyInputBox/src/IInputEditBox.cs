@@ -368,7 +368,7 @@ namespace MyInputBox
     [Guid("469DE213-6EE3-4A17-A099-39DF25D7F18F")]
     [ComSourceInterfaces("MyInputBox.IInputEditBoxEvents\0\0")]
     [TypeLibType(34)]
-    [ClassInterface(((short)(0)))]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public partial class InputEditBoxClass : IInputEditBox, InputEditBox, IInputEditBoxEvents_Event
     {
