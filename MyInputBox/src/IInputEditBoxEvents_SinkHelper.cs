@@ -174,12 +174,12 @@ namespace MyInputBox {
         }
         
         /// <summary>
-        /// Argument order is kept as given: first, then second; swapping them in a handler changes
+        /// Argument order is kept as given: cartoonName, then cartoonMean; swapping them in a handler changes
         /// their meaning without any compile error.
         /// </summary>
-        public void OnPlayCartoon(string first, string second) {
+        public void OnPlayCartoon(string cartoonName, string cartoonMean) {
             if ((this.m_OnPlayCartoonDelegate != null)) {
-                this.m_OnPlayCartoonDelegate(first, second);
+                this.m_OnPlayCartoonDelegate(cartoonName, cartoonMean);
                 return;
             }
         }
