@@ -3,8 +3,7 @@ using System.Windows.Forms;
 namespace AxMyInputBox
 {
     /// <summary>
-    /// Carries one key press from the control. It has no summary of its own, unlike the other event
-    /// data classes in this file.
+    /// Carries one key press from the control.
     /// </summary>
     public class IInputEditBoxEvents_OnKeyPressEvent
     {
