@@ -8,7 +8,7 @@ namespace WebBrowse
     /// CLSID were made new for this build; the events IID is the one Init asks for.
     /// </summary>
     [Guid("01EA1153-5605-4354-B85F-0653644F9D02")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IMyWebBrowse
     {
@@ -18,11 +18,11 @@ namespace WebBrowse
     /// The events the view raises from the user's actions in it (accepting or declining a file,
     /// audio, video or remote session, opening a file or path, dragging a file name, menus). Its
     /// IID is the one IMyWebBrowseEvents_EventProvider.Init asks the control's container for. A
-    /// pure dispinterface (InterfaceType 2); the DispIds are not in these files.
+    /// pure dispinterface (InterfaceIsIDispatch); the DispIds are not in these files.
     /// </summary>
     [Guid("143488E5-AC6C-4B2A-ACFE-D6D2D972280D")]
-    [InterfaceType(((short)(2)))]
-    [TypeLibType(((short)(4096)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IMyWebBrowseEvents
     {
@@ -118,7 +118,7 @@ namespace WebBrowse
     /// runtime creates over the COM object to add and remove handlers.
     /// </summary>
     [ComEventInterface(typeof(IMyWebBrowseEvents), typeof(IMyWebBrowseEvents_EventProvider))]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IMyWebBrowseEvents_Event
     {
