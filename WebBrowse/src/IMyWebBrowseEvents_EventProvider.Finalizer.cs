@@ -19,12 +19,12 @@ namespace WebBrowse
             System.Threading.Monitor.Enter(this);
             try
             {
-                if ((m_ConnectionPoint != null))
+                if (m_ConnectionPoint != null)
                 {
                     int helperCount = m_aEventSinkHelpers.Count;
-                    for (int helperNum = 0; (helperNum < helperCount); helperNum = (helperNum + 1))
+                    for (int helperNum = 0; helperNum < helperCount; helperNum++)
                     {
-                        IMyWebBrowseEvents_SinkHelper helper = ((IMyWebBrowseEvents_SinkHelper)(m_aEventSinkHelpers[helperNum]));
+                        IMyWebBrowseEvents_SinkHelper helper = (IMyWebBrowseEvents_SinkHelper)m_aEventSinkHelpers[helperNum];
                         m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                     }
                     Marshal.ReleaseComObject(m_ConnectionPoint);
