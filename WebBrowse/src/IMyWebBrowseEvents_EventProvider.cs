@@ -42,7 +42,7 @@ namespace WebBrowse
             // m_ConnectionPoint and the list then stay null, and the next add simply tries Init
             // again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref theGuid, out tempConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)tempConnectionPoint;
+            this.m_ConnectionPoint = tempConnectionPoint;
             // The list is created only after the lookup succeeds, so it is never non-null while
             // m_ConnectionPoint is null.
             this.m_aEventSinkHelpers = new ArrayList();
