@@ -169,11 +169,11 @@ namespace WebBrowse
 		/// The key value is passed by reference, so a handler may change it and the new value flows
 		/// back to the caller; with no handler it comes back unchanged.
 		/// </summary>
-		public void OnKeyPress(ref short a)
+		public void OnKeyPress(ref short key)
 		{
 			if (m_OnKeyPressDelegate != null)
 			{
-				m_OnKeyPressDelegate(ref a);
+				m_OnKeyPressDelegate(ref key);
 				return;
 			}
 		}
@@ -205,38 +205,38 @@ namespace WebBrowse
 			}
 		}
 
-		public void OnFaceMenu(string a)
+		public void OnFaceMenu(string aFaceName)
 		{
 			if (m_OnFaceMenuDelegate != null)
 			{
-				m_OnFaceMenuDelegate(a);
+				m_OnFaceMenuDelegate(aFaceName);
 				return;
 			}
 		}
 
-		public void OnFCNote(string a)
+		public void OnFCNote(string aBaseID)
 		{
 			if (m_OnFCNoteDelegate != null)
 			{
-				m_OnFCNoteDelegate(a);
+				m_OnFCNoteDelegate(aBaseID);
 				return;
 			}
 		}
 
-		public void OnPopMenu(string a)
+		public void OnPopMenu(string aBaseID)
 		{
 			if (m_OnPopMenuDelegate != null)
 			{
-				m_OnPopMenuDelegate(a);
+				m_OnPopMenuDelegate(aBaseID);
 				return;
 			}
 		}
 
-		public void OnFileCancel(string a)
+		public void OnFileCancel(string aBaseID)
 		{
 			if (m_OnFileCancelDelegate != null)
 			{
-				m_OnFileCancelDelegate(a);
+				m_OnFileCancelDelegate(aBaseID);
 				return;
 			}
 		}
@@ -245,11 +245,11 @@ namespace WebBrowse
 		/// Both strings go to the handler in the order received; their meaning is defined by the
 		/// component that raises the event.
 		/// </summary>
-		public void OnFileSaveAs(string a, string b)
+		public void OnFileSaveAs(string aBaseID, string aFileName)
 		{
 			if (m_OnFileSaveAsDelegate != null)
 			{
-				m_OnFileSaveAsDelegate(a, b);
+				m_OnFileSaveAsDelegate(aBaseID, aFileName);
 				return;
 			}
 		}
@@ -257,128 +257,128 @@ namespace WebBrowse
 		/// <summary>
 		/// Same two-argument forwarding as the save-as event, argument order kept.
 		/// </summary>
-		public void OnFileAccept(string a, string b)
+		public void OnFileAccept(string aBaseID, string aFileName)
 		{
 			if (m_OnFileAcceptDelegate != null)
 			{
-				m_OnFileAcceptDelegate(a, b);
+				m_OnFileAcceptDelegate(aBaseID, aFileName);
 				return;
 			}
 		}
 
-		public void OnFileDecline(string a)
+		public void OnFileDecline(string aBaseID)
 		{
 			if (m_OnFileDeclineDelegate != null)
 			{
-				m_OnFileDeclineDelegate(a);
+				m_OnFileDeclineDelegate(aBaseID);
 				return;
 			}
 		}
 
-		public void OnFileStop(string a)
+		public void OnFileStop(string aBaseID)
 		{
 			if (m_OnFileStopDelegate != null)
 			{
-				m_OnFileStopDelegate(a);
+				m_OnFileStopDelegate(aBaseID);
 				return;
 			}
 		}
 
-		public void OnOpenFile(string a)
+		public void OnOpenFile(string aBaseID)
 		{
 			if (m_OnOpenFileDelegate != null)
 			{
-				m_OnOpenFileDelegate(a);
+				m_OnOpenFileDelegate(aBaseID);
 				return;
 			}
 		}
 
-		public void OnOpenPath(string a)
+		public void OnOpenPath(string aBaseID)
 		{
 			if (m_OnOpenPathDelegate != null)
 			{
-				m_OnOpenPathDelegate(a);
+				m_OnOpenPathDelegate(aBaseID);
 				return;
 			}
 		}
 
-		public void OnAudioCancel(string a)
+		public void OnAudioCancel(string aBaseID)
 		{
 			if (m_OnAudioCancelDelegate != null)
 			{
-				m_OnAudioCancelDelegate(a);
+				m_OnAudioCancelDelegate(aBaseID);
 				return;
 			}
 		}
 
-		public void OnAudioAccept(string a)
+		public void OnAudioAccept(string aBaseID)
 		{
 			if (m_OnAudioAcceptDelegate != null)
 			{
-				m_OnAudioAcceptDelegate(a);
+				m_OnAudioAcceptDelegate(aBaseID);
 				return;
 			}
 		}
 
-		public void OnAudioDecline(string a)
+		public void OnAudioDecline(string aBaseID)
 		{
 			if (m_OnAudioDeclineDelegate != null)
 			{
-				m_OnAudioDeclineDelegate(a);
+				m_OnAudioDeclineDelegate(aBaseID);
 				return;
 			}
 		}
 
-		public void OnAudioStop(string a)
+		public void OnAudioStop(string aBaseID)
 		{
 			if (m_OnAudioStopDelegate != null)
 			{
-				m_OnAudioStopDelegate(a);
+				m_OnAudioStopDelegate(aBaseID);
 				return;
 			}
 		}
 
-		public void OnVideoCancel(string a)
+		public void OnVideoCancel(string aBaseID)
 		{
 			if (m_OnVideoCancelDelegate != null)
 			{
-				m_OnVideoCancelDelegate(a);
+				m_OnVideoCancelDelegate(aBaseID);
 				return;
 			}
 		}
 
-		public void OnVideoAccept(string a)
+		public void OnVideoAccept(string aBaseID)
 		{
 			if (m_OnVideoAcceptDelegate != null)
 			{
-				m_OnVideoAcceptDelegate(a);
+				m_OnVideoAcceptDelegate(aBaseID);
 				return;
 			}
 		}
 
-		public void OnVideoDecline(string a)
+		public void OnVideoDecline(string aBaseID)
 		{
 			if (m_OnVideoDeclineDelegate != null)
 			{
-				m_OnVideoDeclineDelegate(a);
+				m_OnVideoDeclineDelegate(aBaseID);
 				return;
 			}
 		}
 
-		public void OnVideoStop(string a)
+		public void OnVideoStop(string aBaseID)
 		{
 			if (m_OnVideoStopDelegate != null)
 			{
-				m_OnVideoStopDelegate(a);
+				m_OnVideoStopDelegate(aBaseID);
 				return;
 			}
 		}
 
-		public void OnDragFileName(string a)
+		public void OnDragFileName(string aFileName)
 		{
 			if (m_OnDragFileNameDelegate != null)
 			{
-				m_OnDragFileNameDelegate(a);
+				m_OnDragFileNameDelegate(aFileName);
 				return;
 			}
 		}
@@ -386,119 +386,119 @@ namespace WebBrowse
 		/// <summary>
 		/// Two strings forwarded unchanged, same as the file save-as and accept events.
 		/// </summary>
-		public void OnPleaseSendFaceToMe(string a, string b)
+		public void OnPleaseSendFaceToMe(string aReceiver, string mD5String)
 		{
 			if (m_OnPleaseSendFaceToMeDelegate != null)
 			{
-				m_OnPleaseSendFaceToMeDelegate(a, b);
+				m_OnPleaseSendFaceToMeDelegate(aReceiver, mD5String);
 				return;
 			}
 		}
 
-		public void OnDownloadTeamFace(string a)
+		public void OnDownloadTeamFace(string mD5String)
 		{
 			if (m_OnDownloadTeamFaceDelegate != null)
 			{
-				m_OnDownloadTeamFaceDelegate(a);
+				m_OnDownloadTeamFaceDelegate(mD5String);
 				return;
 			}
 		}
 
-		public void OnRemoteCancel(string a)
+		public void OnRemoteCancel(string aBaseID)
 		{
 			if (m_OnRemoteCancelDelegate != null)
 			{
-				m_OnRemoteCancelDelegate(a);
+				m_OnRemoteCancelDelegate(aBaseID);
 				return;
 			}
 		}
 
-		public void OnRemoteAccepte(string a)
+		public void OnRemoteAccepte(string aBaseID)
 		{
 			if (m_OnRemoteAccepteDelegate != null)
 			{
-				m_OnRemoteAccepteDelegate(a);
+				m_OnRemoteAccepteDelegate(aBaseID);
 				return;
 			}
 		}
 
-		public void OnRemoteDecline(string a)
+		public void OnRemoteDecline(string aBaseID)
 		{
 			if (m_OnRemoteDeclineDelegate != null)
 			{
-				m_OnRemoteDeclineDelegate(a);
+				m_OnRemoteDeclineDelegate(aBaseID);
 				return;
 			}
 		}
 
-		public void OnRemoteStop(string a)
+		public void OnRemoteStop(string aBaseID)
 		{
 			if (m_OnRemoteStopDelegate != null)
 			{
-				m_OnRemoteStopDelegate(a);
+				m_OnRemoteStopDelegate(aBaseID);
 				return;
 			}
 		}
 
-		public void OnRemoteAccepteSend(string a)
+		public void OnRemoteAccepteSend(string aBaseID)
 		{
 			if (m_OnRemoteAccepteSendDelegate != null)
 			{
-				m_OnRemoteAccepteSendDelegate(a);
+				m_OnRemoteAccepteSendDelegate(aBaseID);
 				return;
 			}
 		}
 
-		public void OnRemoteDeclinedSend(string a)
+		public void OnRemoteDeclinedSend(string aBaseID)
 		{
 			if (m_OnRemoteDeclinedSendDelegate != null)
 			{
-				m_OnRemoteDeclinedSendDelegate(a);
+				m_OnRemoteDeclinedSendDelegate(aBaseID);
 				return;
 			}
 		}
 
-		public void OnRemoteCancelControl(string a)
+		public void OnRemoteCancelControl(string aBaseID)
 		{
 			if (m_OnRemoteCancelControlDelegate != null)
 			{
-				m_OnRemoteCancelControlDelegate(a);
+				m_OnRemoteCancelControlDelegate(aBaseID);
 				return;
 			}
 		}
 
-		public void OnRemoteAccepteControl(string a)
+		public void OnRemoteAccepteControl(string aBaseID)
 		{
 			if (m_OnRemoteAccepteControlDelegate != null)
 			{
-				m_OnRemoteAccepteControlDelegate(a);
+				m_OnRemoteAccepteControlDelegate(aBaseID);
 				return;
 			}
 		}
 
-		public void OnRemoteDeclinedControl(string a)
+		public void OnRemoteDeclinedControl(string aBaseID)
 		{
 			if (m_OnRemoteDeclinedControlDelegate != null)
 			{
-				m_OnRemoteDeclinedControlDelegate(a);
+				m_OnRemoteDeclinedControlDelegate(aBaseID);
 				return;
 			}
 		}
 
-		public void OnRemoteControlReAccept(string a)
+		public void OnRemoteControlReAccept(string aBaseID)
 		{
 			if (m_OnRemoteControlReAcceptDelegate != null)
 			{
-				m_OnRemoteControlReAcceptDelegate(a);
+				m_OnRemoteControlReAcceptDelegate(aBaseID);
 				return;
 			}
 		}
 
-		public void OnRemoteControlReDecline(string a)
+		public void OnRemoteControlReDecline(string aBaseID)
 		{
 			if (m_OnRemoteControlReDeclineDelegate != null)
 			{
-				m_OnRemoteControlReDeclineDelegate(a);
+				m_OnRemoteControlReDeclineDelegate(aBaseID);
 				return;
 			}
 		}
@@ -507,11 +507,11 @@ namespace WebBrowse
 		/// Signals a finished file transfer, separate from the cancel, decline and stop events,
 		/// which each have their own handler.
 		/// </summary>
-		public void OnFileCompleted(string a)
+		public void OnFileCompleted(string aFileName)
 		{
 			if (m_OnFileCompletedDelegate != null)
 			{
-				m_OnFileCompletedDelegate(a);
+				m_OnFileCompletedDelegate(aFileName);
 				return;
 			}
 		}
