@@ -26,7 +26,7 @@ internal partial class Module1
 	/// the parent link at offset 8 until it arrives from a link other than offset 16. Returns null
 	/// when the climb passes the root.
 	/// </summary>
-	internal unsafe static FaceIndexSet.Node* B(FaceIndexSet.Node* node)
+	internal unsafe static FaceIndexSet.Node* predecessor(FaceIndexSet.Node* node)
 	{
 		FaceIndexSet.Node* result;
 		FaceIndexSet.Node* child;
@@ -65,9 +65,9 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Mirror of B with offsets 12 and 16 swapped, so it steps to the neighbour on the other side.
+	/// Mirror of predecessor with offsets 12 and 16 swapped, so it steps to the other neighbour.
 	/// </summary>
-	internal unsafe static FaceIndexSet.Node* ayz(FaceIndexSet.Node* node)
+	internal unsafe static FaceIndexSet.Node* successor(FaceIndexSet.Node* node)
 	{
 		FaceIndexSet.Node* result;
 		FaceIndexSet.Node* child;
@@ -196,9 +196,9 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same walk as B. EdgeSet nodes must keep the parent at 8 and the links at 12 and 16.
+	/// Same walk as predecessor. EdgeSet nodes must keep the parent at 8 and the links at 12 and 16.
 	/// </summary>
-	internal unsafe static EdgeSet.Node* B(EdgeSet.Node* node)
+	internal unsafe static EdgeSet.Node* predecessor(EdgeSet.Node* node)
 	{
 		EdgeSet.Node* result;
 		EdgeSet.Node* child;
@@ -233,9 +233,9 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Same walk as ayz, over the same EdgeSet layout.
+	/// Same walk as successor, over the same EdgeSet layout.
 	/// </summary>
-	internal unsafe static EdgeSet.Node* azo(EdgeSet.Node* node)
+	internal unsafe static EdgeSet.Node* successor(EdgeSet.Node* node)
 	{
 		EdgeSet.Node* result;
 		EdgeSet.Node* child;
@@ -1117,8 +1117,8 @@ internal partial class Module1
 					if (bound == VertexSet.Bound_type.LOWER_BOUND)
 					{
 						*found = true;
-						VertexSet.Node* previous = azl(current);
-						// Walks back with azl while the previous node has colour 0 or 1 and the
+						VertexSet.Node* previous = predecessor(current);
+						// Walks back with predecessor while the previous node has colour 0 or 1 and the
 						// same value, so the earliest equal node is returned.
 						while (previous != null && (*((sbyte*)previous + 4) == 0 || *((sbyte*)previous + 4) == 1))
 						{
@@ -1127,13 +1127,13 @@ internal partial class Module1
 							if (searched < previousValue || searched > previousValue)
 								break;
 							current = previous;
-							previous = azl(previous);
+							previous = predecessor(previous);
 						}
 						return current;
 					}
 					do
 					{
-						current = B(current);
+						current = successor(current);
 						// Stops on null or on a colour byte other than 0 and 1, before the value
 						// of current is read again.
 						if (current == null || (*((sbyte*)current + 4) != 0 && *((sbyte*)current + 4) != 1))
@@ -1146,10 +1146,10 @@ internal partial class Module1
 					break;
 			}
 			// After a last turn through offset 16 the parent itself is returned. After a turn
-			// through offset 12, or when C rejects the root, the result is B(parent).
+			// through offset 12, or when C rejects the root, the result is successor(parent).
 			if (sign == CGAL.Sign.NEGATIVE)
 				return parent;
 		}
-		return B(parent);
+		return successor(parent);
 	}
 }

@@ -405,21 +405,21 @@ internal partial class Module1 {
 			if (sign == global::CGAL.Sign.ZERO) {
 				if (bound == O7.Bound_type.LOWER_BOUND) {
 					*isEqual = true;
-					O7.B* previous = B(node);
+					O7.B* previous = predecessor(node);
 					// The predecessor walk stops at a node whose byte at +4 is neither 0 nor 1, so
 					// the header is never returned as a lower bound.
 					while (previous != null
 						&& (*(sbyte*)((nint)previous + 4) == 0 || *(sbyte*)((nint)previous + 4) == 1)
 						&& A(comparer, key, (CY3*)*(int*)previous) == global::CGAL.Sign.ZERO) {
 						node = previous;
-						previous = B(previous);
+						previous = predecessor(previous);
 					}
 					return node;
 				}
 				// Steps forward at least once, so an exact hit never returns the equal node itself
 				// for this bound.
 				do {
-					node = ayz(node);
+					node = successor(node);
 				}
 				while (node != null
 					&& (*(sbyte*)((nint)node + 4) == 0 || *(sbyte*)((nint)node + 4) == 1)
@@ -434,7 +434,7 @@ internal partial class Module1 {
 		}
 		// The key sorts after the last node visited, so the answer is its successor. That
 		// successor may be null.
-		return ayz(parent);
+		return successor(parent);
 	}
 
 	/// <summary>
@@ -469,17 +469,17 @@ internal partial class Module1 {
 			if (sign == global::CGAL.Sign.ZERO) {
 				if (bound == C2V.Bound_type.LOWER_BOUND) {
 					*isEqual = true;
-					C2V.B* previous = B(node);
+					C2V.B* previous = predecessor(node);
 					while (previous != null
 						&& (*(sbyte*)((nint)previous + 4) == 0 || *(sbyte*)((nint)previous + 4) == 1)
 						&& A(comparer, key, *(int*)previous) == global::CGAL.Sign.ZERO) {
 						node = previous;
-						previous = B(previous);
+						previous = predecessor(previous);
 					}
 					return node;
 				}
 				do {
-					node = azo(node);
+					node = successor(node);
 				}
 				while (node != null
 					&& (*(sbyte*)((nint)node + 4) == 0 || *(sbyte*)((nint)node + 4) == 1)
@@ -490,7 +490,7 @@ internal partial class Module1 {
 				return parent;
 			}
 		}
-		return azo(parent);
+		return successor(parent);
 	}
 
 	internal static unsafe BTA A(BR5.H** first, BR5.H** second) {

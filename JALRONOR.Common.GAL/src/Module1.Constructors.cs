@@ -1081,29 +1081,29 @@ internal unsafe partial class Module1
                 }
                 // When the descent leaves the valid nodes, a last step to the left means parent is
                 // already the first larger node. After a last step to the right, the answer is the
-                // node that B gives after parent.
+                // successor of parent.
                 if (!C(self, node))
                 {
                     if (sign == -1)
                     {
                         return parent;
                     }
-                    return B(parent);
+                    return successor(parent);
                 }
             }
-            // Walks back through aze while the preceding node has kind 0 or 1 and the same key.
+            // Walks back through predecessor while the preceding node has kind 0 or 1 and the same key.
             // With equal keys 5, 5, 5, the first of the three is returned, not whichever one the
             // descent hit.
             if (bound == default(B22.Bound_type))
             {
                 *found = true;
-                parent = aze(node);
+                parent = predecessor(node);
                 while (parent != null
                     && (*((sbyte*)parent + 4) == 0 || *((sbyte*)parent + 4) == 1)
                     && (uint)*(int*)parent == target)
                 {
                     node = parent;
-                    parent = aze(parent);
+                    parent = predecessor(parent);
                 }
                 return node;
             }
@@ -1111,7 +1111,7 @@ internal unsafe partial class Module1
             // returns the node with key 7, or null when no such node follows.
             do
             {
-                node = B(node);
+                node = successor(node);
             }
             while (node != null
                 && (*((sbyte*)node + 4) == 0 || *((sbyte*)node + 4) == 1)
@@ -1119,7 +1119,7 @@ internal unsafe partial class Module1
             return node;
         }
         // A root that fails C is never descended into; the answer is the node after it.
-        return B(parent);
+        return successor(parent);
     }
 
     internal static unsafe A6T* Construct(A6T* self, BLS* owner)

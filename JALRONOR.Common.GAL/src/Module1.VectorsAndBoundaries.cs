@@ -663,50 +663,49 @@ internal partial class Module1
             } while (C(tree, node));
 
             // No equal node was met. If the last comparison was -1, the last node visited is
-            // returned itself; otherwise the result is ayz of it.
+            // returned itself; otherwise the result is its successor.
             if (!matched)
             {
                 if (comparison == (CGAL.Sign)(-1))
                 {
                     return parent;
                 }
-                return ayz(parent);
+                return successor(parent);
             }
 
-            // boundType 0: walk with B from the first equal node while nodes stay equal and their
-            // byte at offset 4 is 0 or 1. The last equal node reached is returned, so a run of
-            // duplicates yields its end on the B side.
+            // boundType 0: walk with predecessor from the first equal node while nodes stay equal
+            // and their byte at offset 4 is 0 or 1. The last equal node reached is returned, so a
+            // run of duplicates yields its first node.
             if ((int)boundType == 0)
             {
                 *found = true;
-                parent = B(node);
+                parent = predecessor(node);
                 while (parent != null
                     && (*((sbyte*)parent + 4) == 1 || *((sbyte*)parent + 4) == 0)
                     && (int)CompareBoundary(comparer, key, *(CY3**)parent, (CGAL.Boundary_type)(*(int*)((byte*)comparer + 4)), (CGAL.Boundary_type)(*(int*)((byte*)comparer + 8)), (CGAL.Curve_end)(*(int*)((byte*)comparer + 12))) == 0)
                 {
                     node = parent;
-                    parent = B(parent);
+                    parent = predecessor(parent);
                 }
                 return node;
             }
 
-            // Any other boundType: step with ayz past every equal node. The result is the first
+            // Any other boundType: step with successor past every equal node. The result is the first
             // node that compares unequal, carries a byte other than 0 or 1, or is null.
             do
             {
-                node = ayz(node);
+                node = successor(node);
             } while (node != null
                 && (*((sbyte*)node + 4) == 1 || *((sbyte*)node + 4) == 0)
                 && (int)CompareBoundary(comparer, key, *(CY3**)node, (CGAL.Boundary_type)(*(int*)((byte*)comparer + 4)), (CGAL.Boundary_type)(*(int*)((byte*)comparer + 8)), (CGAL.Curve_end)(*(int*)((byte*)comparer + 12))) == 0);
             return node;
         }
-        // If C rejects the root, the descent is skipped and ayz of the root is returned.
-        return ayz(parent);
+        // If C rejects the root, the descent is skipped and the root's successor is returned.
+        return successor(parent);
     }
 
     /// <summary>
-    /// Same search as the O7 overload, over C2V nodes, with azo in place of ayz. Keep the two in
-    /// step.
+    /// Same search as the O7 overload, over C2V nodes. Keep the two in step.
     /// </summary>
     internal static unsafe C2V.B* FindBound(C2V* tree, C2V.Bound_type boundType, BR5.H* key, B4O* comparer, bool* found)
     {
@@ -747,32 +746,32 @@ internal partial class Module1
                 {
                     return parent;
                 }
-                return azo(parent);
+                return successor(parent);
             }
 
             if ((int)boundType == 0)
             {
                 *found = true;
-                parent = B(node);
+                parent = predecessor(node);
                 while (parent != null
                     && (*((sbyte*)parent + 4) == 1 || *((sbyte*)parent + 4) == 0)
                     && (int)CompareBoundary(comparer, key, *(CV**)parent, (CGAL.Boundary_type)(*(int*)((byte*)comparer + 4)), (CGAL.Boundary_type)(*(int*)((byte*)comparer + 8)), (CGAL.Curve_end)(*(int*)((byte*)comparer + 12))) == 0)
                 {
                     node = parent;
-                    parent = B(parent);
+                    parent = predecessor(parent);
                 }
                 return node;
             }
 
             do
             {
-                node = azo(node);
+                node = successor(node);
             } while (node != null
                 && (*((sbyte*)node + 4) == 1 || *((sbyte*)node + 4) == 0)
                 && (int)CompareBoundary(comparer, key, *(CV**)node, (CGAL.Boundary_type)(*(int*)((byte*)comparer + 4)), (CGAL.Boundary_type)(*(int*)((byte*)comparer + 8)), (CGAL.Curve_end)(*(int*)((byte*)comparer + 12))) == 0);
             return node;
         }
-        return azo(parent);
+        return successor(parent);
     }
 
     /// <summary>

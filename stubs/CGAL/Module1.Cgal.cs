@@ -389,12 +389,12 @@ internal unsafe partial class Module1
 		return false;
 	}
 
-	internal static unsafe B22.A* B(B22.A* node)
+	internal static unsafe B22.A* successor(B22.A* node)
 	{
 		return (B22.A*)StepTree((byte*)node, 12, 16);
 	}
 
-	internal static unsafe C2V.B* B(C2V.B* node)
+	internal static unsafe C2V.B* predecessor(C2V.B* node)
 	{
 		return (C2V.B*)StepTree((byte*)node, 16, 12);
 	}
@@ -403,12 +403,12 @@ internal unsafe partial class Module1
 	{
 	}
 
-	internal static unsafe O7.B* B(O7.B* node)
+	internal static unsafe O7.B* predecessor(O7.B* node)
 	{
 		return (O7.B*)StepTree((byte*)node, 16, 12);
 	}
 
-	internal static unsafe VertexSet.Node* B(VertexSet.Node* node)
+	internal static unsafe VertexSet.Node* successor(VertexSet.Node* node)
 	{
 		return (VertexSet.Node*)StepTree((byte*)node, 12, 16);
 	}
@@ -533,22 +533,22 @@ internal unsafe partial class Module1
 		CopyBytes(target, source, (uint)sizeof(CurveTraits.Point));
 	}
 
-	internal static unsafe O7.B* ayz(O7.B* node)
+	internal static unsafe O7.B* successor(O7.B* node)
 	{
 		return (O7.B*)StepTree((byte*)node, 12, 16);
 	}
 
-	internal static unsafe B22.A* aze(B22.A* node)
+	internal static unsafe B22.A* predecessor(B22.A* node)
 	{
 		return (B22.A*)StepTree((byte*)node, 16, 12);
 	}
 
-	internal static unsafe VertexSet.Node* azl(VertexSet.Node* node)
+	internal static unsafe VertexSet.Node* predecessor(VertexSet.Node* node)
 	{
 		return (VertexSet.Node*)StepTree((byte*)node, 16, 12);
 	}
 
-	internal static unsafe C2V.B* azo(C2V.B* node)
+	internal static unsafe C2V.B* successor(C2V.B* node)
 	{
 		return (C2V.B*)StepTree((byte*)node, 12, 16);
 	}
