@@ -107,7 +107,7 @@ internal partial class Module1
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
 
-	internal unsafe static bool bep(TrapezoidSet* set, TrapezoidSet.Node* node)
+	internal unsafe static bool IsBlack(TrapezoidSet* set, TrapezoidSet.Node* node)
 	{
 		return node == null || *((sbyte*)node + 4) != 0;
 	}
@@ -130,14 +130,14 @@ internal partial class Module1
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
 
-	internal unsafe static bool B(SubcurveSet* set, SubcurveSet.Node* node)
+	internal unsafe static bool IsRed(SubcurveSet* set, SubcurveSet.Node* node)
 	{
 		return node != null && *((sbyte*)node + 4) == 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 
-	internal unsafe static bool beq(SubcurveSet* set, SubcurveSet.Node* node)
+	internal unsafe static bool IsBlack(SubcurveSet* set, SubcurveSet.Node* node)
 	{
 		return node == null || *((sbyte*)node + 4) != 0;
 	}
@@ -153,7 +153,7 @@ internal partial class Module1
 
 	[return: MarshalAs(UnmanagedType.U1)]
 
-	internal unsafe static bool B(VertexSet* set, VertexSet.Node* node)
+	internal unsafe static bool IsRed(VertexSet* set, VertexSet.Node* node)
 	{
 		return node != null && *((sbyte*)node + 4) == 0;
 	}
@@ -175,7 +175,7 @@ internal partial class Module1
 
 	[return: MarshalAs(UnmanagedType.U1)]
 
-	internal unsafe static bool bes(EdgeSet* set, EdgeSet.Node* node)
+	internal unsafe static bool IsRed(EdgeSet* set, EdgeSet.Node* node)
 	{
 		return node != null && *((sbyte*)node + 4) == 0;
 	}
@@ -271,7 +271,7 @@ internal partial class Module1
 
 	[return: MarshalAs(UnmanagedType.U1)]
 
-	internal unsafe static bool bev(CurveSet* set, CurveSet.Node* node)
+	internal unsafe static bool IsBlack(CurveSet* set, CurveSet.Node* node)
 	{
 		return node == null || *((sbyte*)node + 4) != 0;
 	}
@@ -287,14 +287,14 @@ internal partial class Module1
 
 	[return: MarshalAs(UnmanagedType.U1)]
 
-	internal unsafe static bool B(HalfedgeSet* set, HalfedgeSet.Node* node)
+	internal unsafe static bool IsRed(HalfedgeSet* set, HalfedgeSet.Node* node)
 	{
 		return node != null && *((sbyte*)node + 4) == 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 
-	internal unsafe static bool bew(HalfedgeSet* set, HalfedgeSet.Node* node)
+	internal unsafe static bool IsBlack(HalfedgeSet* set, HalfedgeSet.Node* node)
 	{
 		return node == null || *((sbyte*)node + 4) != 0;
 	}
@@ -310,7 +310,7 @@ internal partial class Module1
 
 	[return: MarshalAs(UnmanagedType.U1)]
 
-	internal unsafe static bool B(FaceSet* set, FaceSet.Node* node)
+	internal unsafe static bool IsRed(FaceSet* set, FaceSet.Node* node)
 	{
 		return node != null && *((sbyte*)node + 4) == 0;
 	}

@@ -945,7 +945,7 @@ internal partial class Module1 {
 	/// A colour byte of 0 counts as red. A null node counts as not red.
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool bem(O7* tree, O7.B* node) {
+	internal static unsafe bool IsRed(O7* tree, O7.B* node) {
 		int	isRed;
 		if (node != null && *(sbyte*)((nint)node + (nint)4) == 0) {
 			isRed = 1;
