@@ -821,7 +821,7 @@ internal partial class Module1
 	/// </summary>
 	[return: MarshalAs(UnmanagedType.U1)]
 
-	internal unsafe static bool aho(VertexHandle* left, VertexHandle* right)
+	internal unsafe static bool AreEqual(VertexHandle* left, VertexHandle* right)
 	{
 		return *(int*)left == *(int*)right;
 	}

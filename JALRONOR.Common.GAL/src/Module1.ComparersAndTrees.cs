@@ -323,7 +323,7 @@ internal partial class Module1 {
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool aes(A7Y* first, A7Y* second) {
+	internal static unsafe bool AreSame(A7Y* first, A7Y* second) {
 		// This is identity of the pointers, not equality of the values.
 		return (byte)(((nint)first == (nint)second) ? 1 : 0) != 0;
 	}
@@ -519,7 +519,7 @@ internal partial class Module1 {
 	/// <summary>
 	/// Swaps the two stored pointers through a temporary.
 	/// </summary>
-	internal static unsafe void ayn(CGH** first, CGH** second) {
+	internal static unsafe void Swap(CGH** first, CGH** second) {
 		CGH*	temp;
 		temp = (CGH*)*(int*)first;
 		*(int*)first = *(int*)second;
@@ -532,7 +532,7 @@ internal partial class Module1 {
 		return (byte)((*(int*)((nint)self + (nint)24) == (nint)value) ? 1 : 0) != 0;
 	}
 
-	internal static unsafe void aya(C5U** first, C5U** second) {
+	internal static unsafe void Swap(C5U** first, C5U** second) {
 		C5U*	temp;
 		temp = (C5U*)*(int*)first;
 		*(int*)first = *(int*)second;
