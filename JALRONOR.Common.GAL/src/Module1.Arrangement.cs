@@ -416,7 +416,7 @@ internal partial class Module1
 
 	internal unsafe static void A(PointAllocatorProxy* allocator, CurveTraits.Point* point, CurveTraits.Point* value)
 	{
-		ayr(point, value);
+		CopyConstruct(point, value);
 	}
 
 	internal unsafe static void A(PointAllocatorProxy* allocator, CurveTraits.Point* point)

@@ -372,7 +372,7 @@ internal unsafe partial class Module1
 
     internal static unsafe void Construct(BS9* self, A7W* source, BS9.Attribute attribute)
     {
-        agu((A0W*)self, (A0W*)source);
+        CopyConstruct((A0W*)self, (A0W*)source);
         *(int*)((byte*)self + 28) = (int)attribute;
     }
 

@@ -51,11 +51,11 @@ internal partial class Module1
         {
             byte* coordinates = (byte*)first + 4;
             // Adding this fixed distance to a source list address gives the matching destination
-            // list. Records are copied front to back, one bht call per record.
+            // list. Records are copied front to back, one CopyConstruct call per record.
             int offset = (int)((byte*)destination - (byte*)first);
             do
             {
-                bht((S5*)(coordinates + offset), (S5*)coordinates);
+                CopyConstruct((S5*)(coordinates + offset), (S5*)coordinates);
                 coordinates += 20;
             }
             while (coordinates - 4 != (byte*)last);
@@ -102,7 +102,7 @@ internal partial class Module1
             int offset = (int)((byte*)destination - (byte*)first);
             do
             {
-                bht((S5*)(coordinates + offset), (S5*)coordinates);
+                CopyConstruct((S5*)(coordinates + offset), (S5*)coordinates);
                 coordinates += 20;
             }
             while (coordinates - 4 != (byte*)last);
@@ -169,7 +169,7 @@ internal partial class Module1
         // returned pointer is the end of the written destination range.
         while (first != last)
         {
-            bht((S5*)((byte*)destination + 4), (S5*)((byte*)first + 4));
+            CopyConstruct((S5*)((byte*)destination + 4), (S5*)((byte*)first + 4));
             destination = (A1N*)((byte*)destination + 20);
             first = (A1N*)((byte*)first + 20);
         }
@@ -177,8 +177,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// A null target is skipped without error. If bhm throws, A is called on the target before the
-    /// exception propagates.
+    /// A null target is skipped without error. If CopyConstruct throws, A is called on the target
+    /// before the exception propagates.
     /// </summary>
     internal static unsafe void ConstructCoordinate(AU5* allocator, B03* target, B03* source)
     {
@@ -187,7 +187,7 @@ internal partial class Module1
         {
             if (target != null)
             {
-                bhm(target, source);
+                CopyConstruct(target, source);
             }
             constructed = true;
         }
@@ -217,7 +217,7 @@ internal partial class Module1
         {
             if (target != null)
             {
-                bhm(target, source);
+                CopyConstruct(target, source);
             }
             constructed = true;
         }

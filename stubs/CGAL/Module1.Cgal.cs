@@ -458,7 +458,7 @@ internal unsafe partial class Module1
 		return false;
 	}
 
-	internal static unsafe void agu(A0W* target, A0W* source)
+	internal static unsafe void CopyConstruct(A0W* target, A0W* source)
 	{
 		CopyBytes(target, source, (uint)sizeof(A0W));
 	}
@@ -528,7 +528,7 @@ internal unsafe partial class Module1
 	{
 	}
 
-	internal static unsafe void ayr(CurveTraits.Point* target, CurveTraits.Point* source)
+	internal static unsafe void CopyConstruct(CurveTraits.Point* target, CurveTraits.Point* source)
 	{
 		CopyBytes(target, source, (uint)sizeof(CurveTraits.Point));
 	}
@@ -553,12 +553,12 @@ internal unsafe partial class Module1
 		return (C2V.B*)StepTree((byte*)node, 12, 16);
 	}
 
-	internal static unsafe void bhm(B03* target, B03* source)
+	internal static unsafe void CopyConstruct(B03* target, B03* source)
 	{
 		CopyBytes(target, source, (uint)sizeof(B03));
 	}
 
-	internal static unsafe void bht(S5* target, S5* source)
+	internal static unsafe void CopyConstruct(S5* target, S5* source)
 	{
 		CopyBytes(target, source, (uint)sizeof(S5));
 	}
