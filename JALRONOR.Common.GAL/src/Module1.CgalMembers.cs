@@ -143,7 +143,7 @@ internal unsafe partial class Module1
 		int num = *(int*)((long)(int)obj + 40L);
 		if ((num & 0x80) != 0)
 		{
-			return (CGAL.Boundary_type)(-1);
+			return CGAL.Boundary_type.MINUS_INFINITY;
 		}
 		return (CGAL.Boundary_type)((uint)(num >> 9) & 0x1u);
 	}
@@ -156,7 +156,7 @@ internal unsafe partial class Module1
 		int num = *(int*)((long)(int)obj + 40L);
 		if ((num & 0x400) != 0)
 		{
-			return (CGAL.Boundary_type)(-1);
+			return CGAL.Boundary_type.MINUS_INFINITY;
 		}
 		return (CGAL.Boundary_type)((uint)(num >> 12) & 0x1u);
 	}

@@ -1094,7 +1094,7 @@ internal unsafe partial class Module1
             // Walks back through predecessor while the preceding node has kind 0 or 1 and the same key.
             // With equal keys 5, 5, 5, the first of the three is returned, not whichever one the
             // descent hit.
-            if (bound == default(B22.Bound_type))
+            if (bound == B22.Bound_type.LOWER_BOUND)
             {
                 *found = true;
                 parent = predecessor(node);

@@ -644,7 +644,7 @@ internal partial class Module1
             {
                 CY3* item = *(CY3**)node;
                 comparison = CompareBoundary(comparer, key, item, (CGAL.Boundary_type)(*(int*)((byte*)comparer + 4)), (CGAL.Boundary_type)(*(int*)((byte*)comparer + 8)), (CGAL.Curve_end)(*(int*)((byte*)comparer + 12)));
-                if ((int)comparison == 0)
+                if (comparison == CGAL.Sign.ZERO)
                 {
                     matched = true;
                     break;
@@ -652,7 +652,7 @@ internal partial class Module1
                 parent = node;
                 // A key that compares lower goes to the child pointer at offset 16; any other
                 // result goes to the one at offset 12.
-                if (comparison == (CGAL.Sign)(-1))
+                if (comparison == CGAL.Sign.NEGATIVE)
                 {
                     node = *(O7.B**)((byte*)node + 16);
                 }
@@ -666,7 +666,7 @@ internal partial class Module1
             // returned itself; otherwise the result is its successor.
             if (!matched)
             {
-                if (comparison == (CGAL.Sign)(-1))
+                if (comparison == CGAL.Sign.NEGATIVE)
                 {
                     return parent;
                 }
@@ -676,13 +676,13 @@ internal partial class Module1
             // boundType 0: walk with predecessor from the first equal node while nodes stay equal
             // and their byte at offset 4 is 0 or 1. The last equal node reached is returned, so a
             // run of duplicates yields its first node.
-            if ((int)boundType == 0)
+            if (boundType == O7.Bound_type.LOWER_BOUND)
             {
                 *found = true;
                 parent = predecessor(node);
                 while (parent != null
                     && (*((sbyte*)parent + 4) == 1 || *((sbyte*)parent + 4) == 0)
-                    && (int)CompareBoundary(comparer, key, *(CY3**)parent, (CGAL.Boundary_type)(*(int*)((byte*)comparer + 4)), (CGAL.Boundary_type)(*(int*)((byte*)comparer + 8)), (CGAL.Curve_end)(*(int*)((byte*)comparer + 12))) == 0)
+                    && CompareBoundary(comparer, key, *(CY3**)parent, (CGAL.Boundary_type)(*(int*)((byte*)comparer + 4)), (CGAL.Boundary_type)(*(int*)((byte*)comparer + 8)), (CGAL.Curve_end)(*(int*)((byte*)comparer + 12))) == CGAL.Sign.ZERO)
                 {
                     node = parent;
                     parent = predecessor(parent);
@@ -697,7 +697,7 @@ internal partial class Module1
                 node = successor(node);
             } while (node != null
                 && (*((sbyte*)node + 4) == 1 || *((sbyte*)node + 4) == 0)
-                && (int)CompareBoundary(comparer, key, *(CY3**)node, (CGAL.Boundary_type)(*(int*)((byte*)comparer + 4)), (CGAL.Boundary_type)(*(int*)((byte*)comparer + 8)), (CGAL.Curve_end)(*(int*)((byte*)comparer + 12))) == 0);
+                && CompareBoundary(comparer, key, *(CY3**)node, (CGAL.Boundary_type)(*(int*)((byte*)comparer + 4)), (CGAL.Boundary_type)(*(int*)((byte*)comparer + 8)), (CGAL.Curve_end)(*(int*)((byte*)comparer + 12))) == CGAL.Sign.ZERO);
             return node;
         }
         // If C rejects the root, the descent is skipped and the root's successor is returned.
@@ -724,13 +724,13 @@ internal partial class Module1
             {
                 CV* item = *(CV**)node;
                 comparison = CompareBoundary(comparer, key, item, (CGAL.Boundary_type)(*(int*)((byte*)comparer + 4)), (CGAL.Boundary_type)(*(int*)((byte*)comparer + 8)), (CGAL.Curve_end)(*(int*)((byte*)comparer + 12)));
-                if ((int)comparison == 0)
+                if (comparison == CGAL.Sign.ZERO)
                 {
                     matched = true;
                     break;
                 }
                 parent = node;
-                if (comparison == (CGAL.Sign)(-1))
+                if (comparison == CGAL.Sign.NEGATIVE)
                 {
                     node = *(C2V.B**)((byte*)node + 16);
                 }
@@ -742,20 +742,20 @@ internal partial class Module1
 
             if (!matched)
             {
-                if (comparison == (CGAL.Sign)(-1))
+                if (comparison == CGAL.Sign.NEGATIVE)
                 {
                     return parent;
                 }
                 return successor(parent);
             }
 
-            if ((int)boundType == 0)
+            if (boundType == C2V.Bound_type.LOWER_BOUND)
             {
                 *found = true;
                 parent = predecessor(node);
                 while (parent != null
                     && (*((sbyte*)parent + 4) == 1 || *((sbyte*)parent + 4) == 0)
-                    && (int)CompareBoundary(comparer, key, *(CV**)parent, (CGAL.Boundary_type)(*(int*)((byte*)comparer + 4)), (CGAL.Boundary_type)(*(int*)((byte*)comparer + 8)), (CGAL.Curve_end)(*(int*)((byte*)comparer + 12))) == 0)
+                    && CompareBoundary(comparer, key, *(CV**)parent, (CGAL.Boundary_type)(*(int*)((byte*)comparer + 4)), (CGAL.Boundary_type)(*(int*)((byte*)comparer + 8)), (CGAL.Curve_end)(*(int*)((byte*)comparer + 12))) == CGAL.Sign.ZERO)
                 {
                     node = parent;
                     parent = predecessor(parent);
@@ -768,7 +768,7 @@ internal partial class Module1
                 node = successor(node);
             } while (node != null
                 && (*((sbyte*)node + 4) == 1 || *((sbyte*)node + 4) == 0)
-                && (int)CompareBoundary(comparer, key, *(CV**)node, (CGAL.Boundary_type)(*(int*)((byte*)comparer + 4)), (CGAL.Boundary_type)(*(int*)((byte*)comparer + 8)), (CGAL.Curve_end)(*(int*)((byte*)comparer + 12))) == 0);
+                && CompareBoundary(comparer, key, *(CV**)node, (CGAL.Boundary_type)(*(int*)((byte*)comparer + 4)), (CGAL.Boundary_type)(*(int*)((byte*)comparer + 8)), (CGAL.Curve_end)(*(int*)((byte*)comparer + 12))) == CGAL.Sign.ZERO);
             return node;
         }
         return successor(parent);
@@ -848,15 +848,15 @@ internal partial class Module1
         double* firstValue = *(double**)((byte*)first + 4);
         if (*firstValue < *secondValue)
         {
-            sign1 = (CGAL.Sign)(-1);
+            sign1 = CGAL.Sign.NEGATIVE;
         }
         else if (*firstValue > *secondValue)
         {
-            sign1 = (CGAL.Sign)1;
+            sign1 = CGAL.Sign.POSITIVE;
         }
         else
         {
-            sign1 = (CGAL.Sign)0;
+            sign1 = CGAL.Sign.ZERO;
         }
         return sign1;
     }
@@ -870,9 +870,9 @@ internal partial class Module1
     internal static unsafe CGAL.Sign CompareBoundary(DO* comparer, BUC* key, CY3* item, CGAL.Boundary_type firstBoundary, CGAL.Boundary_type secondBoundary, CGAL.Curve_end end)
     {
         int flags;
-        if (firstBoundary != (CGAL.Boundary_type)(-1))
+        if (firstBoundary != CGAL.Boundary_type.MINUS_INFINITY)
         {
-            if (firstBoundary != (CGAL.Boundary_type)1)
+            if (firstBoundary != CGAL.Boundary_type.PLUS_INFINITY)
             {
                 flags = *(int*)((byte*)item + 28);
                 if ((flags & 128) == 0)
@@ -880,19 +880,19 @@ internal partial class Module1
                     if ((flags & 512) == 0)
                     {
                         CGAL.Boundary_type itemBoundary = ant((BS9*)item);
-                        if (itemBoundary != (CGAL.Boundary_type)(-1))
+                        if (itemBoundary != CGAL.Boundary_type.MINUS_INFINITY)
                         {
-                            if ((int)itemBoundary != 0)
+                            if (itemBoundary != CGAL.Boundary_type.NO_BOUNDARY)
                             {
                                 // ant gave 1. The result is 0 when secondBoundary is also 1, else
                                 // ~0, which is -1. Any ant value other than -1, 0 or 1 gives -1.
-                                if (itemBoundary != (CGAL.Boundary_type)1)
+                                if (itemBoundary != CGAL.Boundary_type.PLUS_INFINITY)
                                 {
-                                    return (CGAL.Sign)(-1);
+                                    return CGAL.Sign.NEGATIVE;
                                 }
                                 anx((BS9*)item);
                                 int result = 0;
-                                if (secondBoundary != (CGAL.Boundary_type)1)
+                                if (secondBoundary != CGAL.Boundary_type.PLUS_INFINITY)
                                 {
                                     result = ~result;
                                 }
@@ -901,7 +901,7 @@ internal partial class Module1
                             // ant gave 0. The result is -1 when secondBoundary is -1 and +1 for
                             // every other secondBoundary.
                             int sign = -1;
-                            if (secondBoundary != (CGAL.Boundary_type)(-1))
+                            if (secondBoundary != CGAL.Boundary_type.MINUS_INFINITY)
                             {
                                 sign = -sign;
                             }
@@ -911,28 +911,28 @@ internal partial class Module1
                         // called only on the paths that can return 0 or a secondBoundary-dependent
                         // sign.
                         anx((BS9*)item);
-                        int side = (secondBoundary != (CGAL.Boundary_type)(-1)) ? 1 : 0;
+                        int side = (secondBoundary != CGAL.Boundary_type.MINUS_INFINITY) ? 1 : 0;
                         return (CGAL.Sign)side;
                     }
-                    return (CGAL.Sign)(-1);
+                    return CGAL.Sign.NEGATIVE;
                 }
-                return (CGAL.Sign)1;
+                return CGAL.Sign.POSITIVE;
             }
             flags = *(int*)((byte*)item + 28);
             if ((flags & 128) == 0 && (flags & 512) != 0)
             {
                 anx((BS9*)item);
-                return (CGAL.Sign)0;
+                return CGAL.Sign.ZERO;
             }
-            return (CGAL.Sign)1;
+            return CGAL.Sign.POSITIVE;
         }
         flags = *(int*)((byte*)item + 28);
         if ((flags & 128) != 0)
         {
             anx((BS9*)item);
-            return (CGAL.Sign)0;
+            return CGAL.Sign.ZERO;
         }
-        return (CGAL.Sign)(-1);
+        return CGAL.Sign.NEGATIVE;
     }
 
     /// <summary>
@@ -942,9 +942,9 @@ internal partial class Module1
     internal static unsafe CGAL.Sign CompareBoundary(B4O* comparer, BR5.H* key, CV* item, CGAL.Boundary_type firstBoundary, CGAL.Boundary_type secondBoundary, CGAL.Curve_end end)
     {
         int flags;
-        if (firstBoundary != (CGAL.Boundary_type)(-1))
+        if (firstBoundary != CGAL.Boundary_type.MINUS_INFINITY)
         {
-            if (firstBoundary != (CGAL.Boundary_type)1)
+            if (firstBoundary != CGAL.Boundary_type.PLUS_INFINITY)
             {
                 flags = *(int*)((byte*)item + 40);
                 if ((flags & 128) == 0)
@@ -952,66 +952,66 @@ internal partial class Module1
                     if ((flags & 512) == 0)
                     {
                         CGAL.Boundary_type itemBoundary = aph((AS8*)item);
-                        if (itemBoundary != (CGAL.Boundary_type)(-1))
+                        if (itemBoundary != CGAL.Boundary_type.MINUS_INFINITY)
                         {
-                            if ((int)itemBoundary != 0)
+                            if (itemBoundary != CGAL.Boundary_type.NO_BOUNDARY)
                             {
-                                if (itemBoundary != (CGAL.Boundary_type)1)
+                                if (itemBoundary != CGAL.Boundary_type.PLUS_INFINITY)
                                 {
-                                    return (CGAL.Sign)(-1);
+                                    return CGAL.Sign.NEGATIVE;
                                 }
                                 apl((AS8*)item);
                                 int result = 0;
-                                if (secondBoundary != (CGAL.Boundary_type)1)
+                                if (secondBoundary != CGAL.Boundary_type.PLUS_INFINITY)
                                 {
                                     result = ~result;
                                 }
                                 return (CGAL.Sign)result;
                             }
                             int sign = -1;
-                            if (secondBoundary != (CGAL.Boundary_type)(-1))
+                            if (secondBoundary != CGAL.Boundary_type.MINUS_INFINITY)
                             {
                                 sign = -sign;
                             }
                             return (CGAL.Sign)sign;
                         }
                         apl((AS8*)item);
-                        int side = (secondBoundary != (CGAL.Boundary_type)(-1)) ? 1 : 0;
+                        int side = (secondBoundary != CGAL.Boundary_type.MINUS_INFINITY) ? 1 : 0;
                         return (CGAL.Sign)side;
                     }
-                    return (CGAL.Sign)(-1);
+                    return CGAL.Sign.NEGATIVE;
                 }
-                return (CGAL.Sign)1;
+                return CGAL.Sign.POSITIVE;
             }
             flags = *(int*)((byte*)item + 40);
             if ((flags & 128) == 0 && (flags & 512) != 0)
             {
                 apl((AS8*)item);
-                return (CGAL.Sign)0;
+                return CGAL.Sign.ZERO;
             }
-            return (CGAL.Sign)1;
+            return CGAL.Sign.POSITIVE;
         }
         flags = *(int*)((byte*)item + 40);
         if ((flags & 128) != 0)
         {
             apl((AS8*)item);
-            return (CGAL.Sign)0;
+            return CGAL.Sign.ZERO;
         }
-        return (CGAL.Sign)(-1);
+        return CGAL.Sign.NEGATIVE;
     }
 
     internal static unsafe CGAL.Sign CompareCurveEnds(DI2.D* comparer, BR5.H* first, BR5.H* second, CGAL.Curve_end end) =>
-        (CGAL.Sign)0;
+        CGAL.Sign.ZERO;
 
     internal static unsafe CGAL.Sign CompareCurveEnds(DI2.A* comparer, BR5.H* first, CGAL.Curve_end firstEnd, BR5.H* second, CGAL.Curve_end secondEnd) =>
-        (CGAL.Sign)0;
+        CGAL.Sign.ZERO;
 
     internal static unsafe CGAL.Sign CompareCurveEnds(DI2.D* comparer, BR5.H* first, BR5.H* second, CGAL.Curve_end end, DM2 tag) =>
-        (CGAL.Sign)0;
+        CGAL.Sign.ZERO;
 
     internal static unsafe CGAL.Sign CompareCurveEnds(DI2.A* comparer, BR5.H* first, CGAL.Curve_end firstEnd, BR5.H* second, CGAL.Curve_end secondEnd, DM2 tag) =>
-        (CGAL.Sign)0;
+        CGAL.Sign.ZERO;
 
     internal static unsafe CGAL.Sign CompareCurveEnds(BR5.E* comparer, BR5.H* first, BR5.H* second, CGAL.Curve_end end) =>
-        (CGAL.Sign)0;
+        CGAL.Sign.ZERO;
 }

@@ -1109,7 +1109,7 @@ internal partial class Module1
     internal static unsafe CGAL.Sign A(CRR* self, KQ* first, BUG* second, A7W* traits)
     {
         ptrdiff_t sign = (ptrdiff_t)((ptrdiff_t)(-1));
-        if (Module1.A(second, first, (A7W*)(traits)) != (CGAL.Sign)1)
+        if (Module1.A(second, first, (A7W*)(traits)) != CGAL.Sign.POSITIVE)
         {
             sign = -sign;
         }
