@@ -325,7 +325,7 @@ internal partial class Module1 {
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool AreSame(A7Y* first, A7Y* second) {
 		// This is identity of the pointers, not equality of the values.
-		return (byte)(((nint)first == (nint)second) ? 1 : 0) != 0;
+		return first == second;
 	}
 
 	internal static unsafe global::CGAL.Sign B(Z6* first, Z6* second, BM5* kernel) {
@@ -529,7 +529,7 @@ internal partial class Module1 {
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool bee(BK2* self, CY3* value) {
 		// True only when the pointer stored at +24 is this exact value.
-		return (byte)((*(int*)((nint)self + (nint)24) == (nint)value) ? 1 : 0) != 0;
+		return *(int*)((nint)self + (nint)24) == (nint)value;
 	}
 
 	internal static unsafe void Swap(C5U** first, C5U** second) {
@@ -541,7 +541,7 @@ internal partial class Module1 {
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool bef(BS7* self, CV* value) {
-		return (byte)((*(int*)((nint)self + (nint)40) == (nint)value) ? 1 : 0) != 0;
+		return *(int*)((nint)self + (nint)40) == (nint)value;
 	}
 
 	internal static unsafe void adf(CAD* self) {
@@ -550,7 +550,7 @@ internal partial class Module1 {
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool agw(A0W* first, A0W* second) {
-		return (byte)((*(int*)first == *(int*)second) ? 1 : 0) != 0;
+		return *(int*)first == *(int*)second;
 	}
 
 	internal static unsafe void A(A62* self, A62.A position, A62.D first, A62.D last) {
@@ -922,7 +922,7 @@ internal partial class Module1 {
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool agx(A0W* first, A0W* second) {
-		return (byte)((*(int*)first == *(int*)second) ? 1 : 0) != 0;
+		return *(int*)first == *(int*)second;
 	}
 
 	internal static unsafe BP2* amf(BP2* self) {
@@ -974,7 +974,7 @@ internal partial class Module1 {
 			uint pointHandle = (uint)(*(int*)point);
 			uint curveHandle = (uint)(*(int*)curve);
 			global::CGAL.Sign sign;
-			if ((byte)((pointHandle == curveHandle) ? 1 : 0) != 0) {
+			if (pointHandle == curveHandle) {
 				sign = global::CGAL.Sign.ZERO;
 			}
 			else {

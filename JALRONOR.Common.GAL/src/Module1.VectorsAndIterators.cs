@@ -239,7 +239,7 @@ internal partial class Module1
         {
             Module1.abn();
         }
-        return (byte)((*((int*)((byte*)(self) + 4)) == (*((int*)((byte*)(other) + 4)))) ? 1 : 0) != 0;
+        return *((int*)((byte*)(self) + 4)) == (*((int*)((byte*)(other) + 4)));
     }
 
     internal static unsafe CKH.A* atz(CHR.B* self)
@@ -408,7 +408,7 @@ internal partial class Module1
         {
             Module1.abn();
         }
-        return (byte)(((*((int*)((byte*)(self) + 4))) == (*((int*)((byte*)(other) + 4)))) ? 1 : 0) != 0;
+        return (*((int*)((byte*)(self) + 4))) == (*((int*)((byte*)(other) + 4)));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -482,7 +482,7 @@ internal partial class Module1
         {
             Module1.abn();
         }
-        return (byte)(((*((int*)((byte*)(self) + 4))) == (*((int*)((byte*)(other) + 4)))) ? 1 : 0) != 0;
+        return (*((int*)((byte*)(self) + 4))) == (*((int*)((byte*)(other) + 4)));
     }
 
     internal static unsafe CQM* A(BUM* self, CQM* result)
@@ -1021,7 +1021,7 @@ internal partial class Module1
         {
             Module1.abn();
         }
-        return (byte)(((*((int*)((byte*)(self) + 4))) == (*((int*)((byte*)(other) + 4)))) ? 1 : 0) != 0;
+        return (*((int*)((byte*)(self) + 4))) == (*((int*)((byte*)(other) + 4)));
     }
 
     internal static unsafe BR5.J* A(BR5.J* self, E6* source)
@@ -1056,7 +1056,7 @@ internal partial class Module1
         {
             Module1.abn();
         }
-        return (byte)(((*((int*)((byte*)(self) + 4))) == (*((int*)((byte*)(other) + 4)))) ? 1 : 0) != 0;
+        return (*((int*)((byte*)(self) + 4))) == (*((int*)((byte*)(other) + 4)));
     }
 
     internal static unsafe BUC.B* A(BUC.B* self, BUC* source, ptrdiff_t index)
@@ -1108,7 +1108,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe CGAL.Sign A(CRR* self, KQ* first, BUG* second, A7W* traits)
     {
-        ptrdiff_t sign = (ptrdiff_t)((ptrdiff_t)(-1));
+        ptrdiff_t sign = -1;
         if (Module1.A(second, first, (A7W*)(traits)) != CGAL.Sign.POSITIVE)
         {
             sign = -sign;
