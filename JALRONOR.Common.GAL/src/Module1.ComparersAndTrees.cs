@@ -158,7 +158,7 @@ internal partial class Module1 {
 
 	internal static unsafe DOH* A(DOH* self, AM2* container) {
 		*(int*)self = 0;
-		*(int*)((nint)self + (nint)4) = (int)container;
+		*(int*)((nint)self + 4) = (int)container;
 		return self;
 	}
 
@@ -187,11 +187,11 @@ internal partial class Module1 {
 	}
 
 	internal static unsafe void A(BK2* self, CY3* value) {
-		*(int*)((nint)self + (nint)20) = (int)value;
+		*(int*)((nint)self + 20) = (int)value;
 	}
 
 	internal static unsafe void A(BS7* self, CV* value) {
-		*(int*)((nint)self + (nint)36) = (int)value;
+		*(int*)((nint)self + 36) = (int)value;
 	}
 
 	internal static unsafe void A(int which, DB0* destroyer, void* storage, DT2* type, BUC.D noBackup, int flag) {
@@ -247,25 +247,25 @@ internal partial class Module1 {
 	}
 
 	internal static unsafe A62.B* A(A62.B* self, A62.A* source, C3G tag) {
-		*(int*)((nint)self + (nint)4) = *(int*)((nint)source + (nint)4);
+		*(int*)((nint)self + 4) = *(int*)((nint)source + 4);
 		*(int*)self = *(int*)source;
 		return self;
 	}
 
 	internal static unsafe BLM.A* A(BLM.A* self, BLM.D* source, C3G tag) {
-		*(int*)((nint)self + (nint)4) = *(int*)((nint)source + (nint)4);
+		*(int*)((nint)self + 4) = *(int*)((nint)source + 4);
 		*(int*)self = *(int*)source;
 		return self;
 	}
 
 	internal static unsafe BTG.B* A(BTG.B* self, BTG.D* source, C3G tag) {
-		*(int*)((nint)self + (nint)4) = *(int*)((nint)source + (nint)4);
+		*(int*)((nint)self + 4) = *(int*)((nint)source + 4);
 		*(int*)self = *(int*)source;
 		return self;
 	}
 
 	internal static unsafe AFV.C* A(AFV.C* self, AFV.D* source, C3G tag) {
-		*(int*)((nint)self + (nint)4) = *(int*)((nint)source + (nint)4);
+		*(int*)((nint)self + 4) = *(int*)((nint)source + 4);
 		*(int*)self = *(int*)source;
 		return self;
 	}
@@ -280,8 +280,8 @@ internal partial class Module1 {
 	/// </summary>
 	internal static unsafe BUM* A(BUM* self, BUM* source, A3S tag) {
 		*(int*)self = 0;
-		*(int*)((nint)self + (nint)4) = *(int*)((nint)source + (nint)4);
-		*(int*)((nint)self + (nint)8) = *(int*)((nint)source + (nint)8);
+		*(int*)((nint)self + 4) = *(int*)((nint)source + 4);
+		*(int*)((nint)self + 8) = *(int*)((nint)source + 8);
 		if (*(int*)source == 0) {
 			abn();
 		}
@@ -529,7 +529,7 @@ internal partial class Module1 {
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool bee(BK2* self, CY3* value) {
 		// True only when the pointer stored at +24 is this exact value.
-		return *(int*)((nint)self + (nint)24) == (nint)value;
+		return *(int*)((nint)self + 24) == (nint)value;
 	}
 
 	internal static unsafe void Swap(C5U** first, C5U** second) {
@@ -541,7 +541,7 @@ internal partial class Module1 {
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool bef(BS7* self, CV* value) {
-		return *(int*)((nint)self + (nint)40) == (nint)value;
+		return *(int*)((nint)self + 40) == (nint)value;
 	}
 
 	internal static unsafe void adf(CAD* self) {
@@ -631,8 +631,8 @@ internal partial class Module1 {
 		if (*firstX > *secondX) {
 			return global::CGAL.Sign.POSITIVE;
 		}
-		secondY = (double*)*(int*)((nint)second + (nint)4);
-		firstY = (double*)*(int*)((nint)first + (nint)4);
+		secondY = (double*)*(int*)((nint)second + 4);
+		firstY = (double*)*(int*)((nint)first + 4);
 		if (*firstY < *secondY) {
 			result = global::CGAL.Sign.NEGATIVE;
 		}
@@ -676,18 +676,18 @@ internal partial class Module1 {
 	/// returned, which is the same value A gives for end.
 	/// </summary>
 	internal static unsafe O7.A* B(O7* tree, O7.A* result) {
-		uint first = (uint)(*(int*)((nint)tree + (nint)44));
+		uint first = (uint)(*(int*)((nint)tree + 44));
 		if (first != 0) {
 			*(int*)result = (int)first;
 		}
 		else {
-			*(int*)result = (int)((nint)tree + (nint)56);
+			*(int*)result = (int)((nint)tree + 56);
 		}
 		return result;
 	}
 
 	internal static unsafe O7.A* A(O7* tree, O7.A* result) {
-		*(int*)result = (int)((nint)tree + (nint)56);
+		*(int*)result = (int)((nint)tree + 56);
 		return result;
 	}
 
@@ -697,8 +697,8 @@ internal partial class Module1 {
 	/// </summary>
 	internal static unsafe O7.B* B(O7* tree, O7.B* node) {
 		while (true) {
-			O7.B* next = (O7.B*)*(int*)((nint)node + (nint)12);
-			if (next == null || (*(sbyte*)((nint)next + (nint)4) != 0 && *(sbyte*)((nint)next + (nint)4) != 1)) {
+			O7.B* next = (O7.B*)*(int*)((nint)node + 12);
+			if (next == null || (*(sbyte*)((nint)next + 4) != 0 && *(sbyte*)((nint)next + 4) != 1)) {
 				break;
 			}
 			node = next;
@@ -712,8 +712,8 @@ internal partial class Module1 {
 
 	internal static unsafe ANK.A* A(ANK* tree, ANK.A* node) {
 		while (true) {
-			ANK.A* next = (ANK.A*)*(int*)((nint)node + (nint)16);
-			if (next == null || (*(sbyte*)((nint)next + (nint)4) != 0 && *(sbyte*)((nint)next + (nint)4) != 1)) {
+			ANK.A* next = (ANK.A*)*(int*)((nint)node + 16);
+			if (next == null || (*(sbyte*)((nint)next + 4) != 0 && *(sbyte*)((nint)next + 4) != 1)) {
 				break;
 			}
 			node = next;
@@ -727,8 +727,8 @@ internal partial class Module1 {
 
 	internal static unsafe B22.A* A(B22* tree, B22.A* node) {
 		while (true) {
-			B22.A* next = (B22.A*)*(int*)((nint)node + (nint)16);
-			if (next == null || (*(sbyte*)((nint)next + (nint)4) != 0 && *(sbyte*)((nint)next + (nint)4) != 1)) {
+			B22.A* next = (B22.A*)*(int*)((nint)node + 16);
+			if (next == null || (*(sbyte*)((nint)next + 4) != 0 && *(sbyte*)((nint)next + 4) != 1)) {
 				break;
 			}
 			node = next;
@@ -748,25 +748,25 @@ internal partial class Module1 {
 	/// Same begin logic as the O7 version: an empty tree yields the header at +56.
 	/// </summary>
 	internal static unsafe C2V.A* B(C2V* tree, C2V.A* result) {
-		uint first = (uint)(*(int*)((nint)tree + (nint)44));
+		uint first = (uint)(*(int*)((nint)tree + 44));
 		if (first != 0) {
 			*(int*)result = (int)first;
 		}
 		else {
-			*(int*)result = (int)((nint)tree + (nint)56);
+			*(int*)result = (int)((nint)tree + 56);
 		}
 		return result;
 	}
 
 	internal static unsafe C2V.A* A(C2V* tree, C2V.A* result) {
-		*(int*)result = (int)((nint)tree + (nint)56);
+		*(int*)result = (int)((nint)tree + 56);
 		return result;
 	}
 
 	internal static unsafe C2V.B* B(C2V* tree, C2V.B* node) {
 		while (true) {
-			C2V.B* next = (C2V.B*)*(int*)((nint)node + (nint)12);
-			if (next == null || (*(sbyte*)((nint)next + (nint)4) != 0 && *(sbyte*)((nint)next + (nint)4) != 1)) {
+			C2V.B* next = (C2V.B*)*(int*)((nint)node + 12);
+			if (next == null || (*(sbyte*)((nint)next + 4) != 0 && *(sbyte*)((nint)next + 4) != 1)) {
 				break;
 			}
 			node = next;
@@ -780,8 +780,8 @@ internal partial class Module1 {
 
 	internal static unsafe A12.A* A(A12* tree, A12.A* node) {
 		while (true) {
-			A12.A* next = (A12.A*)*(int*)((nint)node + (nint)16);
-			if (next == null || (*(sbyte*)((nint)next + (nint)4) != 0 && *(sbyte*)((nint)next + (nint)4) != 1)) {
+			A12.A* next = (A12.A*)*(int*)((nint)node + 16);
+			if (next == null || (*(sbyte*)((nint)next + 4) != 0 && *(sbyte*)((nint)next + 4) != 1)) {
 				break;
 			}
 			node = next;
@@ -795,8 +795,8 @@ internal partial class Module1 {
 
 	internal static unsafe CO6.B* A(CO6* tree, CO6.B* node) {
 		while (true) {
-			CO6.B* next = (CO6.B*)*(int*)((nint)node + (nint)16);
-			if (next == null || (*(sbyte*)((nint)next + (nint)4) != 0 && *(sbyte*)((nint)next + (nint)4) != 1)) {
+			CO6.B* next = (CO6.B*)*(int*)((nint)node + 16);
+			if (next == null || (*(sbyte*)((nint)next + 4) != 0 && *(sbyte*)((nint)next + 4) != 1)) {
 				break;
 			}
 			node = next;
@@ -846,14 +846,14 @@ internal partial class Module1 {
 	/// </summary>
 	internal static unsafe H6* B(AM2* container, H6* result) {
 		CAD*  last;
-		CAD*  first = (CAD*)*(int*)((nint)container + (nint)4);
+		CAD*  first = (CAD*)*(int*)((nint)container + 4);
 		*(int*)result = 0;
-		last = (CAD*)*(int*)((nint)container + (nint)8);
+		last = (CAD*)*(int*)((nint)container + 8);
 		if (!((uint)first <= (uint)last)) {
 			abn();
 		}
 		*(int*)result = (int)(nint)container;
-		*(int*)((nint)result + (nint)4) = (int)first;
+		*(int*)((nint)result + 4) = (int)first;
 		return result;
 	}
 
@@ -862,14 +862,14 @@ internal partial class Module1 {
 	/// </summary>
 	internal static unsafe H6* A(AM2* container, H6* result) {
 		CAD*  first;
-		CAD*  last = (CAD*)*(int*)((nint)container + (nint)8);
+		CAD*  last = (CAD*)*(int*)((nint)container + 8);
 		*(int*)result = 0;
-		first = (CAD*)*(int*)((nint)container + (nint)4);
+		first = (CAD*)*(int*)((nint)container + 4);
 		if (!((uint)first <= (uint)last)) {
 			abn();
 		}
 		*(int*)result = (int)(nint)container;
-		*(int*)((nint)result + (nint)4) = (int)last;
+		*(int*)((nint)result + 4) = (int)last;
 		return result;
 	}
 
@@ -889,7 +889,7 @@ internal partial class Module1 {
 				int handle = *(int*)source;
 				*(int*)target = handle;
 				AR1* shared = (AR1*)handle;
-				*(int*)((nint)shared + (nint)4) = *(int*)((nint)shared + (nint)4) + 1;
+				*(int*)((nint)shared + 4) = *(int*)((nint)shared + 4) + 1;
 			}
 			constructed = true;
 		}
@@ -926,7 +926,7 @@ internal partial class Module1 {
 	}
 
 	internal static unsafe BP2* amf(BP2* self) {
-		return (BP2*)*(int*)((nint)self + (nint)4);
+		return (BP2*)*(int*)((nint)self + 4);
 	}
 
 	/// <summary>
@@ -934,7 +934,7 @@ internal partial class Module1 {
 	/// only ever value 0 or 1 or MINUS_INFINITY.
 	/// </summary>
 	internal static unsafe global::CGAL.Boundary_type aku(B0Q* self) {
-		uint flags = (uint)(*(int*)((nint)self + (nint)12));
+		uint flags = (uint)(*(int*)((nint)self + 12));
 		if ((flags & 4) != 0) {
 			return global::CGAL.Boundary_type.MINUS_INFINITY;
 		}
@@ -947,7 +947,7 @@ internal partial class Module1 {
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsRed(O7* tree, O7.B* node) {
 		int	isRed;
-		if (node != null && *(sbyte*)((nint)node + (nint)4) == 0) {
+		if (node != null && *(sbyte*)((nint)node + 4) == 0) {
 			isRed = 1;
 		}
 		else {
@@ -962,7 +962,7 @@ internal partial class Module1 {
 	/// and 0x200 forces NEGATIVE. Only when neither is set is the boundary type read.
 	/// </summary>
 	internal static unsafe global::CGAL.Sign A(DO* comparer, A7W* point, CY3* curve) {
-		int flags = *(int*)((nint)curve + (nint)28);
+		int flags = *(int*)((nint)curve + 28);
 		int	isBounded;
 		if ((flags & 0x100) != 0 && (flags & 0x800) != 0) {
 			isBounded = 1;
