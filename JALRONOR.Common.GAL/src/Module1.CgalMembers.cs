@@ -1171,14 +1171,14 @@ internal unsafe partial class Module1
 					else
 					{
 						// When the capacity is too small, the old elements are destroyed and their
-						// block freed before avu reserves a new one. last is written only if avu
-						// reports success.
+						// block freed before AllocateStorage reserves a new one. last is written
+						// only if AllocateStorage reports success.
 						if (first != 0)
 						{
 							A((ASE*)first, (ASE*)*(int*)((long)(int)obj + 8L), (DC7*)obj, default(BTA));
 							aba((void*)*(int*)((long)(int)obj + 4L));
 						}
-						if (avu(obj, size(vector)))
+						if (AllocateStorage(obj, size(vector)))
 						{
 							*(int*)((long)(int)obj + 8L) = (int)A(obj, (ASE*)source_first, (ASE*)source_last, (ASE*)*(int*)((long)(int)obj + 4L));
 						}

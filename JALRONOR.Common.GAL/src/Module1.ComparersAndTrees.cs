@@ -52,11 +52,11 @@ internal partial class Module1 {
 	/// <summary>
 	/// This is a fixed constant that does not depend on the contents.
 	/// </summary>
-	internal static unsafe uint bae(BLS* self) {
+	internal static unsafe uint GetMaxCount(BLS* self) {
 		return 214748364;
 	}
 
-	internal static unsafe uint bai(DA5* self) {
+	internal static unsafe uint GetMaxCount(DA5* self) {
 		return 1073741823;
 	}
 
@@ -80,7 +80,7 @@ internal partial class Module1 {
 		return global::CGAL.Sign.ZERO;
 	}
 
-	internal static unsafe uint amm(AC5* self) {
+	internal static unsafe uint GetMaxCount(AC5* self) {
 		return 1073741823;
 	}
 

@@ -119,23 +119,23 @@ internal partial class Module1
                     {
                         // middle points at the source element that matches the target's current
                         // end; for example a size of 2 puts middle 24 bytes past otherBegin.
-                        GA* middle = (GA*)(Module1.aqn(self) * 12/*sizeof(GA)*/ + otherBegin);
+                        GA* middle = (GA*)(Module1.size(self) * 12/*sizeof(GA)*/ + otherBegin);
                         Module1.A(otherBegin, middle, begin);
                         *((int*)((byte*)(self) + 8)) = Module1.A(self, middle, *((int*)((byte*)(other) + 8)), *((int*)((byte*)(self) + 8)));
                     }
                     else
                     {
                         // Capacity is too small, so the old elements are destroyed and their
-                        // storage freed before new storage is taken. awb then resets all three
-                        // pointers.
+                        // storage freed before new storage is taken. AllocateStorage then resets
+                        // all three pointers.
                         if (begin != 0)
                         {
                             Module1.A(begin, *((int*)((byte*)(self) + 8)), (ACF*)(self), tag);
                             Module1.aba(*((int*)((byte*)(self) + 4)));
                         }
-                        // awb returns false for a zero count and leaves the vector empty, so
-                        // copy-construction only happens when storage was allocated.
-                        if (Module1.awb(self, Module1.aqn(other)))
+                        // AllocateStorage returns false for a zero count and leaves the vector
+                        // empty, so copy-construction only happens when storage was allocated.
+                        if (Module1.AllocateStorage(self, Module1.size(other)))
                         {
                             *((int*)((byte*)(self) + 8)) = Module1.A(self, *((int*)((byte*)(other) + 4)), *((int*)((byte*)(other) + 8)), *((int*)((byte*)(self) + 4)));
                         }
@@ -149,7 +149,7 @@ internal partial class Module1
     /// <summary>
     /// Element count of a GA vector; a null begin pointer means empty, so the result is 0.
     /// </summary>
-    internal static unsafe size_t aqn(BMM* self)
+    internal static unsafe size_t size(BMM* self)
     {
         size_t begin = (size_t)(*((int*)((byte*)(self) + 4)));
         ptrdiff_t size;
@@ -639,7 +639,7 @@ internal partial class Module1
         *((int*)((byte*)(self) + 12)) = 0;
     }
 
-    internal static unsafe size_t art(CHR* self)
+    internal static unsafe size_t GetMaxCount(CHR* self)
     {
         return 1073741823;
     }
@@ -716,7 +716,7 @@ internal partial class Module1
     /// count returns false and leaves the vector empty, with begin equal to end.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool asx(WB* self, size_t count)
+    internal static unsafe bool AllocateStorage(WB* self, size_t count)
     {
         *((int*)((byte*)(self) + 4)) = 0;
         *((int*)((byte*)(self) + 8)) = 0;
@@ -750,7 +750,7 @@ internal partial class Module1
         Module1.awy(self);
     }
 
-    internal static unsafe size_t asz(CQO* self)
+    internal static unsafe size_t capacity(CQO* self)
     {
         size_t begin = (size_t)(*((int*)((byte*)(self) + 4)));
         ptrdiff_t capacity;
@@ -767,7 +767,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool avu(CQO* self, size_t count)
+    internal static unsafe bool AllocateStorage(CQO* self, size_t count)
     {
         *((int*)((byte*)(self) + 4)) = 0;
         *((int*)((byte*)(self) + 8)) = 0;
@@ -827,7 +827,7 @@ internal partial class Module1
         Module1.axe(self);
     }
 
-    internal static unsafe size_t atx(BMM* self)
+    internal static unsafe size_t capacity(BMM* self)
     {
         size_t begin = (size_t)(*((int*)((byte*)(self) + 4)));
         ptrdiff_t capacity;
@@ -843,7 +843,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool awb(BMM* self, size_t count)
+    internal static unsafe bool AllocateStorage(BMM* self, size_t count)
     {
         *((int*)((byte*)(self) + 4)) = 0;
         *((int*)((byte*)(self) + 8)) = 0;
@@ -1138,12 +1138,12 @@ internal partial class Module1
     {
         return ((void**)((byte*)(node) + 8));
     }
-    internal static unsafe size_t auy(DK* self)
+    internal static unsafe size_t GetMaxCount(DK* self)
     {
         return 1073741823;
     }
 
-    internal static unsafe size_t arm(B67* self)
+    internal static unsafe size_t GetMaxCount(B67* self)
     {
         // The maximum bit count is the largest size_t value.
         return unchecked((size_t)(-1));
@@ -1230,7 +1230,7 @@ internal partial class Module1
         Module1.aba(words);
     }
 
-    internal static unsafe size_t ava(B5F* self)
+    internal static unsafe size_t GetMaxCount(B5F* self)
     {
         return 1073741823;
     }
@@ -1260,7 +1260,7 @@ internal partial class Module1
         return (self);
     }
 
-    internal static unsafe size_t asp(A62* self)
+    internal static unsafe size_t GetMaxCount(A62* self)
     {
         return 1073741823;
     }
@@ -1319,7 +1319,7 @@ internal partial class Module1
     /// <summary>
     /// 357913941 is the largest count of 12-byte elements whose byte size fits in 32 bits.
     /// </summary>
-    internal static unsafe size_t aou(WB* self)
+    internal static unsafe size_t GetMaxCount(WB* self)
     {
         return 357913941;
     }
@@ -1344,12 +1344,12 @@ internal partial class Module1
         return (self);
     }
 
-    internal static unsafe size_t axb(CQO* self)
+    internal static unsafe size_t GetMaxCount(CQO* self)
     {
         return 357913941;
     }
 
-    internal static unsafe size_t ato(BTG* self)
+    internal static unsafe size_t GetMaxCount(BTG* self)
     {
         return 1073741823;
     }
