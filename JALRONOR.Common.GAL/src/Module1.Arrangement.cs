@@ -384,12 +384,12 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// The reverse iterator is cast to a BitIterator and stepped back with bff, so both types must
-	/// share one layout.
+	/// The reverse iterator is cast to a BitIterator and stepped back with Decrement, so both types
+	/// must share one layout.
 	/// </summary>
 	internal unsafe static BitReverseIterator* bcm(BitReverseIterator* iterator)
 	{
-		bff((BitIterator*)iterator);
+		Decrement((BitIterator*)iterator);
 		return iterator;
 	}
 
@@ -601,7 +601,7 @@ internal partial class Module1
 
 	internal unsafe static BitIterator* A(BitIterator* iterator)
 	{
-		bff(iterator);
+		Decrement(iterator);
 		return iterator;
 	}
 
@@ -692,12 +692,12 @@ internal partial class Module1
 		return (CartesianPoint*)point;
 	}
 
-	internal unsafe static double* B(CartesianPoint* point)
+	internal unsafe static double* GetX(CartesianPoint* point)
 	{
 		return (double*)*(uint*)point;
 	}
 
-	internal unsafe static double* bez(CartesianPoint* point)
+	internal unsafe static double* GetY(CartesianPoint* point)
 	{
 		return (double*)(*(uint*)point + 8);
 	}
@@ -721,7 +721,7 @@ internal partial class Module1
 	/// and offset 0 the container. Stepping back from bit 0 lands on bit 31 of the previous word:
 	/// word p, bit 0 becomes word p - 4, bit 31.
 	/// </summary>
-	internal unsafe static void bff(BitIterator* iterator)
+	internal unsafe static void Decrement(BitIterator* iterator)
 	{
 		uint* first;
 		BitVectorStorage* storage;

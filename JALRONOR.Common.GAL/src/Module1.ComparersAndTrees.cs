@@ -18,12 +18,12 @@ internal partial class Module1 {
 		*(int*)((nint)target + 60) = (int)value;
 	}
 
-	internal static unsafe B8Y.A* bbf(BLS.B* node) {
-		return (B8Y.A*)*(int*)((nint)node + 4);
+	internal static unsafe B8Y.A* GetNode(BLS.B* self) {
+		return (B8Y.A*)*(int*)((nint)self + 4);
 	}
 
-	internal static unsafe B3.A* bbi(DA5.B* node) {
-		return (B3.A*)*(int*)((nint)node + 4);
+	internal static unsafe B3.A* GetNode(DA5.B* self) {
+		return (B3.A*)*(int*)((nint)self + 4);
 	}
 
 	internal static unsafe BR5.E* A(BR5.E* self, BPQ* source) {

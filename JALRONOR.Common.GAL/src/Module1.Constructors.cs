@@ -323,7 +323,7 @@ internal unsafe partial class Module1
         return (uint)*(int*)((byte*)self + 8);
     }
 
-    internal static unsafe AP4.A* GetSecond(BKL.A* self)
+    internal static unsafe AP4.A* GetNode(BKL.A* self)
     {
         return (AP4.A*)*(int*)((byte*)self + 4);
     }
@@ -765,12 +765,12 @@ internal unsafe partial class Module1
         return (*((byte*)self + 12) & 3) == 2;
     }
 
-    internal static unsafe BR1.A* GetSecond(BLM.C* self)
+    internal static unsafe BR1.A* GetNode(BLM.C* self)
     {
         return (BR1.A*)*(int*)((byte*)self + 4);
     }
 
-    internal static unsafe DGM.A* GetSecond(AFV.B* self)
+    internal static unsafe DGM.A* GetNode(AFV.B* self)
     {
         return (DGM.A*)*(int*)((byte*)self + 4);
     }

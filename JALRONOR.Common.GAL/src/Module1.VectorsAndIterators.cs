@@ -242,7 +242,7 @@ internal partial class Module1
         return *((int*)((byte*)(self) + 4)) == (*((int*)((byte*)(other) + 4)));
     }
 
-    internal static unsafe CKH.A* atz(CHR.B* self)
+    internal static unsafe CKH.A* GetNode(CHR.B* self)
     {
         return (CKH.A*)(*((int*)((byte*)(self) + 4)));
     }
@@ -264,7 +264,7 @@ internal partial class Module1
         return ((BR1.A**)((byte*)(node) + 4));
     }
 
-    internal static unsafe BK2** awd(BR1.A* node)
+    internal static unsafe BK2** GetValue(BR1.A* node)
     {
         return ((BK2**)((byte*)(node) + 8));
     }
@@ -318,7 +318,7 @@ internal partial class Module1
         return ((DGM.A**)((byte*)(node) + 4));
     }
 
-    internal static unsafe BS7** awf(DGM.A* node)
+    internal static unsafe BS7** GetValue(DGM.A* node)
     {
         return ((BS7**)((byte*)(node) + 8));
     }
@@ -878,7 +878,7 @@ internal partial class Module1
         return (self);
     }
 
-    internal static unsafe DT6.A* auc(A62.D* self)
+    internal static unsafe DT6.A* GetNode(A62.D* self)
     {
         return (DT6.A*)(*((int*)((byte*)(self) + 4)));
     }
@@ -901,7 +901,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe DDX.A* auj(BTG.A* self)
+    internal static unsafe DDX.A* GetNode(BTG.A* self)
     {
         return (DDX.A*)(*((int*)((byte*)(self) + 4)));
     }
@@ -1324,7 +1324,7 @@ internal partial class Module1
         return 357913941;
     }
 
-    internal static unsafe CAR* avr(DPX.A* node)
+    internal static unsafe CAR* GetValue(DPX.A* node)
     {
         return ((CAR*)((byte*)(node) + 8));
     }
@@ -1373,7 +1373,7 @@ internal partial class Module1
         return (self);
     }
 
-    internal static unsafe DJ2* avy(ASW.A* node)
+    internal static unsafe DJ2* GetValue(ASW.A* node)
     {
         return ((DJ2*)((byte*)(node) + 8));
     }
