@@ -816,7 +816,7 @@ internal partial class Module1 {
 	/// Bit 1 of flags frees the memory after destruction. The returned pointer is then dangling and
 	/// must not be used.
 	/// </summary>
-	internal static unsafe void* A(CAD* self, uint flags) {
+	internal static unsafe void* DeletingDestructor(CAD* self, uint flags) {
 		acy(self);
 		if ((flags & 1) != 0) {
 			aba((void*)self);
@@ -824,7 +824,7 @@ internal partial class Module1 {
 		return self;
 	}
 
-	internal static unsafe void* axw(ASE* self, uint flags) {
+	internal static unsafe void* DeletingDestructor(ASE* self, uint flags) {
 		awy(self);
 		if ((flags & 1) != 0) {
 			aba((void*)self);
@@ -832,7 +832,7 @@ internal partial class Module1 {
 		return self;
 	}
 
-	internal static unsafe void* axy(GA* self, uint flags) {
+	internal static unsafe void* DeletingDestructor(GA* self, uint flags) {
 		axe(self);
 		if ((flags & 1) != 0) {
 			aba((void*)self);
