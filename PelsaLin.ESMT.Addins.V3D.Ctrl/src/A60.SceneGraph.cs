@@ -16,7 +16,7 @@ public partial class A60
     /// <summary>
     /// Makes the viewer inside this control's window and keeps it in Module1.lf.
     /// </summary>
-    private unsafe void B()
+    private unsafe void CreateViewer()
     {
         Module1.lf = Module1.A((CQW*)Module1.B(128u), (HWND__*)this.Handle.ToPointer());
     }
@@ -24,7 +24,7 @@ public partial class A60
     /// <summary>
     /// Gives the viewer an empty separator as its scene root; storeys are added under it.
     /// </summary>
-    private unsafe void A()
+    private unsafe void CreateSceneRoot()
     {
         AXS* root = Module1.A((AXS*)Module1.B(60u));
         Module1.A(Module1.lf, (CND*)root);
@@ -33,7 +33,7 @@ public partial class A60
     /// <summary>
     /// Deletes the viewer, which releases the whole scene graph, and clears Module1.lf.
     /// </summary>
-    private unsafe void D()
+    private unsafe void DeleteViewer()
     {
         CQW* viewer = Module1.lf;
         if (viewer != null)
@@ -47,7 +47,7 @@ public partial class A60
     /// <summary>
     /// The key as a zero-terminated ANSI string from Module1.B; the caller frees it with Module1.C.
     /// </summary>
-    private unsafe sbyte* A(string key)
+    private unsafe sbyte* ToAnsiString(string key)
     {
         byte[] bytes = System.Text.Encoding.Default.GetBytes(key);
         sbyte* text = (sbyte*)Module1.B((uint)(bytes.Length + 1));
@@ -60,12 +60,12 @@ public partial class A60
     /// Shows (whichChild -3, every child) or hides (-1, none) the switch under the key. A key with
     /// no node does nothing.
     /// </summary>
-    private unsafe void A(sbyte* key, [MarshalAs(UnmanagedType.U1)] bool flag)
+    private unsafe void SetSwitchVisible(sbyte* key, [MarshalAs(UnmanagedType.U1)] bool visible)
     {
         BSW* node = (BSW*)Module1.A(key);
         if (node != null)
         {
-            Module1.A((CWC*)((byte*)node + 52), flag ? -3 : -1);
+            Module1.A((CWC*)((byte*)node + 52), visible ? -3 : -1);
         }
     }
 
@@ -93,7 +93,7 @@ public partial class A60
     /// returned.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    private unsafe bool B(int index, TJ_TopoDS_Shape shape, Color color, int flags)
+    private unsafe bool AddShapeInColor(int index, TJ_TopoDS_Shape shape, Color color, int flags)
     {
         if (Module1.lf == null || shape == null || !shape.IsValid)
         {
@@ -123,7 +123,7 @@ public partial class A60
     /// <summary>
     /// The groups depth levels under group: from the root, 3 gives the element switches.
     /// </summary>
-    private unsafe List<IntPtr> A(DGR* group, int depth)
+    private unsafe List<IntPtr> NodesAtDepth(DGR* group, int depth)
     {
         List<IntPtr> nodes = new List<IntPtr>();
         for (int i = 0; i < Module1.A(group); i++)
@@ -135,7 +135,7 @@ public partial class A60
             }
             else
             {
-                nodes.AddRange(this.A(child, depth - 1));
+                nodes.AddRange(this.NodesAtDepth(child, depth - 1));
             }
         }
         return nodes;

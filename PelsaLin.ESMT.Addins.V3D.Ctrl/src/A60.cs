@@ -40,14 +40,14 @@ public partial class A60: UserControl
     }
 
     /// <summary>
-    /// B and A run only while Module1.lf is null, B first.
+    /// CreateViewer and CreateSceneRoot run only while Module1.lf is null, CreateViewer first.
     /// </summary>
     public unsafe void InitializeView()
     {
         if (Module1.lf == null)
         {
-            this.B();
-            this.A();
+            this.CreateViewer();
+            this.CreateSceneRoot();
         }
     }
 
@@ -55,20 +55,20 @@ public partial class A60: UserControl
     {
         // Prefix "d" and storey 2 give "d|storey:2".
         string key = prefix + "|storey:" + storey.ToString();
-        return this.A(key);
+        return this.ToAnsiString(key);
     }
 
     private unsafe sbyte* BuildKindKey(string prefix, int storey, IfcSharedBldgElementsExtension.ElementKind kind)
     {
         // The kind part is the enum member name, so renaming a member changes the key.
         string key = prefix + "|storey:" + storey.ToString() + "|kind:" + kind.ToString();
-        return this.A(key);
+        return this.ToAnsiString(key);
     }
 
     private unsafe sbyte* BuildElementKey(string prefix, int storey, int elementKey)
     {
         string key = prefix + "|storey:" + storey.ToString() + "|key:" + elementKey.ToString();
-        return this.A(key);
+        return this.ToAnsiString(key);
     }
 
     /// <summary>
@@ -159,13 +159,13 @@ public partial class A60: UserControl
     {
         // Prefix "d" and detail 7 give "d|detail:7".
         string key = prefix + "|detail:" + detail.ToString();
-        return this.A(key);
+        return this.ToAnsiString(key);
     }
 
     unsafe public int GetCount()
     {
         // Each shape is one element switch, three levels under the root (storey, kind, element).
-        return Module1.lf == null ? 0 : this.A((DGR*)Module1.B(Module1.lf), 3).Count;
+        return Module1.lf == null ? 0 : this.NodesAtDepth((DGR*)Module1.B(Module1.lf), 3).Count;
     }
 
     unsafe public void SetKindVisible(int i, IfcSharedBldgElementsExtension.ElementKind elementKind, [MarshalAs(UnmanagedType.U1)] bool flag)
@@ -175,7 +175,7 @@ public partial class A60: UserControl
         if (Module1.lf != null)
         {
             sbyte* topKey = this.BuildKindKey("d", i, elementKind);
-            this.A(topKey, flag);
+            this.SetSwitchVisible(topKey, flag);
             Module1.C((void*)topKey);
         }
     }
@@ -185,13 +185,13 @@ public partial class A60: UserControl
     {
         // Plain shapes are added in white with flags 0.
         Color white = Color.White;
-        return this.B(index, shape, white, 0);
+        return this.AddShapeInColor(index, shape, white, 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     public bool AddColoredShape(int index, TJ_TopoDS_Shape shape, System.ValueType color, int flags)
     {
-        return this.B(index, shape, (Color)color, flags);
+        return this.AddShapeInColor(index, shape, (Color)color, flags);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -215,7 +215,7 @@ public partial class A60: UserControl
         Module1.C((void*)key);
         if (storey != null)
         {
-            foreach (IntPtr element in this.A(storey, 2))
+            foreach (IntPtr element in this.NodesAtDepth(storey, 2))
             {
                 this.SetMaterialColor((BX3*)Module1.A((DGR*)element, 0), newColor.R, newColor.G, newColor.B);
             }
@@ -235,9 +235,9 @@ public partial class A60: UserControl
         {
             try
             {
-                // D runs before the base control is disposed, and the base disposal still runs if
-                // D throws.
-                this.D();
+                // DeleteViewer runs before the base control is disposed, and the base disposal still runs if
+                // DeleteViewer throws.
+                this.DeleteViewer();
             }
             finally
             {
