@@ -18,16 +18,16 @@ public partial class A60: UserControl
     /// </summary>
     public A60()
     {
-        bool flag = false;
+        bool constructed = false;
         try
         {
             this.InitializeComponent();
             this.InitializeView();
-            flag = true;
+            constructed = true;
         }
         finally
         {
-            if (!flag)
+            if (!constructed)
             {
                 base.Dispose(true);
             }
@@ -75,84 +75,84 @@ public partial class A60: UserControl
     /// Points are raised by height along z and packed as three floats each, 12 bytes per point. The
     /// buffer is freed right after it is handed to the node at offset 48.
     /// </summary>
-    unsafe private void BuildCircle(POINT center, double radius, double height, B4Q* b4q_0, BK5* bk5_0)
+    unsafe private void BuildCircle(POINT center, double radius, double height, B4Q* coordinates, BK5* lines)
     {
         List<POINT> pts = new Circle(center, radius).A(20, 0.0);
         int count = pts.Count;
-        float* ptr = (float*)Module1.B((uint)((4 + 8) * count));
+        float* coords = (float*)Module1.B((uint)((4 + 8) * count));
         for (int i = 0; i < count; i++)
         {
             var pt = pts[i];
-            ptr[i * 3] = (float)pt.E();
-            ptr[i * 3 + 1] = (float)pt.D();
-            ptr[i * 3 + 2] = (float)(pt.F() + height);
+            coords[i * 3] = (float)pt.E();
+            coords[i * 3 + 1] = (float)pt.D();
+            coords[i * 3 + 2] = (float)(pt.F() + height);
         }
 
-        Module1.A((DSV*)((byte*)b4q_0 + 48), 0, count, (AGC*)ptr);
-        Module1.rb((void*)ptr);
+        Module1.A((DSV*)((byte*)coordinates + 48), 0, count, (AGC*)coords);
+        Module1.rb((void*)coords);
 
         // Each segment takes three ints: two consecutive point indexes followed by -1. For 21
         // points this gives 60 ints, or 20 segments.
-        int num2 = count * 3 - 3;
-        int* array = (int*)Module1.B((uint)(num2 * 4));
-        int num3 = 0;
-        for (int i = 0; i < num2; i += 3)
+        int indexCount = count * 3 - 3;
+        int* indexes = (int*)Module1.B((uint)(indexCount * 4));
+        int pointIndex = 0;
+        for (int i = 0; i < indexCount; i += 3)
         {
-            array[i] = num3;
-            int num4 = num3 + 1;
-            array[i + 1] = num4;
-            array[i + 2] = -1;
-            num3 = num4;
+            indexes[i] = pointIndex;
+            int nextIndex = pointIndex + 1;
+            indexes[i + 1] = nextIndex;
+            indexes[i + 2] = -1;
+            pointIndex = nextIndex;
         }
-        Module1.A((ATY*)((byte*)bk5_0 + 72), 0, num2, array);
-        Module1.rb((void*)array);
+        Module1.A((ATY*)((byte*)lines + 72), 0, indexCount, indexes);
+        Module1.rb((void*)indexes);
     }
 
     /// <summary>
     /// Same layout as BuildCircle, with the points taken from the curve.
     /// </summary>
-    unsafe private void BuildCurve(JALRONOR.Common.Geometry.Curve curve_0, double double_0, B4Q* b4q_0, BK5* bk5_0)
+    unsafe private void BuildCurve(JALRONOR.Common.Geometry.Curve curve, double height, B4Q* coordinates, BK5* lines)
     {
-        List<JALRONOR.Common.Geometry.POINT> pts = curve_0.A(20, 0.0);
+        List<JALRONOR.Common.Geometry.POINT> pts = curve.A(20, 0.0);
         int count = pts.Count;
-        float* ptr = (float*)Module1.B((uint)((4 + 8) * count));
+        float* coords = (float*)Module1.B((uint)((4 + 8) * count));
         for(int i = 0; i < count; i++)
         {
             var pt = pts[i];
-            ptr[i * 3] = (float)pt.E();
-            ptr[i * 3 + 1] = (float)pt.D();
-            ptr[i * 3 + 2] = (float)(pt.F() + double_0);
+            coords[i * 3] = (float)pt.E();
+            coords[i * 3 + 1] = (float)pt.D();
+            coords[i * 3 + 2] = (float)(pt.F() + height);
         }
 
-        Module1.A((DSV*)((byte*)b4q_0 + 48), 0, count, (AGC*)ptr);
-        Module1.rb((void*)ptr);
+        Module1.A((DSV*)((byte*)coordinates + 48), 0, count, (AGC*)coords);
+        Module1.rb((void*)coords);
 
-        int num2 = count * 3 - 3;
-        int* array = (int*)Module1.B((uint)(num2 * 4));
-        int num3 = 0;
-        for (int i = 0; i < num2; i += 3)
+        int indexCount = count * 3 - 3;
+        int* indexes = (int*)Module1.B((uint)(indexCount * 4));
+        int pointIndex = 0;
+        for (int i = 0; i < indexCount; i += 3)
         {
-            array[i] = num3;
-            int num4 = num3 + 1;
+            indexes[i] = pointIndex;
+            int nextIndex = pointIndex + 1;
             int num5 = i + 1;
-            array[num5] = num4;
+            indexes[num5] = nextIndex;
             int num6 = i + 2;
-            array[num6] = -1;
-            num3 = num4;
+            indexes[num6] = -1;
+            pointIndex = nextIndex;
         }
-        Module1.A((ATY*)((byte*)bk5_0 + 72), 0, num2, array);
-        Module1.rb((void*)array);
+        Module1.A((ATY*)((byte*)lines + 72), 0, indexCount, indexes);
+        Module1.rb((void*)indexes);
     }
 
-    unsafe private void SetMaterialColor(BX3* bx3_0, double double_0, double double_1, double double_2)
+    unsafe private void SetMaterialColor(BX3* material, double red, double green, double blue)
     {
         // Colour channels from 0 to 255 are scaled to 0 to 1; (255, 128, 0) becomes (1, about
         // 0.502, 0). The other colours and the 0.5 value are fixed.
-        Module1.A((CSO*)((byte*)bx3_0 + 76), (float)(double_0 / 255.0), (float)(double_1 / 255.0), (float)(double_2 / 255.0));
-        Module1.A((CSO*)((byte*)bx3_0 + 132), 0.1f, 0.1f, 0f);
-        Module1.A((CSO*)((byte*)bx3_0 + 48), 1f, 1f, 1f);
-        Module1.A((CSO*)((byte*)bx3_0 + 104), 0.5f, 0.1f, 0f);
-        Module1.A((CVN*)((byte*)bx3_0 + 160), 0.5f);
+        Module1.A((CSO*)((byte*)material + 76), (float)(red / 255.0), (float)(green / 255.0), (float)(blue / 255.0));
+        Module1.A((CSO*)((byte*)material + 132), 0.1f, 0.1f, 0f);
+        Module1.A((CSO*)((byte*)material + 48), 1f, 1f, 1f);
+        Module1.A((CSO*)((byte*)material + 104), 0.5f, 0.1f, 0f);
+        Module1.A((CVN*)((byte*)material + 160), 0.5f);
     }
 
     private unsafe sbyte* BuildDetailKey(string prefix, int detail)

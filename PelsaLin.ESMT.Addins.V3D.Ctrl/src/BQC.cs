@@ -10,20 +10,20 @@ public class BQC: UserControl
     private Container components;
 
     /// <summary>
-    /// If InitializeComponent throws, flag stays false and the base control is disposed before the
+    /// If InitializeComponent throws, constructed stays false and the base control is disposed before the
     /// exception leaves the constructor.
     /// </summary>
     public BQC()
     {
-        bool flag = false;
+        bool constructed = false;
         try
         {
             this.InitializeComponent();
-            flag = true;
+            constructed = true;
         }
         finally
         {
-            if (!flag)
+            if (!constructed)
             {
                 base.Dispose(true);
             }
