@@ -14,11 +14,11 @@ public partial class A60
     private readonly Dictionary<int, Color> colors = new Dictionary<int, Color>();
 
     /// <summary>
-    /// Makes the viewer inside this control's window and keeps it in Module1.lf.
+    /// Makes the viewer inside this control's window and keeps it in Module1.Viewer.
     /// </summary>
     private unsafe void CreateViewer()
     {
-        Module1.lf = Module1.A((CQW*)Module1.B(128u), (HWND__*)this.Handle.ToPointer());
+        Module1.Viewer = Module1.A((CQW*)Module1.B(128u), (HWND__*)this.Handle.ToPointer());
     }
 
     /// <summary>
@@ -27,18 +27,18 @@ public partial class A60
     private unsafe void CreateSceneRoot()
     {
         AXS* root = Module1.A((AXS*)Module1.B(60u));
-        Module1.A(Module1.lf, (CND*)root);
+        Module1.A(Module1.Viewer, (CND*)root);
     }
 
     /// <summary>
-    /// Deletes the viewer, which releases the whole scene graph, and clears Module1.lf.
+    /// Deletes the viewer, which releases the whole scene graph, and clears Module1.Viewer.
     /// </summary>
     private unsafe void DeleteViewer()
     {
-        CQW* viewer = Module1.lf;
+        CQW* viewer = Module1.Viewer;
         if (viewer != null)
         {
-            Module1.lf = null;
+            Module1.Viewer = null;
             this.colors.Clear();
             Module1.A(viewer, 1u);
         }
@@ -88,22 +88,22 @@ public partial class A60
 
     /// <summary>
     /// Adds the shape's edges as lines in the colour under storey index, kind flags (an
-    /// ElementKind) and the next element key, which Module1.ku then holds, and keeps the colour for
+    /// ElementKind) and the next element key, which Module1.LastElementKey then holds, and keeps the colour for
     /// GetColor. Nothing is added before the view exists or for an invalid shape, and false is
     /// returned.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     private unsafe bool AddShapeInColor(int index, TJ_TopoDS_Shape shape, Color color, int flags)
     {
-        if (Module1.lf == null || shape == null || !shape.IsValid)
+        if (Module1.Viewer == null || shape == null || !shape.IsValid)
         {
             return false;
         }
         IfcSharedBldgElementsExtension.ElementKind kind = (IfcSharedBldgElementsExtension.ElementKind)flags;
-        DGR* storey = this.GetOrAddSwitch(this.BuildStoreyKey("d", index), (DGR*)Module1.B(Module1.lf));
+        DGR* storey = this.GetOrAddSwitch(this.BuildStoreyKey("d", index), (DGR*)Module1.B(Module1.Viewer));
         DGR* kindNode = this.GetOrAddSwitch(this.BuildKindKey("d", index, kind), storey);
-        Module1.ku++;
-        DGR* element = this.GetOrAddSwitch(this.BuildElementKey("d", index, Module1.ku), kindNode);
+        Module1.LastElementKey++;
+        DGR* element = this.GetOrAddSwitch(this.BuildElementKey("d", index, Module1.LastElementKey), kindNode);
 
         BX3* material = Module1.A((BX3*)Module1.B(216u));
         this.SetMaterialColor(material, color.R, color.G, color.B);

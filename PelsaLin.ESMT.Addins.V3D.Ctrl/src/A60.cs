@@ -40,11 +40,11 @@ public partial class A60: UserControl
     }
 
     /// <summary>
-    /// CreateViewer and CreateSceneRoot run only while Module1.lf is null, CreateViewer first.
+    /// CreateViewer and CreateSceneRoot run only while Module1.Viewer is null, CreateViewer first.
     /// </summary>
     public unsafe void InitializeView()
     {
-        if (Module1.lf == null)
+        if (Module1.Viewer == null)
         {
             this.CreateViewer();
             this.CreateSceneRoot();
@@ -165,14 +165,14 @@ public partial class A60: UserControl
     unsafe public int GetCount()
     {
         // Each shape is one element switch, three levels under the root (storey, kind, element).
-        return Module1.lf == null ? 0 : this.NodesAtDepth((DGR*)Module1.B(Module1.lf), 3).Count;
+        return Module1.Viewer == null ? 0 : this.NodesAtDepth((DGR*)Module1.B(Module1.Viewer), 3).Count;
     }
 
     unsafe public void SetKindVisible(int i, IfcSharedBldgElementsExtension.ElementKind elementKind, [MarshalAs(UnmanagedType.U1)] bool flag)
     {
-        // Does nothing until Module1.lf is set. The key buffer is freed with Module1.C once it has
+        // Does nothing until Module1.Viewer is set. The key buffer is freed with Module1.C once it has
         // been used.
-        if (Module1.lf != null)
+        if (Module1.Viewer != null)
         {
             sbyte* topKey = this.BuildKindKey("d", i, elementKind);
             this.SetSwitchVisible(topKey, flag);
@@ -203,7 +203,7 @@ public partial class A60: UserControl
 
     public void AddKeys(List<int> keys)
     {
-        keys.Add(Module1.ku);
+        keys.Add(Module1.LastElementKey);
     }
 
     unsafe public void SetColor(int index, System.ValueType color)

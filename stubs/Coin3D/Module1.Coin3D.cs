@@ -239,7 +239,7 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The scene graph under Module1.lf, one line for each named node in tree order: its name,
+    /// The scene graph under Module1.Viewer, one line for each named node in tree order: its name,
     /// whether it is shown (every switch above it lets it through, and a switch shows a child),
     /// and for a node with points under it, its first diffuse colour as 0 to 255 and its point
     /// count.
@@ -248,7 +248,7 @@ internal partial class Module1
     {
         List<string> lines = new List<string>();
         long root;
-        if (lf != null && soViewers.TryGetValue((long)lf, out root) && root != 0)
+        if (Viewer != null && soViewers.TryGetValue((long)Viewer, out root) && root != 0)
         {
             DescribeNode(root, true, lines);
         }

@@ -7,7 +7,7 @@ using JALRONOR.DBClass.IFCs;
 using JALRONOR.DBOCC;
 using Xunit;
 
-// One class, so the tests that share the process's viewer (Module1.lf) run one after another.
+// One class, so the tests that share the process's viewer (Module1.Viewer) run one after another.
 public class CtrlTests
 {
     /// <summary>The scene graph the renderer stand-in keeps, one line a named node.</summary>
@@ -162,7 +162,7 @@ public class CtrlTests
         {
             A60 view = new A60();
             view.Dispose();
-            // The view is gone (Module1.lf is null): both calls return without touching a scene.
+            // The view is gone (Module1.Viewer is null): both calls return without touching a scene.
             view.SetKindVisible(0, IfcSharedBldgElementsExtension.ElementKind.Wall, false);
             Assert.False(view.AddShape(0, shape));
             Assert.Empty(Scene());
