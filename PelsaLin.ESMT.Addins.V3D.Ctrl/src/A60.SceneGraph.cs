@@ -18,7 +18,7 @@ public partial class A60
     /// </summary>
     private unsafe void CreateViewer()
     {
-        Module1.Viewer = Module1.A((CQW*)Module1.B(128u), (HWND__*)this.Handle.ToPointer());
+        Module1.Viewer = Module1.A((CQW*)Module1.OperatorNew(128u), (HWND__*)this.Handle.ToPointer());
     }
 
     /// <summary>
@@ -26,7 +26,7 @@ public partial class A60
     /// </summary>
     private unsafe void CreateSceneRoot()
     {
-        AXS* root = Module1.A((AXS*)Module1.B(60u));
+        AXS* root = Module1.A((AXS*)Module1.OperatorNew(60u));
         Module1.A(Module1.Viewer, (CND*)root);
     }
 
@@ -45,12 +45,13 @@ public partial class A60
     }
 
     /// <summary>
-    /// The key as a zero-terminated ANSI string from Module1.B; the caller frees it with Module1.C.
+    /// The key as a zero-terminated ANSI string from Module1.OperatorNew; the caller frees it with
+    /// Module1.OperatorDeleteArray.
     /// </summary>
     private unsafe sbyte* ToAnsiString(string key)
     {
         byte[] bytes = System.Text.Encoding.Default.GetBytes(key);
-        sbyte* text = (sbyte*)Module1.B((uint)(bytes.Length + 1));
+        sbyte* text = (sbyte*)Module1.OperatorNew((uint)(bytes.Length + 1));
         Marshal.Copy(bytes, 0, (IntPtr)text, bytes.Length);
         text[bytes.Length] = 0;
         return text;
@@ -77,12 +78,12 @@ public partial class A60
         BSW* node = (BSW*)Module1.A(key);
         if (node == null)
         {
-            node = Module1.A((BSW*)Module1.B(76u));
+            node = Module1.A((BSW*)Module1.OperatorNew(76u));
             Module1.A((CWC*)((byte*)node + 52), -3);
             Module1.A((CND*)node, key);
             Module1.A(parent, (CND*)node);
         }
-        Module1.C((void*)key);
+        Module1.OperatorDeleteArray((void*)key);
         return (DGR*)node;
     }
 
@@ -105,13 +106,13 @@ public partial class A60
         Module1.LastElementKey++;
         DGR* element = this.GetOrAddSwitch(this.BuildElementKey("d", index, Module1.LastElementKey), kindNode);
 
-        BX3* material = Module1.A((BX3*)Module1.B(216u));
+        BX3* material = Module1.A((BX3*)Module1.OperatorNew(216u));
         this.SetMaterialColor(material, color.R, color.G, color.B);
         Module1.A(element, (CND*)material);
         foreach (Polyline edge in Module1.ShapeEdges(shape.GetShape()))
         {
-            B4Q* coordinates = Module1.A((B4Q*)Module1.B(76u));
-            BK5* lines = Module1.A((BK5*)Module1.B(184u));
+            B4Q* coordinates = Module1.A((B4Q*)Module1.OperatorNew(76u));
+            BK5* lines = Module1.A((BK5*)Module1.OperatorNew(184u));
             this.BuildCurve(edge, 0.0, coordinates, lines);
             Module1.A(element, (CND*)coordinates);
             Module1.A(element, (CND*)lines);

@@ -79,7 +79,7 @@ public partial class A60: UserControl
     {
         List<POINT> pts = new Circle(center, radius).A(20, 0.0);
         int count = pts.Count;
-        float* coords = (float*)Module1.B((uint)((4 + 8) * count));
+        float* coords = (float*)Module1.OperatorNew((uint)((4 + 8) * count));
         for (int i = 0; i < count; i++)
         {
             var pt = pts[i];
@@ -89,12 +89,12 @@ public partial class A60: UserControl
         }
 
         Module1.A((DSV*)((byte*)coordinates + 48), 0, count, (AGC*)coords);
-        Module1.rb((void*)coords);
+        Module1.OperatorDelete((void*)coords);
 
         // Each segment takes three ints: two consecutive point indexes followed by -1. For 21
         // points this gives 60 ints, or 20 segments.
         int indexCount = count * 3 - 3;
-        int* indexes = (int*)Module1.B((uint)(indexCount * 4));
+        int* indexes = (int*)Module1.OperatorNew((uint)(indexCount * 4));
         int pointIndex = 0;
         for (int i = 0; i < indexCount; i += 3)
         {
@@ -105,7 +105,7 @@ public partial class A60: UserControl
             pointIndex = nextIndex;
         }
         Module1.A((ATY*)((byte*)lines + 72), 0, indexCount, indexes);
-        Module1.rb((void*)indexes);
+        Module1.OperatorDelete((void*)indexes);
     }
 
     /// <summary>
@@ -115,7 +115,7 @@ public partial class A60: UserControl
     {
         List<JALRONOR.Common.Geometry.POINT> pts = curve.A(20, 0.0);
         int count = pts.Count;
-        float* coords = (float*)Module1.B((uint)((4 + 8) * count));
+        float* coords = (float*)Module1.OperatorNew((uint)((4 + 8) * count));
         for(int i = 0; i < count; i++)
         {
             var pt = pts[i];
@@ -125,10 +125,10 @@ public partial class A60: UserControl
         }
 
         Module1.A((DSV*)((byte*)coordinates + 48), 0, count, (AGC*)coords);
-        Module1.rb((void*)coords);
+        Module1.OperatorDelete((void*)coords);
 
         int indexCount = count * 3 - 3;
-        int* indexes = (int*)Module1.B((uint)(indexCount * 4));
+        int* indexes = (int*)Module1.OperatorNew((uint)(indexCount * 4));
         int pointIndex = 0;
         for (int i = 0; i < indexCount; i += 3)
         {
@@ -141,7 +141,7 @@ public partial class A60: UserControl
             pointIndex = nextIndex;
         }
         Module1.A((ATY*)((byte*)lines + 72), 0, indexCount, indexes);
-        Module1.rb((void*)indexes);
+        Module1.OperatorDelete((void*)indexes);
     }
 
     unsafe private void SetMaterialColor(BX3* material, double red, double green, double blue)
@@ -170,13 +170,13 @@ public partial class A60: UserControl
 
     unsafe public void SetKindVisible(int i, IfcSharedBldgElementsExtension.ElementKind elementKind, [MarshalAs(UnmanagedType.U1)] bool flag)
     {
-        // Does nothing until Module1.Viewer is set. The key buffer is freed with Module1.C once it has
+        // Does nothing until Module1.Viewer is set. The key buffer is freed with Module1.OperatorDeleteArray once it has
         // been used.
         if (Module1.Viewer != null)
         {
             sbyte* topKey = this.BuildKindKey("d", i, elementKind);
             this.SetSwitchVisible(topKey, flag);
-            Module1.C((void*)topKey);
+            Module1.OperatorDeleteArray((void*)topKey);
         }
     }
 
@@ -212,7 +212,7 @@ public partial class A60: UserControl
         Color newColor = (Color)color;
         sbyte* key = this.BuildStoreyKey("d", index);
         DGR* storey = (DGR*)Module1.A(key);
-        Module1.C((void*)key);
+        Module1.OperatorDeleteArray((void*)key);
         if (storey != null)
         {
             foreach (IntPtr element in this.NodesAtDepth(storey, 2))

@@ -1,7 +1,7 @@
 // Stand-in for Coin3D and its examiner viewer, the renderer that A60 builds its scene graph for.
 // It keeps that scene graph (nodes, their names, children and reference counts, switch choices,
-// colours, coordinates and line indexes) and draws nothing. Nodes live in memory from B and are
-// freed with rb when their last reference goes.
+// colours, coordinates and line indexes) and draws nothing. Nodes live in memory from OperatorNew
+// and are freed with OperatorDelete when their last reference goes.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -117,7 +117,7 @@ internal partial class Module1
             soNames.Remove(record.Name);
         }
         soNodes.Remove(start);
-        rb(node);
+        OperatorDelete(node);
     }
 
     /// <summary>SoGroup::addChild; the group takes a reference.</summary>
@@ -234,7 +234,7 @@ internal partial class Module1
         soViewers.Remove((long)viewer);
         if ((flags & 1) != 0)
         {
-            rb(viewer);
+            OperatorDelete(viewer);
         }
     }
 

@@ -1,7 +1,7 @@
 // Stand-in for the OpenCascade handle calls that 009's Module1.cs makes (vb, B, uy, zm, the
 // four-byte copies, the destructors and zi). A handle is four bytes holding a pointer to an object
 // whose first int is its reference count, as stubs/OpenCascade lays it out (compiled into PelsaLin.ESMT.Addins.V3D.Ctrl), or NullHandle for none;
-// an object whose count drops to zero is freed with rb.
+// an object whose count drops to zero is freed with OperatorDelete.
 using System;
 
 internal partial class Module1
@@ -26,7 +26,7 @@ internal partial class Module1
             *count -= 1;
             if (*count == 0)
             {
-                rb((void*)(uint)obj);
+                OperatorDelete((void*)(uint)obj);
             }
         }
         *(int*)handle = NullHandle;
@@ -64,7 +64,7 @@ internal partial class Module1
     {
         if ((flags & 1) != 0)
         {
-            rb(target);
+            OperatorDelete(target);
         }
     }
 
@@ -72,7 +72,7 @@ internal partial class Module1
     {
         if ((flags & 1) != 0)
         {
-            rb(target);
+            OperatorDelete(target);
         }
     }
 
@@ -80,7 +80,7 @@ internal partial class Module1
     {
         if ((flags & 1) != 0)
         {
-            rb(target);
+            OperatorDelete(target);
         }
     }
 
@@ -88,7 +88,7 @@ internal partial class Module1
     {
         if ((flags & 1) != 0)
         {
-            rb(target);
+            OperatorDelete(target);
         }
     }
 
