@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using Microsoft.VisualC;
 
 /// <summary>
-/// Four-byte native struct; Assign forwards the copy to Module1.A rather than copying the bytes
+/// Four-byte native struct; Assign forwards the copy to Module1.CopyHandle rather than copying the bytes
 /// itself.
 /// </summary>
 [MiscellaneousBits(64)]
@@ -16,7 +16,7 @@ internal struct B7Z
     [SpecialName]
     public static unsafe void Assign(B7Z* target, B7Z* source)
     {
-        Module1.A(target, source);
+        Module1.CopyHandle(target, source);
     }
 }
 [DebugInfoInPDB]
@@ -28,7 +28,7 @@ internal struct B7L
     [SpecialName]
     public static unsafe void Assign(B7L* target, B7L* source)
     {
-        Module1.A(target, source);
+        Module1.CopyHandle(target, source);
     }
 }
 
@@ -127,14 +127,14 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Copies the four-byte handle first, then calls vb on the target, so vb sees the new value.
-    /// The same copy-then-vb order is used by every Assign below.
+    /// Copies the four-byte handle first, then calls BeginScope on the target, so BeginScope sees the new value.
+    /// The same copy-then-BeginScope order is used by every Assign below.
     /// </summary>
     [SpecialName]
     internal static unsafe DNK* Assign(DNK* target, DNK* source)
     {
         *(int*)target = *(int*)source;
-        vb((BUO*)target);
+        BeginScope((BUO*)target);
         return target;
     }
 
@@ -143,37 +143,37 @@ internal partial class Module1
         // A null source is stored as NullHandle, so the handle is never left holding zero.
         int handle = (source != null) ? (int)source : NullHandle;
         *(int*)target = handle;
-        vb((BUO*)target);
+        BeginScope((BUO*)target);
         return target;
     }
 
     /// <summary>
-    /// Release calls B, and Destroy calls A(target, 1). Each acts on the same four-byte handle that
+    /// Release calls EndScope, and Destroy calls DeletingDestructor(target, 1). Each acts on the same four-byte handle that
     /// Assign fills.
     /// </summary>
     internal static unsafe void Release(DNK* target)
     {
-        B((BUO*)target);
+        EndScope((BUO*)target);
     }
 
     [SpecialName]
     internal static unsafe Y6* Assign(Y6* target, Y6* source)
     {
         *(int*)target = *(int*)source;
-        vb((BUO*)target);
+        BeginScope((BUO*)target);
         return target;
     }
 
     internal static unsafe void Destroy(BQI* target)
     {
-        A(target, 1);
+        DeletingDestructor(target, 1);
     }
 
     [SpecialName]
     internal static unsafe DFK* Assign(DFK* target, DFK* source)
     {
         *(int*)target = *(int*)source;
-        vb((BUO*)target);
+        BeginScope((BUO*)target);
         return target;
     }
 
@@ -181,26 +181,26 @@ internal partial class Module1
     internal static unsafe AXX* Assign(AXX* target, AXX* source)
     {
         *(int*)target = *(int*)source;
-        vb((BUO*)target);
+        BeginScope((BUO*)target);
         return target;
     }
 
     internal static unsafe void Destroy(B6D* target)
     {
-        A(target, 1);
+        DeletingDestructor(target, 1);
     }
 
     [SpecialName]
     internal static unsafe B8A* Assign(B8A* target, B8A* source)
     {
         *(int*)target = *(int*)source;
-        vb((BUO*)target);
+        BeginScope((BUO*)target);
         return target;
     }
 
     internal static unsafe void Destroy(CPS* target)
     {
-        A(target, 1);
+        DeletingDestructor(target, 1);
     }
 
     /// <summary>
@@ -218,13 +218,13 @@ internal partial class Module1
 
     /// <summary>
     /// Offsets 0 and 4 hold the lowest and highest valid index, both inclusive. An index outside
-    /// that range calls zi(0) first.
+    /// that range calls RaiseOutOfRange(0) first.
     /// </summary>
     internal static unsafe B1J* GetAt(KG* array, int index)
     {
         if (index < *(int*)array || index > *(int*)((byte*)array + 4))
         {
-            zi(0);
+            RaiseOutOfRange(0);
         }
         // Elements are 24 bytes from the base pointer at offset 8. Index 2 gives base + 48; the
         // lower bound is not subtracted.
@@ -235,7 +235,7 @@ internal partial class Module1
     {
         if (index < *(int*)array || index > *(int*)((byte*)array + 4))
         {
-            zi(0);
+            RaiseOutOfRange(0);
         }
         return (B1J*)(index * 24 + *(int*)((byte*)array + 8));
     }
@@ -244,7 +244,7 @@ internal partial class Module1
     internal static unsafe A4G* Assign(A4G* target, A4G* source)
     {
         *(int*)target = *(int*)source;
-        vb((BUO*)target);
+        BeginScope((BUO*)target);
         return target;
     }
 
@@ -255,7 +255,7 @@ internal partial class Module1
     {
         if (index < *(int*)array || index > *(int*)((byte*)array + 4))
         {
-            zi(0);
+            RaiseOutOfRange(0);
         }
         return (A1U*)(index * 12 + *(int*)((byte*)array + 8));
     }
@@ -264,7 +264,7 @@ internal partial class Module1
     {
         if (index < *(int*)array || index > *(int*)((byte*)array + 4))
         {
-            zi(0);
+            RaiseOutOfRange(0);
         }
         return (A1U*)(index * 12 + *(int*)((byte*)array + 8));
     }
@@ -273,7 +273,7 @@ internal partial class Module1
     internal static unsafe DQQ* Assign(DQQ* target, DQQ* source)
     {
         *(int*)target = *(int*)source;
-        vb((BUO*)target);
+        BeginScope((BUO*)target);
         return target;
     }
 
@@ -291,33 +291,33 @@ internal partial class Module1
     internal static unsafe AFA* Assign(AFA* target, AFA* source)
     {
         *(int*)target = *(int*)source;
-        vb((BUO*)target);
+        BeginScope((BUO*)target);
         return target;
     }
 
     internal static unsafe void Release(DMJ* target)
     {
-        B((BUO*)target);
+        EndScope((BUO*)target);
     }
 
     [SpecialName]
     internal static unsafe VC* Assign(VC* target, VC* source)
     {
         *(int*)target = *(int*)source;
-        vb((BUO*)target);
+        BeginScope((BUO*)target);
         return target;
     }
 
     internal static unsafe void Release(AFA* target)
     {
-        B((BUO*)target);
+        EndScope((BUO*)target);
     }
 
     [SpecialName]
     internal static unsafe D7* Assign(D7* target, D7* source)
     {
         *(int*)target = *(int*)source;
-        vb((BUO*)target);
+        BeginScope((BUO*)target);
         return target;
     }
 
@@ -325,7 +325,7 @@ internal partial class Module1
     internal static unsafe DBV* Assign(DBV* target, DBV* source)
     {
         *(int*)target = *(int*)source;
-        vb((BUO*)target);
+        BeginScope((BUO*)target);
         return target;
     }
 
@@ -333,7 +333,7 @@ internal partial class Module1
     internal static unsafe AYD* Assign(AYD* target, AYD* source)
     {
         *(int*)target = *(int*)source;
-        vb((BUO*)target);
+        BeginScope((BUO*)target);
         return target;
     }
 
@@ -341,7 +341,7 @@ internal partial class Module1
     internal static unsafe AG1* Assign(AG1* target, AG1* source)
     {
         *(int*)target = *(int*)source;
-        vb((BUO*)target);
+        BeginScope((BUO*)target);
         return target;
     }
 
@@ -349,7 +349,7 @@ internal partial class Module1
     internal static unsafe ABL* Assign(ABL* target, ABL* source)
     {
         *(int*)target = *(int*)source;
-        vb((BUO*)target);
+        BeginScope((BUO*)target);
         return target;
     }
 
@@ -357,7 +357,7 @@ internal partial class Module1
     internal static unsafe B2I* Assign(B2I* target, B2I* source)
     {
         *(int*)target = *(int*)source;
-        vb((BUO*)target);
+        BeginScope((BUO*)target);
         return target;
     }
 
@@ -365,7 +365,7 @@ internal partial class Module1
     internal static unsafe AF5* Assign(AF5* target, AF5* source)
     {
         *(int*)target = *(int*)source;
-        vb((BUO*)target);
+        BeginScope((BUO*)target);
         return target;
     }
 
@@ -376,7 +376,7 @@ internal partial class Module1
     {
         if (index < *(int*)array || index > *(int*)((byte*)array + 4))
         {
-            zi(0);
+            RaiseOutOfRange(0);
         }
         return (AWD*)(index * 16 + *(int*)((byte*)array + 8));
     }
@@ -385,40 +385,40 @@ internal partial class Module1
     {
         if (index < *(int*)array || index > *(int*)((byte*)array + 4))
         {
-            zi(0);
+            RaiseOutOfRange(0);
         }
         return (AWD*)(index * 16 + *(int*)((byte*)array + 8));
     }
 
     internal static unsafe void Release(XL* target)
     {
-        B((BUO*)target);
+        EndScope((BUO*)target);
     }
 
     [SpecialName]
     internal static unsafe CZZ* Assign(CZZ* target, CZZ* source)
     {
         *(int*)target = *(int*)source;
-        vb((BUO*)target);
+        BeginScope((BUO*)target);
         return target;
     }
 
     internal static unsafe void Destroy(B9L* target)
     {
-        A(target, 1);
+        DeletingDestructor(target, 1);
     }
 
     [SpecialName]
     internal static unsafe CC8* Assign(CC8* target, CC8* source)
     {
         *(int*)target = *(int*)source;
-        vb((BUO*)target);
+        BeginScope((BUO*)target);
         return target;
     }
 
     internal static unsafe void Destroy(MX* target)
     {
-        A(target);
+        Destructor(target);
     }
 
     /// <summary>
@@ -447,14 +447,14 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The descriptor is embedded at offset 36. Its first field is set through uy and its second
-    /// through zm, and only the third is a plain int copy.
+    /// The descriptor is embedded at offset 36. Its first field is set through AssignObject and its second
+    /// through CopyHandle, and only the third is a plain int copy.
     /// </summary>
     internal static unsafe void SetDescriptor(BTY* target, CK4* source)
     {
         CK4* descriptor = (CK4*)((byte*)target + 36);
-        uy((BUO*)descriptor, *(int*)source);
-        zm((DJ7*)((byte*)descriptor + 4), (DJ7*)((byte*)source + 4));
+        AssignObject((BUO*)descriptor, *(int*)source);
+        CopyHandle((DJ7*)((byte*)descriptor + 4), (DJ7*)((byte*)source + 4));
         *(int*)((byte*)descriptor + 8) = *(int*)((byte*)source + 8);
     }
 

@@ -215,7 +215,7 @@ internal struct BTY
 {
 }
 
-/// <summary>Four-byte handle as vb and B see it.</summary>
+/// <summary>Four-byte handle as BeginScope and EndScope see it.</summary>
 [DebugInfoInPDB]
 [NativeCppClass]
 [StructLayout(LayoutKind.Sequential, Size = 4)]

@@ -1,13 +1,14 @@
-// Stand-in for the OpenCascade handle calls that 009's Module1.cs makes (vb, B, uy, zm, the
-// four-byte copies, the destructors and zi). A handle is four bytes holding a pointer to an object
-// whose first int is its reference count, as stubs/OpenCascade lays it out (compiled into PelsaLin.ESMT.Addins.V3D.Ctrl), or NullHandle for none;
-// an object whose count drops to zero is freed with OperatorDelete.
+// Stand-in for the OpenCascade handle calls that the Module1.cs of PelsaLin.ESMT.Addins.V3D.Ctrl makes
+// (BeginScope, EndScope, AssignObject, CopyHandle, the destructors and RaiseOutOfRange). A handle is
+// four bytes holding a pointer to an object whose first int is its reference count, as
+// stubs/OpenCascade lays it out, or NullHandle for none; an object whose count drops to zero is freed
+// with OperatorDelete.
 using System;
 
 internal partial class Module1
 {
-    /// <summary>BeginScope: the object the handle points to gains a reference.</summary>
-    internal static unsafe void vb(BUO* handle)
+    /// <summary>The object the handle points to gains a reference.</summary>
+    internal static unsafe void BeginScope(BUO* handle)
     {
         int obj = *(int*)handle;
         if (obj != NullHandle && obj != 0)
@@ -16,8 +17,8 @@ internal partial class Module1
         }
     }
 
-    /// <summary>EndScope: drops the handle's reference, frees the object at zero, and nulls it.</summary>
-    internal static unsafe void B(BUO* handle)
+    /// <summary>Drops the handle's reference, frees the object at zero, and nulls it.</summary>
+    internal static unsafe void EndScope(BUO* handle)
     {
         int obj = *(int*)handle;
         if (obj != NullHandle && obj != 0)
@@ -33,34 +34,34 @@ internal partial class Module1
     }
 
     /// <summary>Points the handle at obj (0 for none), releasing what it held.</summary>
-    internal static unsafe void uy(BUO* handle, int obj)
+    internal static unsafe void AssignObject(BUO* handle, int obj)
     {
         if (*(int*)handle != obj)
         {
-            B(handle);
+            EndScope(handle);
             *(int*)handle = (obj != 0) ? obj : NullHandle;
-            vb(handle);
+            BeginScope(handle);
         }
     }
 
     /// <summary>Copy-assigns one handle to another.</summary>
-    internal static unsafe void zm(DJ7* target, DJ7* source)
+    internal static unsafe void CopyHandle(DJ7* target, DJ7* source)
     {
-        uy((BUO*)target, *(int*)source == NullHandle ? 0 : *(int*)source);
+        AssignObject((BUO*)target, *(int*)source == NullHandle ? 0 : *(int*)source);
     }
 
-    internal static unsafe void A(B7Z* target, B7Z* source)
+    internal static unsafe void CopyHandle(B7Z* target, B7Z* source)
     {
-        zm((DJ7*)target, (DJ7*)source);
+        CopyHandle((DJ7*)target, (DJ7*)source);
     }
 
-    internal static unsafe void A(B7L* target, B7L* source)
+    internal static unsafe void CopyHandle(B7L* target, B7L* source)
     {
-        zm((DJ7*)target, (DJ7*)source);
+        CopyHandle((DJ7*)target, (DJ7*)source);
     }
 
     /// <summary>Deleting destructors: with bit 1 of flags set the storage is freed.</summary>
-    internal static unsafe void A(BQI* target, int flags)
+    internal static unsafe void DeletingDestructor(BQI* target, int flags)
     {
         if ((flags & 1) != 0)
         {
@@ -68,7 +69,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void A(B6D* target, int flags)
+    internal static unsafe void DeletingDestructor(B6D* target, int flags)
     {
         if ((flags & 1) != 0)
         {
@@ -76,7 +77,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void A(CPS* target, int flags)
+    internal static unsafe void DeletingDestructor(CPS* target, int flags)
     {
         if ((flags & 1) != 0)
         {
@@ -84,7 +85,7 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe void A(B9L* target, int flags)
+    internal static unsafe void DeletingDestructor(B9L* target, int flags)
     {
         if ((flags & 1) != 0)
         {
@@ -93,12 +94,12 @@ internal partial class Module1
     }
 
     /// <summary>Destructor of a class that owns nothing here.</summary>
-    internal static unsafe void A(MX* target)
+    internal static unsafe void Destructor(MX* target)
     {
     }
 
     /// <summary>Raises the out-of-range error of an array access.</summary>
-    internal static void zi(int unused)
+    internal static void RaiseOutOfRange(int unused)
     {
         throw new IndexOutOfRangeException("Standard_OutOfRange");
     }
