@@ -18,7 +18,7 @@ public partial class A60
     /// </summary>
     private unsafe void CreateViewer()
     {
-        Module1.Viewer = Module1.A((CQW*)Module1.OperatorNew(128u), (HWND__*)this.Handle.ToPointer());
+        Module1.Viewer = Module1.ConstructViewer((CQW*)Module1.OperatorNew(128u), (HWND__*)this.Handle.ToPointer());
     }
 
     /// <summary>
@@ -26,8 +26,8 @@ public partial class A60
     /// </summary>
     private unsafe void CreateSceneRoot()
     {
-        AXS* root = Module1.A((AXS*)Module1.OperatorNew(60u));
-        Module1.A(Module1.Viewer, (CND*)root);
+        AXS* root = Module1.ConstructSeparator((AXS*)Module1.OperatorNew(60u));
+        Module1.SetSceneGraph(Module1.Viewer, (CND*)root);
     }
 
     /// <summary>
@@ -40,7 +40,7 @@ public partial class A60
         {
             Module1.Viewer = null;
             this.colors.Clear();
-            Module1.A(viewer, 1u);
+            Module1.DeletingDestructor(viewer, 1u);
         }
     }
 
@@ -63,10 +63,10 @@ public partial class A60
     /// </summary>
     private unsafe void SetSwitchVisible(sbyte* key, [MarshalAs(UnmanagedType.U1)] bool visible)
     {
-        BSW* node = (BSW*)Module1.A(key);
+        BSW* node = (BSW*)Module1.GetByName(key);
         if (node != null)
         {
-            Module1.A((CWC*)((byte*)node + 52), visible ? -3 : -1);
+            Module1.SetValue((CWC*)((byte*)node + 52), visible ? -3 : -1);
         }
     }
 
@@ -75,13 +75,13 @@ public partial class A60
     /// </summary>
     private unsafe DGR* GetOrAddSwitch(sbyte* key, DGR* parent)
     {
-        BSW* node = (BSW*)Module1.A(key);
+        BSW* node = (BSW*)Module1.GetByName(key);
         if (node == null)
         {
-            node = Module1.A((BSW*)Module1.OperatorNew(76u));
-            Module1.A((CWC*)((byte*)node + 52), -3);
-            Module1.A((CND*)node, key);
-            Module1.A(parent, (CND*)node);
+            node = Module1.ConstructSwitch((BSW*)Module1.OperatorNew(76u));
+            Module1.SetValue((CWC*)((byte*)node + 52), -3);
+            Module1.SetName((CND*)node, key);
+            Module1.AddChild(parent, (CND*)node);
         }
         Module1.OperatorDeleteArray((void*)key);
         return (DGR*)node;
@@ -101,21 +101,21 @@ public partial class A60
             return false;
         }
         IfcSharedBldgElementsExtension.ElementKind kind = (IfcSharedBldgElementsExtension.ElementKind)flags;
-        DGR* storey = this.GetOrAddSwitch(this.BuildStoreyKey("d", index), (DGR*)Module1.B(Module1.Viewer));
+        DGR* storey = this.GetOrAddSwitch(this.BuildStoreyKey("d", index), (DGR*)Module1.GetSceneGraph(Module1.Viewer));
         DGR* kindNode = this.GetOrAddSwitch(this.BuildKindKey("d", index, kind), storey);
         Module1.LastElementKey++;
         DGR* element = this.GetOrAddSwitch(this.BuildElementKey("d", index, Module1.LastElementKey), kindNode);
 
-        BX3* material = Module1.A((BX3*)Module1.OperatorNew(216u));
+        BX3* material = Module1.ConstructMaterial((BX3*)Module1.OperatorNew(216u));
         this.SetMaterialColor(material, color.R, color.G, color.B);
-        Module1.A(element, (CND*)material);
+        Module1.AddChild(element, (CND*)material);
         foreach (Polyline edge in Module1.ShapeEdges(shape.GetShape()))
         {
-            B4Q* coordinates = Module1.A((B4Q*)Module1.OperatorNew(76u));
-            BK5* lines = Module1.A((BK5*)Module1.OperatorNew(184u));
+            B4Q* coordinates = Module1.ConstructCoordinate3((B4Q*)Module1.OperatorNew(76u));
+            BK5* lines = Module1.ConstructIndexedLineSet((BK5*)Module1.OperatorNew(184u));
             this.BuildCurve(edge, 0.0, coordinates, lines);
-            Module1.A(element, (CND*)coordinates);
-            Module1.A(element, (CND*)lines);
+            Module1.AddChild(element, (CND*)coordinates);
+            Module1.AddChild(element, (CND*)lines);
         }
         this.colors[index] = color;
         return true;
@@ -127,9 +127,9 @@ public partial class A60
     private unsafe List<IntPtr> NodesAtDepth(DGR* group, int depth)
     {
         List<IntPtr> nodes = new List<IntPtr>();
-        for (int i = 0; i < Module1.A(group); i++)
+        for (int i = 0; i < Module1.GetNumChildren(group); i++)
         {
-            DGR* child = (DGR*)Module1.A(group, i);
+            DGR* child = (DGR*)Module1.GetChild(group, i);
             if (depth == 1)
             {
                 nodes.Add((IntPtr)child);

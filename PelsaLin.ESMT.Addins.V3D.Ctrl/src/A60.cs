@@ -88,7 +88,7 @@ public partial class A60: UserControl
             coords[i * 3 + 2] = (float)(pt.F() + height);
         }
 
-        Module1.A((DSV*)((byte*)coordinates + 48), 0, count, (AGC*)coords);
+        Module1.SetValues((DSV*)((byte*)coordinates + 48), 0, count, (AGC*)coords);
         Module1.OperatorDelete((void*)coords);
 
         // Each segment takes three ints: two consecutive point indexes followed by -1. For 21
@@ -104,7 +104,7 @@ public partial class A60: UserControl
             indexes[i + 2] = -1;
             pointIndex = nextIndex;
         }
-        Module1.A((ATY*)((byte*)lines + 72), 0, indexCount, indexes);
+        Module1.SetValues((ATY*)((byte*)lines + 72), 0, indexCount, indexes);
         Module1.OperatorDelete((void*)indexes);
     }
 
@@ -124,7 +124,7 @@ public partial class A60: UserControl
             coords[i * 3 + 2] = (float)(pt.F() + height);
         }
 
-        Module1.A((DSV*)((byte*)coordinates + 48), 0, count, (AGC*)coords);
+        Module1.SetValues((DSV*)((byte*)coordinates + 48), 0, count, (AGC*)coords);
         Module1.OperatorDelete((void*)coords);
 
         int indexCount = count * 3 - 3;
@@ -140,7 +140,7 @@ public partial class A60: UserControl
             indexes[num6] = -1;
             pointIndex = nextIndex;
         }
-        Module1.A((ATY*)((byte*)lines + 72), 0, indexCount, indexes);
+        Module1.SetValues((ATY*)((byte*)lines + 72), 0, indexCount, indexes);
         Module1.OperatorDelete((void*)indexes);
     }
 
@@ -148,11 +148,11 @@ public partial class A60: UserControl
     {
         // Colour channels from 0 to 255 are scaled to 0 to 1; (255, 128, 0) becomes (1, about
         // 0.502, 0). The other colours and the 0.5 value are fixed.
-        Module1.A((CSO*)((byte*)material + 76), (float)(red / 255.0), (float)(green / 255.0), (float)(blue / 255.0));
-        Module1.A((CSO*)((byte*)material + 132), 0.1f, 0.1f, 0f);
-        Module1.A((CSO*)((byte*)material + 48), 1f, 1f, 1f);
-        Module1.A((CSO*)((byte*)material + 104), 0.5f, 0.1f, 0f);
-        Module1.A((CVN*)((byte*)material + 160), 0.5f);
+        Module1.SetValue((CSO*)((byte*)material + 76), (float)(red / 255.0), (float)(green / 255.0), (float)(blue / 255.0));
+        Module1.SetValue((CSO*)((byte*)material + 132), 0.1f, 0.1f, 0f);
+        Module1.SetValue((CSO*)((byte*)material + 48), 1f, 1f, 1f);
+        Module1.SetValue((CSO*)((byte*)material + 104), 0.5f, 0.1f, 0f);
+        Module1.SetValue((CVN*)((byte*)material + 160), 0.5f);
     }
 
     private unsafe sbyte* BuildDetailKey(string prefix, int detail)
@@ -165,7 +165,7 @@ public partial class A60: UserControl
     unsafe public int GetCount()
     {
         // Each shape is one element switch, three levels under the root (storey, kind, element).
-        return Module1.Viewer == null ? 0 : this.NodesAtDepth((DGR*)Module1.B(Module1.Viewer), 3).Count;
+        return Module1.Viewer == null ? 0 : this.NodesAtDepth((DGR*)Module1.GetSceneGraph(Module1.Viewer), 3).Count;
     }
 
     unsafe public void SetKindVisible(int i, IfcSharedBldgElementsExtension.ElementKind elementKind, [MarshalAs(UnmanagedType.U1)] bool flag)
@@ -211,13 +211,13 @@ public partial class A60: UserControl
         // Every element under the storey keeps its material as its first child.
         Color newColor = (Color)color;
         sbyte* key = this.BuildStoreyKey("d", index);
-        DGR* storey = (DGR*)Module1.A(key);
+        DGR* storey = (DGR*)Module1.GetByName(key);
         Module1.OperatorDeleteArray((void*)key);
         if (storey != null)
         {
             foreach (IntPtr element in this.NodesAtDepth(storey, 2))
             {
-                this.SetMaterialColor((BX3*)Module1.A((DGR*)element, 0), newColor.R, newColor.G, newColor.B);
+                this.SetMaterialColor((BX3*)Module1.GetChild((DGR*)element, 0), newColor.R, newColor.G, newColor.B);
             }
             this.colors[index] = newColor;
         }

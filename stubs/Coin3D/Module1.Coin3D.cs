@@ -53,49 +53,49 @@ internal partial class Module1
     }
 
     /// <summary>SoSeparator's constructor.</summary>
-    internal static unsafe AXS* A(AXS* self)
+    internal static unsafe AXS* ConstructSeparator(AXS* self)
     {
         NewNode(self, SoKind.Separator, sizeof(AXS));
         return self;
     }
 
     /// <summary>SoSwitch's constructor; whichChild (offset 52) starts at SwitchNone.</summary>
-    internal static unsafe BSW* A(BSW* self)
+    internal static unsafe BSW* ConstructSwitch(BSW* self)
     {
         NewNode(self, SoKind.Switch, sizeof(BSW));
-        A((CWC*)((byte*)self + 52), SwitchNone);
+        SetValue((CWC*)((byte*)self + 52), SwitchNone);
         return self;
     }
 
     /// <summary>SoCoordinate3's constructor.</summary>
-    internal static unsafe B4Q* A(B4Q* self)
+    internal static unsafe B4Q* ConstructCoordinate3(B4Q* self)
     {
         NewNode(self, SoKind.Coordinate3, sizeof(B4Q));
         return self;
     }
 
     /// <summary>SoIndexedLineSet's constructor.</summary>
-    internal static unsafe BK5* A(BK5* self)
+    internal static unsafe BK5* ConstructIndexedLineSet(BK5* self)
     {
         NewNode(self, SoKind.IndexedLineSet, sizeof(BK5));
         return self;
     }
 
     /// <summary>SoMaterial's constructor.</summary>
-    internal static unsafe BX3* A(BX3* self)
+    internal static unsafe BX3* ConstructMaterial(BX3* self)
     {
         NewNode(self, SoKind.Material, sizeof(BX3));
         return self;
     }
 
     /// <summary>SoBase::ref.</summary>
-    internal static unsafe void B(CND* node)
+    internal static unsafe void Ref(CND* node)
     {
         soNodes[(long)node].RefCount++;
     }
 
     /// <summary>SoBase::unref: at no references the node goes, releasing its children.</summary>
-    internal static unsafe void D(CND* node)
+    internal static unsafe void Unref(CND* node)
     {
         SoNodeRecord record = soNodes[(long)node];
         if (--record.RefCount > 0)
@@ -104,7 +104,7 @@ internal partial class Module1
         }
         foreach (long child in record.Children)
         {
-            D((CND*)child);
+            Unref((CND*)child);
         }
         long start = (long)node;
         foreach (long field in soFields.Keys.Where(f => f >= start && f < start + record.Size).ToList())
@@ -121,26 +121,26 @@ internal partial class Module1
     }
 
     /// <summary>SoGroup::addChild; the group takes a reference.</summary>
-    internal static unsafe void A(DGR* group, CND* child)
+    internal static unsafe void AddChild(DGR* group, CND* child)
     {
         soNodes[(long)group].Children.Add((long)child);
-        B(child);
+        Ref(child);
     }
 
     /// <summary>SoGroup::getNumChildren.</summary>
-    internal static unsafe int A(DGR* group)
+    internal static unsafe int GetNumChildren(DGR* group)
     {
         return soNodes[(long)group].Children.Count;
     }
 
     /// <summary>SoGroup::getChild.</summary>
-    internal static unsafe CND* A(DGR* group, int index)
+    internal static unsafe CND* GetChild(DGR* group, int index)
     {
         return (CND*)soNodes[(long)group].Children[index];
     }
 
     /// <summary>SoBase::setName.</summary>
-    internal static unsafe void A(CND* node, sbyte* name)
+    internal static unsafe void SetName(CND* node, sbyte* name)
     {
         string text = new string(name);
         soNodes[(long)node].Name = text;
@@ -148,20 +148,20 @@ internal partial class Module1
     }
 
     /// <summary>SoNode::getByName: the node last given that name, or null.</summary>
-    internal static unsafe CND* A(sbyte* name)
+    internal static unsafe CND* GetByName(sbyte* name)
     {
         long node;
         return soNames.TryGetValue(new string(name), out node) ? (CND*)node : null;
     }
 
     /// <summary>SoSFInt32::setValue.</summary>
-    internal static unsafe void A(CWC* field, int value)
+    internal static unsafe void SetValue(CWC* field, int value)
     {
         soFields[(long)field] = new int[] { value };
     }
 
     /// <summary>SoMFVec3f::setValues: num points from start on, the field growing as needed.</summary>
-    internal static unsafe void A(DSV* field, int start, int num, AGC* values)
+    internal static unsafe void SetValues(DSV* field, int start, int num, AGC* values)
     {
         float[] old = soFields.TryGetValue((long)field, out Array a) ? (float[])a : new float[0];
         float[] data = new float[Math.Max(old.Length, (start + num) * 3)];
@@ -174,7 +174,7 @@ internal partial class Module1
     }
 
     /// <summary>SoMFInt32::setValues.</summary>
-    internal static unsafe void A(ATY* field, int start, int num, int* values)
+    internal static unsafe void SetValues(ATY* field, int start, int num, int* values)
     {
         int[] old = soFields.TryGetValue((long)field, out Array a) ? (int[])a : new int[0];
         int[] data = new int[Math.Max(old.Length, start + num)];
@@ -187,50 +187,50 @@ internal partial class Module1
     }
 
     /// <summary>SoMFColor::setValue: the field holds this one colour.</summary>
-    internal static unsafe void A(CSO* field, float r, float g, float b)
+    internal static unsafe void SetValue(CSO* field, float r, float g, float b)
     {
         soFields[(long)field] = new float[] { r, g, b };
     }
 
     /// <summary>SoMFFloat::setValue.</summary>
-    internal static unsafe void A(CVN* field, float value)
+    internal static unsafe void SetValue(CVN* field, float value)
     {
         soFields[(long)field] = new float[] { value };
     }
 
     /// <summary>SoWinExaminerViewer's constructor, inside the parent window; it has no scene yet.</summary>
-    internal static unsafe CQW* A(CQW* self, HWND__* parent)
+    internal static unsafe CQW* ConstructViewer(CQW* self, HWND__* parent)
     {
         soViewers[(long)self] = 0;
         return self;
     }
 
     /// <summary>setSceneGraph: the viewer references the new root and releases the old one.</summary>
-    internal static unsafe void A(CQW* viewer, CND* root)
+    internal static unsafe void SetSceneGraph(CQW* viewer, CND* root)
     {
         long old = soViewers[(long)viewer];
         if (root != null)
         {
-            B(root);
+            Ref(root);
         }
         soViewers[(long)viewer] = (long)root;
         if (old != 0)
         {
-            D((CND*)old);
+            Unref((CND*)old);
         }
     }
 
     /// <summary>getSceneGraph.</summary>
-    internal static unsafe CND* B(CQW* viewer)
+    internal static unsafe CND* GetSceneGraph(CQW* viewer)
     {
         return (CND*)soViewers[(long)viewer];
     }
 
     /// <summary>The viewer's deleting destructor: it releases its scene, and with bit 1 of flags
     /// its storage.</summary>
-    internal static unsafe void A(CQW* viewer, uint flags)
+    internal static unsafe void DeletingDestructor(CQW* viewer, uint flags)
     {
-        A(viewer, (CND*)null);
+        SetSceneGraph(viewer, (CND*)null);
         soViewers.Remove((long)viewer);
         if ((flags & 1) != 0)
         {
