@@ -58,15 +58,15 @@ public partial class A60
     }
 
     /// <summary>
-    /// Shows (whichChild -3, every child) or hides (-1, none) the switch under the key. A key with
-    /// no node does nothing.
+    /// Shows (whichChild SwitchAll, every child) or hides (SwitchNone) the switch under the key. A
+    /// key with no node does nothing.
     /// </summary>
     private unsafe void SetSwitchVisible(sbyte* key, [MarshalAs(UnmanagedType.U1)] bool visible)
     {
         BSW* node = (BSW*)Module1.GetByName(key);
         if (node != null)
         {
-            Module1.SetValue((CWC*)((byte*)node + 52), visible ? -3 : -1);
+            Module1.SetValue((CWC*)((byte*)node + 52), visible ? Module1.SwitchAll : Module1.SwitchNone);
         }
     }
 
@@ -79,7 +79,7 @@ public partial class A60
         if (node == null)
         {
             node = Module1.ConstructSwitch((BSW*)Module1.OperatorNew(76u));
-            Module1.SetValue((CWC*)((byte*)node + 52), -3);
+            Module1.SetValue((CWC*)((byte*)node + 52), Module1.SwitchAll);
             Module1.SetName((CND*)node, key);
             Module1.AddChild(parent, (CND*)node);
         }
