@@ -134,10 +134,8 @@ public partial class A60: UserControl
         {
             indexes[i] = pointIndex;
             int nextIndex = pointIndex + 1;
-            int num5 = i + 1;
-            indexes[num5] = nextIndex;
-            int num6 = i + 2;
-            indexes[num6] = -1;
+            indexes[i + 1] = nextIndex;
+            indexes[i + 2] = -1;
             pointIndex = nextIndex;
         }
         Module1.SetValues((ATY*)((byte*)lines + 72), 0, indexCount, indexes);
@@ -184,8 +182,7 @@ public partial class A60: UserControl
     public bool AddShape(int index, TJ_TopoDS_Shape shape)
     {
         // Plain shapes are added in white with flags 0.
-        Color white = Color.White;
-        return this.AddShapeInColor(index, shape, white, 0);
+        return this.AddShapeInColor(index, shape, Color.White, 0);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -197,8 +194,7 @@ public partial class A60: UserControl
     [return: MarshalAs(UnmanagedType.U1)]
     public bool TryAddShape(int index, TJ_TopoDS_Shape shape)
     {
-        Color white = Color.White;
-        return this.AddColoredShape(index, shape, white, 0);
+        return this.AddColoredShape(index, shape, Color.White, 0);
     }
 
     public void AddKeys(List<int> keys)
