@@ -83,7 +83,7 @@ public partial class A60
             Module1.SetName((CND*)node, key);
             Module1.AddChild(parent, (CND*)node);
         }
-        Module1.OperatorDeleteArray((void*)key);
+        Module1.OperatorDeleteArray(key);
         return (DGR*)node;
     }
 

@@ -89,7 +89,7 @@ public partial class A60: UserControl
         }
 
         Module1.SetValues((DSV*)((byte*)coordinates + 48), 0, count, (AGC*)coords);
-        Module1.OperatorDelete((void*)coords);
+        Module1.OperatorDelete(coords);
 
         // Each segment takes three ints: two consecutive point indexes followed by -1. For 21
         // points this gives 60 ints, or 20 segments.
@@ -105,7 +105,7 @@ public partial class A60: UserControl
             pointIndex = nextIndex;
         }
         Module1.SetValues((ATY*)((byte*)lines + 72), 0, indexCount, indexes);
-        Module1.OperatorDelete((void*)indexes);
+        Module1.OperatorDelete(indexes);
     }
 
     /// <summary>
@@ -125,7 +125,7 @@ public partial class A60: UserControl
         }
 
         Module1.SetValues((DSV*)((byte*)coordinates + 48), 0, count, (AGC*)coords);
-        Module1.OperatorDelete((void*)coords);
+        Module1.OperatorDelete(coords);
 
         int indexCount = count * 3 - 3;
         int* indexes = (int*)Module1.OperatorNew((uint)(indexCount * 4));
@@ -139,7 +139,7 @@ public partial class A60: UserControl
             pointIndex = nextIndex;
         }
         Module1.SetValues((ATY*)((byte*)lines + 72), 0, indexCount, indexes);
-        Module1.OperatorDelete((void*)indexes);
+        Module1.OperatorDelete(indexes);
     }
 
     unsafe private void SetMaterialColor(BX3* material, double red, double green, double blue)
@@ -174,7 +174,7 @@ public partial class A60: UserControl
         {
             sbyte* topKey = this.BuildKindKey("d", i, elementKind);
             this.SetSwitchVisible(topKey, flag);
-            Module1.OperatorDeleteArray((void*)topKey);
+            Module1.OperatorDeleteArray(topKey);
         }
     }
 
@@ -208,7 +208,7 @@ public partial class A60: UserControl
         Color newColor = (Color)color;
         sbyte* key = this.BuildStoreyKey("d", index);
         DGR* storey = (DGR*)Module1.GetByName(key);
-        Module1.OperatorDeleteArray((void*)key);
+        Module1.OperatorDeleteArray(key);
         if (storey != null)
         {
             foreach (IntPtr element in this.NodesAtDepth(storey, 2))
