@@ -10,15 +10,15 @@ namespace TalbeTec {
         /// cannot tell a handled event from an ignored one. An exception thrown by a handler goes
         /// back to the control as a failed COM call, not to the code that set the handler.
         /// </summary>
-        public void OnTeamDisbanded(object a) {
+        public void OnTeamDisbanded(object aLorroNiaTeam) {
             if ((this.m_OnTeamDisbandedDelegate != null)) {
-                this.m_OnTeamDisbandedDelegate(a);
+                this.m_OnTeamDisbandedDelegate(aLorroNiaTeam);
                 return;
             }
         }
-        public void OnTeamQuitted(object a, string b) {
+        public void OnTeamQuitted(object aLorroNiaTeam, string aLoginName) {
             if ((this.m_OnTeamQuittedDelegate != null)) {
-                this.m_OnTeamQuittedDelegate(a, b);
+                this.m_OnTeamQuittedDelegate(aLorroNiaTeam, aLoginName);
                 return;
             }
         }
@@ -26,15 +26,15 @@ namespace TalbeTec {
         /// The three integers and the object are passed through unchanged. The object comes from
         /// the COM side, so the handler has to cast it or use late binding to read it.
         /// </summary>
-        public void OnSearchTeamResult(int a, int b, int c, object d) {
+        public void OnSearchTeamResult(int aRecordCount, int aPageCount, int aPageIndex, object searchTeamResultRecords) {
             if ((this.m_OnSearchTeamResultDelegate != null)) {
-                this.m_OnSearchTeamResultDelegate(a, b, c, d);
+                this.m_OnSearchTeamResultDelegate(aRecordCount, aPageCount, aPageIndex, searchTeamResultRecords);
                 return;
             }
         }
-        public void OnJoinTeamRequest(object a, string b, string c) {
+        public void OnJoinTeamRequest(object aLorroNiaTeam, string aLoginName, string aTag) {
             if ((this.m_OnJoinTeamRequestDelegate != null)) {
-                this.m_OnJoinTeamRequestDelegate(a, b, c);
+                this.m_OnJoinTeamRequestDelegate(aLorroNiaTeam, aLoginName, aTag);
                 return;
             }
         }
@@ -42,27 +42,27 @@ namespace TalbeTec {
         /// The bool is the last argument here, not the first as in OnChangePasswordResult, so a
         /// handler must keep this exact parameter order.
         /// </summary>
-        public void OnJoinTeamResponse(int a, string b, string c, bool d) {
+        public void OnJoinTeamResponse(int aTeamID, string aLoginName, string aTag, bool aAcceptted) {
             if ((this.m_OnJoinTeamResponseDelegate != null)) {
-                this.m_OnJoinTeamResponseDelegate(a, b, c, d);
+                this.m_OnJoinTeamResponseDelegate(aTeamID, aLoginName, aTag, aAcceptted);
                 return;
             }
         }
-        public void OnSendedTeamMessage(object a) {
+        public void OnSendedTeamMessage(object lorroNiaTeamMessage) {
             if ((this.m_OnSendedTeamMessageDelegate != null)) {
-                this.m_OnSendedTeamMessageDelegate(a);
+                this.m_OnSendedTeamMessageDelegate(lorroNiaTeamMessage);
                 return;
             }
         }
-        public void OnReceivedTeamMessage(object a) {
+        public void OnReceivedTeamMessage(object lorroNiaTeamMessage) {
             if ((this.m_OnReceivedTeamMessageDelegate != null)) {
-                this.m_OnReceivedTeamMessageDelegate(a);
+                this.m_OnReceivedTeamMessageDelegate(lorroNiaTeamMessage);
                 return;
             }
         }
-        public void OnSendTeamMessageFailed(object a) {
+        public void OnSendTeamMessageFailed(object lorroNiaTeamMessage) {
             if ((this.m_OnSendTeamMessageFailedDelegate != null)) {
-                this.m_OnSendTeamMessageFailedDelegate(a);
+                this.m_OnSendTeamMessageFailedDelegate(lorroNiaTeamMessage);
                 return;
             }
         }
@@ -71,33 +71,33 @@ namespace TalbeTec {
         /// goes back to the control when the call returns. With no handler, it goes back as
         /// received.
         /// </summary>
-        public void OnPleaseUploadTeamFace(string a, ref string b) {
+        public void OnPleaseUploadTeamFace(string mD5String, ref string fileName) {
             if ((this.m_OnPleaseUploadTeamFaceDelegate != null)) {
-                this.m_OnPleaseUploadTeamFaceDelegate(a, ref b);
+                this.m_OnPleaseUploadTeamFaceDelegate(mD5String, ref fileName);
                 return;
             }
         }
-        public void OnDownloadTeamFace(string a) {
+        public void OnDownloadTeamFace(string aFileName) {
             if ((this.m_OnDownloadTeamFaceDelegate != null)) {
-                this.m_OnDownloadTeamFaceDelegate(a);
+                this.m_OnDownloadTeamFaceDelegate(aFileName);
                 return;
             }
         }
-        public void OnReceivedSystemMessage(object a) {
+        public void OnReceivedSystemMessage(object aSystemMessage) {
             if ((this.m_OnReceivedSystemMessageDelegate != null)) {
-                this.m_OnReceivedSystemMessageDelegate(a);
+                this.m_OnReceivedSystemMessageDelegate(aSystemMessage);
                 return;
             }
         }
-        public void OnShakeWindow(string a) {
+        public void OnShakeWindow(string aLoginName) {
             if ((this.m_OnShakeWindowDelegate != null)) {
-                this.m_OnShakeWindowDelegate(a);
+                this.m_OnShakeWindowDelegate(aLoginName);
                 return;
             }
         }
-        public void OnPlayCartoon(string a, string b) {
+        public void OnPlayCartoon(string aLoginName, string cartoonName) {
             if ((this.m_OnPlayCartoonDelegate != null)) {
-                this.m_OnPlayCartoonDelegate(a, b);
+                this.m_OnPlayCartoonDelegate(aLoginName, cartoonName);
                 return;
             }
         }
@@ -117,15 +117,15 @@ namespace TalbeTec {
                 return;
             }
         }
-        public void OnReceivedCustomMessage(string a) {
+        public void OnReceivedCustomMessage(string aConTent) {
             if ((this.m_OnReceivedCustomMessageDelegate != null)) {
-                this.m_OnReceivedCustomMessageDelegate(a);
+                this.m_OnReceivedCustomMessageDelegate(aConTent);
                 return;
             }
         }
-        public void OnGetDBProcedureResult(string a, string b, string c) {
+        public void OnGetDBProcedureResult(string dBProcedureName, string argIn, string argOut) {
             if ((this.m_OnGetDBProcedureResultDelegate != null)) {
-                this.m_OnGetDBProcedureResultDelegate(a, b, c);
+                this.m_OnGetDBProcedureResultDelegate(dBProcedureName, argIn, argOut);
                 return;
             }
         }
@@ -133,15 +133,15 @@ namespace TalbeTec {
         /// Two strings come first, then two integers. Swapping them in a handler signature would
         /// not match the delegate type.
         /// </summary>
-        public void OnLorroNiaGetWebIMEvent(string a, string b, int c, int d) {
+        public void OnLorroNiaGetWebIMEvent(string aWebIMURL, string aWebIMPostFields, int aWebHeight, int aWebWidth) {
             if ((this.m_OnLorroNiaGetWebIMEventDelegate != null)) {
-                this.m_OnLorroNiaGetWebIMEventDelegate(a, b, c, d);
+                this.m_OnLorroNiaGetWebIMEventDelegate(aWebIMURL, aWebIMPostFields, aWebHeight, aWebWidth);
                 return;
             }
         }
-        public void OnGetTopWebTabs(int a, object b) {
+        public void OnGetTopWebTabs(int aTabCount, object webTabRecords) {
             if ((this.m_OnGetTopWebTabsDelegate != null)) {
-                this.m_OnGetTopWebTabsDelegate(a, b);
+                this.m_OnGetTopWebTabsDelegate(aTabCount, webTabRecords);
                 return;
             }
         }
@@ -149,57 +149,57 @@ namespace TalbeTec {
         /// The last argument is unsigned. Keep it as uint in handler signatures so values above
         /// int.MaxValue are not cut off or sign-flipped.
         /// </summary>
-        public void OnTransFileCreateHTML(string a, string b, bool c, string d, uint e) {
+        public void OnTransFileCreateHTML(string aBaseID, string aReceiver, bool aIsSender, string aFileName, uint aFileLength) {
             if ((this.m_OnTransFileCreateHTMLDelegate != null)) {
-                this.m_OnTransFileCreateHTMLDelegate(a, b, c, d, e);
+                this.m_OnTransFileCreateHTMLDelegate(aBaseID, aReceiver, aIsSender, aFileName, aFileLength);
                 return;
             }
         }
-        public void OnTransFileShowCancel(string a, string b) {
+        public void OnTransFileShowCancel(string aBaseID, string aReceiver) {
             if ((this.m_OnTransFileShowCancelDelegate != null)) {
-                this.m_OnTransFileShowCancelDelegate(a, b);
+                this.m_OnTransFileShowCancelDelegate(aBaseID, aReceiver);
                 return;
             }
         }
-        public void OnTransFileShowAccept(string a, string b, string c) {
+        public void OnTransFileShowAccept(string aBaseID, string aReceiver, string aFileName) {
             if ((this.m_OnTransFileShowAcceptDelegate != null)) {
-                this.m_OnTransFileShowAcceptDelegate(a, b, c);
+                this.m_OnTransFileShowAcceptDelegate(aBaseID, aReceiver, aFileName);
                 return;
             }
         }
-        public void OnTransFileShowDecline(string a, string b) {
+        public void OnTransFileShowDecline(string aBaseID, string aReceiver) {
             if ((this.m_OnTransFileShowDeclineDelegate != null)) {
-                this.m_OnTransFileShowDeclineDelegate(a, b);
+                this.m_OnTransFileShowDeclineDelegate(aBaseID, aReceiver);
                 return;
             }
         }
-        public void OnTransFileShowStop(string a, string b, bool c) {
+        public void OnTransFileShowStop(string aBaseID, string aReceiver, bool aIsStopper) {
             if ((this.m_OnTransFileShowStopDelegate != null)) {
-                this.m_OnTransFileShowStopDelegate(a, b, c);
+                this.m_OnTransFileShowStopDelegate(aBaseID, aReceiver, aIsStopper);
                 return;
             }
         }
-        public void OnTransFileShowCompleted(string a, string b) {
+        public void OnTransFileShowCompleted(string aBaseID, string aReceiver) {
             if ((this.m_OnTransFileShowCompletedDelegate != null)) {
-                this.m_OnTransFileShowCompletedDelegate(a, b);
+                this.m_OnTransFileShowCompletedDelegate(aBaseID, aReceiver);
                 return;
             }
         }
-        public void OnTransFileMovingFile(string a, string b) {
+        public void OnTransFileMovingFile(string aBaseID, string aReceiver) {
             if ((this.m_OnTransFileMovingFileDelegate != null)) {
-                this.m_OnTransFileMovingFileDelegate(a, b);
+                this.m_OnTransFileMovingFileDelegate(aBaseID, aReceiver);
                 return;
             }
         }
-        public void OnTransFileTransError(string a, string b, string c) {
+        public void OnTransFileTransError(string aBaseID, string aReceiver, string aErrorMessage) {
             if ((this.m_OnTransFileTransErrorDelegate != null)) {
-                this.m_OnTransFileTransErrorDelegate(a, b, c);
+                this.m_OnTransFileTransErrorDelegate(aBaseID, aReceiver, aErrorMessage);
                 return;
             }
         }
-        public void OnTransFileGettedFace(string a, string b) {
+        public void OnTransFileGettedFace(string aFaceFile, string aReceiver) {
             if ((this.m_OnTransFileGettedFaceDelegate != null)) {
-                this.m_OnTransFileGettedFaceDelegate(a, b);
+                this.m_OnTransFileGettedFaceDelegate(aFaceFile, aReceiver);
                 return;
             }
         }
@@ -208,51 +208,51 @@ namespace TalbeTec {
         /// should stay in uint or widen to long, so a value above int.MaxValue does not turn
         /// negative.
         /// </summary>
-        public void OnTransFileCalculatedSpeed(string a, string b, uint c, uint d) {
+        public void OnTransFileCalculatedSpeed(string aBaseID, string aReceiver, uint aReceivedLength, uint aSpeed) {
             if ((this.m_OnTransFileCalculatedSpeedDelegate != null)) {
-                this.m_OnTransFileCalculatedSpeedDelegate(a, b, c, d);
+                this.m_OnTransFileCalculatedSpeedDelegate(aBaseID, aReceiver, aReceivedLength, aSpeed);
                 return;
             }
         }
-        public void OnSendedRemoteControlTransmiteRequest(string a) {
+        public void OnSendedRemoteControlTransmiteRequest(string aLoginName) {
             if ((this.m_OnSendedRemoteControlTransmiteRequestDelegate != null)) {
-                this.m_OnSendedRemoteControlTransmiteRequestDelegate(a);
+                this.m_OnSendedRemoteControlTransmiteRequestDelegate(aLoginName);
                 return;
             }
         }
-        public void OnGettedRemoteControlTransmiteRequest(string a) {
+        public void OnGettedRemoteControlTransmiteRequest(string aLoginName) {
             if ((this.m_OnGettedRemoteControlTransmiteRequestDelegate != null)) {
-                this.m_OnGettedRemoteControlTransmiteRequestDelegate(a);
+                this.m_OnGettedRemoteControlTransmiteRequestDelegate(aLoginName);
                 return;
             }
         }
-        public void OnGettedRemoteControlTransmiteResponse(string a, bool b) {
+        public void OnGettedRemoteControlTransmiteResponse(string aLoginName, bool aAcceptted) {
             if ((this.m_OnGettedRemoteControlTransmiteResponseDelegate != null)) {
-                this.m_OnGettedRemoteControlTransmiteResponseDelegate(a, b);
+                this.m_OnGettedRemoteControlTransmiteResponseDelegate(aLoginName, aAcceptted);
                 return;
             }
         }
-        public void OnGettedCancelRemoteControlTransmite(string a) {
+        public void OnGettedCancelRemoteControlTransmite(string aLoginName) {
             if ((this.m_OnGettedCancelRemoteControlTransmiteDelegate != null)) {
-                this.m_OnGettedCancelRemoteControlTransmiteDelegate(a);
+                this.m_OnGettedCancelRemoteControlTransmiteDelegate(aLoginName);
                 return;
             }
         }
-        public void OnGettedStopRemoteControlTransmite(string a, bool b) {
+        public void OnGettedStopRemoteControlTransmite(string aLoginName, bool aIsStopper) {
             if ((this.m_OnGettedStopRemoteControlTransmiteDelegate != null)) {
-                this.m_OnGettedStopRemoteControlTransmiteDelegate(a, b);
+                this.m_OnGettedStopRemoteControlTransmiteDelegate(aLoginName, aIsStopper);
                 return;
             }
         }
-        public void OnGettedRemoteControlTransmiteConnectted(string a) {
+        public void OnGettedRemoteControlTransmiteConnectted(string aLoginName) {
             if ((this.m_OnGettedRemoteControlTransmiteConnecttedDelegate != null)) {
-                this.m_OnGettedRemoteControlTransmiteConnecttedDelegate(a);
+                this.m_OnGettedRemoteControlTransmiteConnecttedDelegate(aLoginName);
                 return;
             }
         }
-        public void OnGettedRemoteControlTransmiteScreenSize(string a, int b, int c) {
+        public void OnGettedRemoteControlTransmiteScreenSize(string aLoginName, int aWidth, int aHeight) {
             if ((this.m_OnGettedRemoteControlTransmiteScreenSizeDelegate != null)) {
-                this.m_OnGettedRemoteControlTransmiteScreenSizeDelegate(a, b, c);
+                this.m_OnGettedRemoteControlTransmiteScreenSizeDelegate(aLoginName, aWidth, aHeight);
                 return;
             }
         }
@@ -260,45 +260,45 @@ namespace TalbeTec {
         /// Seven integers follow the string, in a fixed order that the handler must take as given.
         /// OnGettedRemoteControlTransmiteScreenStream swaps the last one for an object.
         /// </summary>
-        public void OnGettedRemoteControlTransmiteScreenImage(string a, int b, int c, int d, int e, int f, int g, int h) {
+        public void OnGettedRemoteControlTransmiteScreenImage(string aLoginName, int aLeft, int aTop, int aWidth, int aHeight, int aPX, int aPY, int aBitMap) {
             if ((this.m_OnGettedRemoteControlTransmiteScreenImageDelegate != null)) {
-                this.m_OnGettedRemoteControlTransmiteScreenImageDelegate(a, b, c, d, e, f, g, h);
+                this.m_OnGettedRemoteControlTransmiteScreenImageDelegate(aLoginName, aLeft, aTop, aWidth, aHeight, aPX, aPY, aBitMap);
                 return;
             }
         }
-        public void OnGettedRemoteControlTransmiteCursorPos(string a, int b, int c) {
+        public void OnGettedRemoteControlTransmiteCursorPos(string aLoginName, int aPX, int aPY) {
             if ((this.m_OnGettedRemoteControlTransmiteCursorPosDelegate != null)) {
-                this.m_OnGettedRemoteControlTransmiteCursorPosDelegate(a, b, c);
+                this.m_OnGettedRemoteControlTransmiteCursorPosDelegate(aLoginName, aPX, aPY);
                 return;
             }
         }
-        public void OnSendedRemoteControlTransmiteControlRequest(string a) {
+        public void OnSendedRemoteControlTransmiteControlRequest(string aLoginName) {
             if ((this.m_OnSendedRemoteControlTransmiteControlRequestDelegate != null)) {
-                this.m_OnSendedRemoteControlTransmiteControlRequestDelegate(a);
+                this.m_OnSendedRemoteControlTransmiteControlRequestDelegate(aLoginName);
                 return;
             }
         }
-        public void OnGettedRemoteControlTransmiteControlRequest(string a) {
+        public void OnGettedRemoteControlTransmiteControlRequest(string aLoginName) {
             if ((this.m_OnGettedRemoteControlTransmiteControlRequestDelegate != null)) {
-                this.m_OnGettedRemoteControlTransmiteControlRequestDelegate(a);
+                this.m_OnGettedRemoteControlTransmiteControlRequestDelegate(aLoginName);
                 return;
             }
         }
-        public void OnGettedRemoteControlTransmiteControlResponse(string a, bool b) {
+        public void OnGettedRemoteControlTransmiteControlResponse(string aLoginName, bool aAcceptted) {
             if ((this.m_OnGettedRemoteControlTransmiteControlResponseDelegate != null)) {
-                this.m_OnGettedRemoteControlTransmiteControlResponseDelegate(a, b);
+                this.m_OnGettedRemoteControlTransmiteControlResponseDelegate(aLoginName, aAcceptted);
                 return;
             }
         }
-        public void OnCancelControlRemoteControlTransmite(string a) {
+        public void OnCancelControlRemoteControlTransmite(string aLoginName) {
             if ((this.m_OnCancelControlRemoteControlTransmiteDelegate != null)) {
-                this.m_OnCancelControlRemoteControlTransmiteDelegate(a);
+                this.m_OnCancelControlRemoteControlTransmiteDelegate(aLoginName);
                 return;
             }
         }
-        public void OnGettedRemoteControlTransmiteBeControlResponse(string a, bool b) {
+        public void OnGettedRemoteControlTransmiteBeControlResponse(string aLoginName, bool aAcceptted) {
             if ((this.m_OnGettedRemoteControlTransmiteBeControlResponseDelegate != null)) {
-                this.m_OnGettedRemoteControlTransmiteBeControlResponseDelegate(a, b);
+                this.m_OnGettedRemoteControlTransmiteBeControlResponseDelegate(aLoginName, aAcceptted);
                 return;
             }
         }
@@ -306,9 +306,9 @@ namespace TalbeTec {
         /// The last argument is an object, not an int as in the screen image event. The handler has
         /// to cast it to whatever the control hands over.
         /// </summary>
-        public void OnGettedRemoteControlTransmiteScreenStream(string a, int b, int c, int d, int e, int f, int g, object h) {
+        public void OnGettedRemoteControlTransmiteScreenStream(string aLoginName, int aLeft, int aTop, int aWidth, int aHeight, int aPX, int aPY, object aImageStream) {
             if ((this.m_OnGettedRemoteControlTransmiteScreenStreamDelegate != null)) {
-                this.m_OnGettedRemoteControlTransmiteScreenStreamDelegate(a, b, c, d, e, f, g, h);
+                this.m_OnGettedRemoteControlTransmiteScreenStreamDelegate(aLoginName, aLeft, aTop, aWidth, aHeight, aPX, aPY, aImageStream);
                 return;
             }
         }
@@ -352,9 +352,9 @@ namespace TalbeTec {
         /// The key value is passed by reference, so a handler can change it and the control sees
         /// the new value after the call. With no handler, it stays as received.
         /// </summary>
-        public void OnKeyPress(ref short a) {
+        public void OnKeyPress(ref short key) {
             if ((this.m_OnKeyPressDelegate != null)) {
-                this.m_OnKeyPressDelegate(ref a);
+                this.m_OnKeyPressDelegate(ref key);
                 return;
             }
         }
@@ -376,9 +376,9 @@ namespace TalbeTec {
                 return;
             }
         }
-        public void OnTextChanged(string a) {
+        public void OnTextChanged(string newText) {
             if ((this.m_OnTextChangedDelegate != null)) {
-                this.m_OnTextChangedDelegate(a);
+                this.m_OnTextChangedDelegate(newText);
                 return;
             }
         }
@@ -386,9 +386,9 @@ namespace TalbeTec {
         /// The code is unsigned. A handler that compares it to signed constants should cast with
         /// care so large values are not read as negative.
         /// </summary>
-        public void OnLoginResult(uint a, string b) {
+        public void OnLoginResult(uint loginResultType, string resultMessage) {
             if ((this.m_OnLoginResultDelegate != null)) {
-                this.m_OnLoginResultDelegate(a, b);
+                this.m_OnLoginResultDelegate(loginResultType, resultMessage);
                 return;
             }
         }
@@ -416,15 +416,15 @@ namespace TalbeTec {
                 return;
             }
         }
-        public void OnUserInformationReady(object a) {
+        public void OnUserInformationReady(object lorroNiaUser) {
             if ((this.m_OnUserInformationReadyDelegate != null)) {
-                this.m_OnUserInformationReadyDelegate(a);
+                this.m_OnUserInformationReadyDelegate(lorroNiaUser);
                 return;
             }
         }
-        public void OnReceivedMessage(object a) {
+        public void OnReceivedMessage(object lorroNiaMessage) {
             if ((this.m_OnReceivedMessageDelegate != null)) {
-                this.m_OnReceivedMessageDelegate(a);
+                this.m_OnReceivedMessageDelegate(lorroNiaMessage);
                 return;
             }
         }
@@ -432,15 +432,15 @@ namespace TalbeTec {
         /// The middle argument uses the interop enum TLorroNiaRegResultType. The control may send a
         /// number with no named member, so a handler switching on it should have a default branch.
         /// </summary>
-        public void OnRegResult(string a, TLorroNiaRegResultType b, string c) {
+        public void OnRegResult(string aLoginName, TLorroNiaRegResultType regResultType, string resultMessage) {
             if ((this.m_OnRegResultDelegate != null)) {
-                this.m_OnRegResultDelegate(a, b, c);
+                this.m_OnRegResultDelegate(aLoginName, regResultType, resultMessage);
                 return;
             }
         }
-        public void OnLorroNiaFilterInfoEvent(int a, string b) {
+        public void OnLorroNiaFilterInfoEvent(int filterInfoVis, string filterInfoStr) {
             if ((this.m_OnLorroNiaFilterInfoEventDelegate != null)) {
-                this.m_OnLorroNiaFilterInfoEventDelegate(a, b);
+                this.m_OnLorroNiaFilterInfoEventDelegate(filterInfoVis, filterInfoStr);
                 return;
             }
         }
@@ -450,21 +450,21 @@ namespace TalbeTec {
                 return;
             }
         }
-        public void OnBeDropped(string a) {
+        public void OnBeDropped(string excuse) {
             if ((this.m_OnBeDroppedDelegate != null)) {
-                this.m_OnBeDroppedDelegate(a);
+                this.m_OnBeDroppedDelegate(excuse);
                 return;
             }
         }
-        public void OnLoginFailed(string a) {
+        public void OnLoginFailed(string eMessage) {
             if ((this.m_OnLoginFailedDelegate != null)) {
-                this.m_OnLoginFailedDelegate(a);
+                this.m_OnLoginFailedDelegate(eMessage);
                 return;
             }
         }
-        public void OnRegFailed(string a) {
+        public void OnRegFailed(string eMessage) {
             if ((this.m_OnRegFailedDelegate != null)) {
-                this.m_OnRegFailedDelegate(a);
+                this.m_OnRegFailedDelegate(eMessage);
                 return;
             }
         }
@@ -472,33 +472,33 @@ namespace TalbeTec {
         /// Same shape as OnSearchTeamResult: three integers and an object. The two events are kept
         /// apart only by which field is set.
         /// </summary>
-        public void OnSearchResult(int a, int b, int c, object d) {
+        public void OnSearchResult(int aRecordCount, int aPageCount, int aPageIndex, object searchResultRecords) {
             if ((this.m_OnSearchResultDelegate != null)) {
-                this.m_OnSearchResultDelegate(a, b, c, d);
+                this.m_OnSearchResultDelegate(aRecordCount, aPageCount, aPageIndex, searchResultRecords);
                 return;
             }
         }
-        public void OnAddFriendRequest(string a, string b) {
+        public void OnAddFriendRequest(string aLoginName, string aTag) {
             if ((this.m_OnAddFriendRequestDelegate != null)) {
-                this.m_OnAddFriendRequestDelegate(a, b);
+                this.m_OnAddFriendRequestDelegate(aLoginName, aTag);
                 return;
             }
         }
-        public void OnAddFriendResponse(string a, string b, bool c) {
+        public void OnAddFriendResponse(string aLoginName, string aTag, bool aAcceptted) {
             if ((this.m_OnAddFriendResponseDelegate != null)) {
-                this.m_OnAddFriendResponseDelegate(a, b, c);
+                this.m_OnAddFriendResponseDelegate(aLoginName, aTag, aAcceptted);
                 return;
             }
         }
-        public void OnHeadImageReady(object a) {
+        public void OnHeadImageReady(object lorroNiaUser) {
             if ((this.m_OnHeadImageReadyDelegate != null)) {
-                this.m_OnHeadImageReadyDelegate(a);
+                this.m_OnHeadImageReadyDelegate(lorroNiaUser);
                 return;
             }
         }
-        public void OnChangePasswordResult(bool a, string b) {
+        public void OnChangePasswordResult(bool aPassChanged, string aNewPassword) {
             if ((this.m_OnChangePasswordResultDelegate != null)) {
-                this.m_OnChangePasswordResultDelegate(a, b);
+                this.m_OnChangePasswordResultDelegate(aPassChanged, aNewPassword);
                 return;
             }
         }
@@ -506,57 +506,57 @@ namespace TalbeTec {
         /// The single integer is passed through as is. Any range or meaning is up to the control
         /// and the handler.
         /// </summary>
-        public void OnReConnectExecute(int a) {
+        public void OnReConnectExecute(int aSeconds) {
             if ((this.m_OnReConnectExecuteDelegate != null)) {
-                this.m_OnReConnectExecuteDelegate(a);
+                this.m_OnReConnectExecuteDelegate(aSeconds);
                 return;
             }
         }
-        public void OnRemovedUser(string a) {
+        public void OnRemovedUser(string aLoginName) {
             if ((this.m_OnRemovedUserDelegate != null)) {
-                this.m_OnRemovedUserDelegate(a);
+                this.m_OnRemovedUserDelegate(aLoginName);
                 return;
             }
         }
-        public void OnAddedBlacklists(string a) {
+        public void OnAddedBlacklists(string aLoginName) {
             if ((this.m_OnAddedBlacklistsDelegate != null)) {
-                this.m_OnAddedBlacklistsDelegate(a);
+                this.m_OnAddedBlacklistsDelegate(aLoginName);
                 return;
             }
         }
-        public void OnGetWebTabs(int a, object b) {
+        public void OnGetWebTabs(int aTabCount, object webTabRecords) {
             if ((this.m_OnGetWebTabsDelegate != null)) {
-                this.m_OnGetWebTabsDelegate(a, b);
+                this.m_OnGetWebTabsDelegate(aTabCount, webTabRecords);
                 return;
             }
         }
-        public void OnDownloadFile(string a) {
+        public void OnDownloadFile(string aFileName) {
             if ((this.m_OnDownloadFileDelegate != null)) {
-                this.m_OnDownloadFileDelegate(a);
+                this.m_OnDownloadFileDelegate(aFileName);
                 return;
             }
         }
-        public void OnUserExInformationReady(object a) {
+        public void OnUserExInformationReady(object lorroNiaUser) {
             if ((this.m_OnUserExInformationReadyDelegate != null)) {
-                this.m_OnUserExInformationReadyDelegate(a);
+                this.m_OnUserExInformationReadyDelegate(lorroNiaUser);
                 return;
             }
         }
-        public void OnUserExInformationChanged(object a) {
+        public void OnUserExInformationChanged(object lorroNiaUser) {
             if ((this.m_OnUserExInformationChangedDelegate != null)) {
-                this.m_OnUserExInformationChangedDelegate(a);
+                this.m_OnUserExInformationChangedDelegate(lorroNiaUser);
                 return;
             }
         }
-        public void OnSendMessageFailed(object a) {
+        public void OnSendMessageFailed(object lorroNiaMessage) {
             if ((this.m_OnSendMessageFailedDelegate != null)) {
-                this.m_OnSendMessageFailedDelegate(a);
+                this.m_OnSendMessageFailedDelegate(lorroNiaMessage);
                 return;
             }
         }
-        public void OnSendedMessage(object a) {
+        public void OnSendedMessage(object lorroNiaMessage) {
             if ((this.m_OnSendedMessageDelegate != null)) {
-                this.m_OnSendedMessageDelegate(a);
+                this.m_OnSendedMessageDelegate(lorroNiaMessage);
                 return;
             }
         }
@@ -566,9 +566,9 @@ namespace TalbeTec {
                 return;
             }
         }
-        public void OnGettedSendFileRequest(object a) {
+        public void OnGettedSendFileRequest(object sendFileRequestInfo) {
             if ((this.m_OnGettedSendFileRequestDelegate != null)) {
-                this.m_OnGettedSendFileRequestDelegate(a);
+                this.m_OnGettedSendFileRequestDelegate(sendFileRequestInfo);
                 return;
             }
         }
@@ -576,9 +576,9 @@ namespace TalbeTec {
         /// This argument is a signed byte, unlike the string and object arguments of the other
         /// file-request events. A handler must take sbyte, and values run from -128 to 127.
         /// </summary>
-        public void OnSendedSendFileRequest(sbyte a) {
+        public void OnSendedSendFileRequest(sbyte fileTransmitterObjectiveValue) {
             if ((this.m_OnSendedSendFileRequestDelegate != null)) {
-                this.m_OnSendedSendFileRequestDelegate(a);
+                this.m_OnSendedSendFileRequestDelegate(fileTransmitterObjectiveValue);
                 return;
             }
         }
@@ -586,99 +586,99 @@ namespace TalbeTec {
         /// The second argument is unsigned, as in the transfer events above. Keep it as uint in the
         /// handler.
         /// </summary>
-        public void OnCancelSendFile(string a, uint b) {
+        public void OnCancelSendFile(string aLoginName, uint aOppositeID) {
             if ((this.m_OnCancelSendFileDelegate != null)) {
-                this.m_OnCancelSendFileDelegate(a, b);
+                this.m_OnCancelSendFileDelegate(aLoginName, aOppositeID);
                 return;
             }
         }
-        public void OnPleaseSendFaceToMe(string a, string b) {
+        public void OnPleaseSendFaceToMe(string aLoginName, string aFaceMA5Code) {
             if ((this.m_OnPleaseSendFaceToMeDelegate != null)) {
-                this.m_OnPleaseSendFaceToMeDelegate(a, b);
+                this.m_OnPleaseSendFaceToMeDelegate(aLoginName, aFaceMA5Code);
                 return;
             }
         }
-        public void OnInputting(string a, bool b) {
+        public void OnInputting(string aLoginName, bool aInputting) {
             if ((this.m_OnInputtingDelegate != null)) {
-                this.m_OnInputtingDelegate(a, b);
+                this.m_OnInputtingDelegate(aLoginName, aInputting);
                 return;
             }
         }
-        public void OnSendedAudioTransmiteRequest(string a) {
+        public void OnSendedAudioTransmiteRequest(string aLoginName) {
             if ((this.m_OnSendedAudioTransmiteRequestDelegate != null)) {
-                this.m_OnSendedAudioTransmiteRequestDelegate(a);
+                this.m_OnSendedAudioTransmiteRequestDelegate(aLoginName);
                 return;
             }
         }
-        public void OnGettedAudioTransmiteRequest(string a) {
+        public void OnGettedAudioTransmiteRequest(string aLoginName) {
             if ((this.m_OnGettedAudioTransmiteRequestDelegate != null)) {
-                this.m_OnGettedAudioTransmiteRequestDelegate(a);
+                this.m_OnGettedAudioTransmiteRequestDelegate(aLoginName);
                 return;
             }
         }
-        public void OnGettedAudioTransmiteResponse(string a, bool b) {
+        public void OnGettedAudioTransmiteResponse(string aLoginName, bool aAcceptted) {
             if ((this.m_OnGettedAudioTransmiteResponseDelegate != null)) {
-                this.m_OnGettedAudioTransmiteResponseDelegate(a, b);
+                this.m_OnGettedAudioTransmiteResponseDelegate(aLoginName, aAcceptted);
                 return;
             }
         }
-        public void OnGettedCancelAudioTransmite(string a) {
+        public void OnGettedCancelAudioTransmite(string aLoginName) {
             if ((this.m_OnGettedCancelAudioTransmiteDelegate != null)) {
-                this.m_OnGettedCancelAudioTransmiteDelegate(a);
+                this.m_OnGettedCancelAudioTransmiteDelegate(aLoginName);
                 return;
             }
         }
-        public void OnGettedStopAudioTransmite(string a, bool b) {
+        public void OnGettedStopAudioTransmite(string aLoginName, bool aIsStopper) {
             if ((this.m_OnGettedStopAudioTransmiteDelegate != null)) {
-                this.m_OnGettedStopAudioTransmiteDelegate(a, b);
+                this.m_OnGettedStopAudioTransmiteDelegate(aLoginName, aIsStopper);
                 return;
             }
         }
-        public void OnGettedAudioTransmiteConnectted(string a) {
+        public void OnGettedAudioTransmiteConnectted(string aLoginName) {
             if ((this.m_OnGettedAudioTransmiteConnecttedDelegate != null)) {
-                this.m_OnGettedAudioTransmiteConnecttedDelegate(a);
+                this.m_OnGettedAudioTransmiteConnecttedDelegate(aLoginName);
                 return;
             }
         }
-        public void OnCalculatedWaveInVolume(string a, int b) {
+        public void OnCalculatedWaveInVolume(string aLoginName, int aVolume) {
             if ((this.m_OnCalculatedWaveInVolumeDelegate != null)) {
-                this.m_OnCalculatedWaveInVolumeDelegate(a, b);
+                this.m_OnCalculatedWaveInVolumeDelegate(aLoginName, aVolume);
                 return;
             }
         }
-        public void OnCalculatedWaveOutVolume(string a, int b) {
+        public void OnCalculatedWaveOutVolume(string aLoginName, int aVolume) {
             if ((this.m_OnCalculatedWaveOutVolumeDelegate != null)) {
-                this.m_OnCalculatedWaveOutVolumeDelegate(a, b);
+                this.m_OnCalculatedWaveOutVolumeDelegate(aLoginName, aVolume);
                 return;
             }
         }
-        public void OnSendedVideoTransmiteRequest(string a) {
+        public void OnSendedVideoTransmiteRequest(string aLoginName) {
             if ((this.m_OnSendedVideoTransmiteRequestDelegate != null)) {
-                this.m_OnSendedVideoTransmiteRequestDelegate(a);
+                this.m_OnSendedVideoTransmiteRequestDelegate(aLoginName);
                 return;
             }
         }
-        public void OnGettedVideoTransmiteRequest(string a) {
+        public void OnGettedVideoTransmiteRequest(string aLoginName) {
             if ((this.m_OnGettedVideoTransmiteRequestDelegate != null)) {
-                this.m_OnGettedVideoTransmiteRequestDelegate(a);
+                this.m_OnGettedVideoTransmiteRequestDelegate(aLoginName);
                 return;
             }
         }
-        public void OnGettedVideoTransmiteResponse(string a, bool b) {
+        public void OnGettedVideoTransmiteResponse(string aLoginName, bool aAcceptted) {
             if ((this.m_OnGettedVideoTransmiteResponseDelegate != null)) {
-                this.m_OnGettedVideoTransmiteResponseDelegate(a, b);
+                this.m_OnGettedVideoTransmiteResponseDelegate(aLoginName, aAcceptted);
                 return;
             }
         }
-        public void OnGettedCancelVideoTransmite(string a) {
+        public void OnGettedCancelVideoTransmite(string aLoginName) {
             if ((this.m_OnGettedCancelVideoTransmiteDelegate != null)) {
-                this.m_OnGettedCancelVideoTransmiteDelegate(a);
+                this.m_OnGettedCancelVideoTransmiteDelegate(aLoginName);
                 return;
             }
         }
-        public void OnGettedStopVideoTransmite(string a, bool b) {
+        public void OnGettedStopVideoTransmite(string aLoginName, bool aIsStopper) {
             if ((this.m_OnGettedStopVideoTransmiteDelegate != null)) {
-                this.m_OnGettedStopVideoTransmiteDelegate(a, b);
+                this.m_OnGettedStopVideoTransmiteDelegate(aLoginName, aIsStopper);
                 return;
             }
         }
@@ -686,15 +686,15 @@ namespace TalbeTec {
         /// Two bools follow the string. Their order must match the delegate, because swapping them
         /// compiles fine and silently mixes up the flags.
         /// </summary>
-        public void OnGettedVideoTransmiteConnectted(string a, bool b, bool c) {
+        public void OnGettedVideoTransmiteConnectted(string aLoginName, bool aSendBigBmp, bool aRecvBigBmp) {
             if ((this.m_OnGettedVideoTransmiteConnecttedDelegate != null)) {
-                this.m_OnGettedVideoTransmiteConnecttedDelegate(a, b, c);
+                this.m_OnGettedVideoTransmiteConnecttedDelegate(aLoginName, aSendBigBmp, aRecvBigBmp);
                 return;
             }
         }
-        public void OnReceivedVideoImage(string a, int b) {
+        public void OnReceivedVideoImage(string aLoginName, int aBitMap) {
             if ((this.m_OnReceivedVideoImageDelegate != null)) {
-                this.m_OnReceivedVideoImageDelegate(a, b);
+                this.m_OnReceivedVideoImageDelegate(aLoginName, aBitMap);
                 return;
             }
         }
@@ -702,9 +702,9 @@ namespace TalbeTec {
         /// The picture comes in as a stdole.StdPicture COM object. The handler gets it by reference
         /// through interop, not as a managed copy of the image.
         /// </summary>
-        public void OnCapturedVideoImage(string a, stdole.StdPicture b) {
+        public void OnCapturedVideoImage(string aLoginName, stdole.StdPicture aBitMap) {
             if ((this.m_OnCapturedVideoImageDelegate != null)) {
-                this.m_OnCapturedVideoImageDelegate(a, b);
+                this.m_OnCapturedVideoImageDelegate(aLoginName, aBitMap);
                 return;
             }
         }
@@ -712,21 +712,21 @@ namespace TalbeTec {
         /// Argument order is string, bool, int, string. This differs from the other team events, so
         /// the handler signature must follow it exactly.
         /// </summary>
-        public void OnCreateTeamResult(string a, bool b, int c, string d) {
+        public void OnCreateTeamResult(string aTeamCapiton, bool aCreated, int aTeamID, string aFailingCause) {
             if ((this.m_OnCreateTeamResultDelegate != null)) {
-                this.m_OnCreateTeamResultDelegate(a, b, c, d);
+                this.m_OnCreateTeamResultDelegate(aTeamCapiton, aCreated, aTeamID, aFailingCause);
                 return;
             }
         }
-        public void OnTeamInfoReady(object a) {
+        public void OnTeamInfoReady(object aLorroNiaTeam) {
             if ((this.m_OnTeamInfoReadyDelegate != null)) {
-                this.m_OnTeamInfoReadyDelegate(a);
+                this.m_OnTeamInfoReadyDelegate(aLorroNiaTeam);
                 return;
             }
         }
-        public void OnJoinedTeam(object a) {
+        public void OnJoinedTeam(object aLorroNiaTeam) {
             if ((this.m_OnJoinedTeamDelegate != null)) {
-                this.m_OnJoinedTeamDelegate(a);
+                this.m_OnJoinedTeamDelegate(aLorroNiaTeam);
                 return;
             }
         }
