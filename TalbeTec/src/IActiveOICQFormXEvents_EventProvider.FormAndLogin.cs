@@ -7,12 +7,12 @@ namespace TalbeTec {
     internal sealed partial class IActiveOICQFormXEvents_EventProvider : global::System.IDisposable {
         
         /// <summary>
-        /// Detaches one OnDestroy handler. Only the first helper whose OnDestroy delegate equals a
+        /// Detaches one OnDestroy handler. Only the first helper whose OnDestroy delegate equals handler
         /// is removed, so a handler added twice needs two removals. Nothing changes when the list
-        /// is null or empty, or when the handler was never added. A null a never matches, because
+        /// is null or empty, or when the handler was never added. A null handler never matches, because
         /// the stored delegate must be non-null.
         /// </summary>
-        public void remove_OnDestroy(IActiveOICQFormXEvents_OnDestroyEventHandler a) {
+        public void remove_OnDestroy(IActiveOICQFormXEvents_OnDestroyEventHandler handler) {
             // Every add and remove takes the same lock. The helper list and the connection point
             // therefore always change together, even when handlers for different events are
             // attached from several threads.
@@ -32,7 +32,7 @@ namespace TalbeTec {
                             // separately built delegate for the same method and object also
                             // matches.
                             if (((helper.m_OnDestroyDelegate != null) 
-                                        && ((helper.m_OnDestroyDelegate.Equals(a) == true) 
+                                        && ((helper.m_OnDestroyDelegate.Equals(handler) == true) 
                                         && (true == true)))) {
                                 // The helper leaves the list before Unadvise, and its own cookie
                                 // is used. Only this one subscription is disconnected; the others
@@ -74,7 +74,7 @@ namespace TalbeTec {
         /// cookie. Adding the same handler twice gives two subscriptions, and each event then
         /// reaches it twice.
         /// </summary>
-        public void add_OnDeactivate(IActiveOICQFormXEvents_OnDeactivateEventHandler a) {
+        public void add_OnDeactivate(IActiveOICQFormXEvents_OnDeactivateEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
                 // A null connection point means nothing is attached, either never or since the
@@ -93,7 +93,7 @@ namespace TalbeTec {
                 helper.m_dwCookie = num;
                 // Only this delegate field is set. remove_OnDeactivate finds the helper by it, and
                 // removers for other events skip it.
-                helper.m_OnDeactivateDelegate = a;
+                helper.m_OnDeactivateDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
@@ -102,10 +102,10 @@ namespace TalbeTec {
         }
         
         /// <summary>
-        /// Detaches the first OnDeactivate handler equal to a and unadvises its cookie. A handler
-        /// that is absent, or a null a, changes nothing.
+        /// Detaches the first OnDeactivate handler equal to handler and unadvises its cookie. A handler
+        /// that is absent, or a null handler, changes nothing.
         /// </summary>
-        public void remove_OnDeactivate(IActiveOICQFormXEvents_OnDeactivateEventHandler a) {
+        public void remove_OnDeactivate(IActiveOICQFormXEvents_OnDeactivateEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -115,7 +115,7 @@ namespace TalbeTec {
                         do {
                             IActiveOICQFormXEvents_SinkHelper helper = ((IActiveOICQFormXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnDeactivateDelegate != null) 
-                                        && ((helper.m_OnDeactivateDelegate.Equals(a) == true) 
+                                        && ((helper.m_OnDeactivateDelegate.Equals(handler) == true) 
                                         && (true == true)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -146,7 +146,7 @@ namespace TalbeTec {
         /// Attaches an OnKeyPress handler. Each call opens its own subscription on the shared
         /// connection point, created by Init when none exists.
         /// </summary>
-        public void add_OnKeyPress(IActiveOICQFormXEvents_OnKeyPressEventHandler a) {
+        public void add_OnKeyPress(IActiveOICQFormXEvents_OnKeyPressEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -158,7 +158,7 @@ namespace TalbeTec {
                 // Otherwise a later remove could not unadvise it.
                 this.m_ConnectionPoint.Advise(helper, out num);
                 helper.m_dwCookie = num;
-                helper.m_OnKeyPressDelegate = a;
+                helper.m_OnKeyPressDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
@@ -167,10 +167,10 @@ namespace TalbeTec {
         }
         
         /// <summary>
-        /// Detaches one OnKeyPress handler equal to a. Each call removes at most one helper, even
+        /// Detaches one OnKeyPress handler equal to handler. Each call removes at most one helper, even
         /// if the same handler was added several times.
         /// </summary>
-        public void remove_OnKeyPress(IActiveOICQFormXEvents_OnKeyPressEventHandler a) {
+        public void remove_OnKeyPress(IActiveOICQFormXEvents_OnKeyPressEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -180,7 +180,7 @@ namespace TalbeTec {
                         do {
                             IActiveOICQFormXEvents_SinkHelper helper = ((IActiveOICQFormXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnKeyPressDelegate != null) 
-                                        && ((helper.m_OnKeyPressDelegate.Equals(a) == true) 
+                                        && ((helper.m_OnKeyPressDelegate.Equals(handler) == true) 
                                         && (true == true)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -209,7 +209,7 @@ namespace TalbeTec {
         /// Attaches an OnMouseEnter handler. The lock is held across Init, Advise and Add, so no
         /// remove can release the connection point in between.
         /// </summary>
-        public void add_OnMouseEnter(IActiveOICQFormXEvents_OnMouseEnterEventHandler a) {
+        public void add_OnMouseEnter(IActiveOICQFormXEvents_OnMouseEnterEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -219,7 +219,7 @@ namespace TalbeTec {
                 int num = 0;
                 this.m_ConnectionPoint.Advise(helper, out num);
                 helper.m_dwCookie = num;
-                helper.m_OnMouseEnterDelegate = a;
+                helper.m_OnMouseEnterDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
@@ -228,10 +228,10 @@ namespace TalbeTec {
         }
         
         /// <summary>
-        /// Detaches the first OnMouseEnter handler equal to a and unadvises its cookie. If it was
+        /// Detaches the first OnMouseEnter handler equal to handler and unadvises its cookie. If it was
         /// the only helper left, the connection point is released and the list dropped.
         /// </summary>
-        public void remove_OnMouseEnter(IActiveOICQFormXEvents_OnMouseEnterEventHandler a) {
+        public void remove_OnMouseEnter(IActiveOICQFormXEvents_OnMouseEnterEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -241,7 +241,7 @@ namespace TalbeTec {
                         do {
                             IActiveOICQFormXEvents_SinkHelper helper = ((IActiveOICQFormXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnMouseEnterDelegate != null) 
-                                        && ((helper.m_OnMouseEnterDelegate.Equals(a) == true) 
+                                        && ((helper.m_OnMouseEnterDelegate.Equals(handler) == true) 
                                         && (true == true)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -268,7 +268,7 @@ namespace TalbeTec {
         /// Attaches an OnMouseLeave handler through its own helper and cookie. Init runs first when
         /// no connection point is held.
         /// </summary>
-        public void add_OnMouseLeave(IActiveOICQFormXEvents_OnMouseLeaveEventHandler a) {
+        public void add_OnMouseLeave(IActiveOICQFormXEvents_OnMouseLeaveEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -278,7 +278,7 @@ namespace TalbeTec {
                 int num = 0;
                 this.m_ConnectionPoint.Advise(helper, out num);
                 helper.m_dwCookie = num;
-                helper.m_OnMouseLeaveDelegate = a;
+                helper.m_OnMouseLeaveDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
@@ -287,10 +287,10 @@ namespace TalbeTec {
         }
         
         /// <summary>
-        /// Detaches the first OnMouseLeave handler equal to a. Unmatched or null handlers are
+        /// Detaches the first OnMouseLeave handler equal to handler. Unmatched or null handlers are
         /// ignored.
         /// </summary>
-        public void remove_OnMouseLeave(IActiveOICQFormXEvents_OnMouseLeaveEventHandler a) {
+        public void remove_OnMouseLeave(IActiveOICQFormXEvents_OnMouseLeaveEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -300,7 +300,7 @@ namespace TalbeTec {
                         do {
                             IActiveOICQFormXEvents_SinkHelper helper = ((IActiveOICQFormXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnMouseLeaveDelegate != null) 
-                                        && ((helper.m_OnMouseLeaveDelegate.Equals(a) == true) 
+                                        && ((helper.m_OnMouseLeaveDelegate.Equals(handler) == true) 
                                         && (true == true)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -329,7 +329,7 @@ namespace TalbeTec {
         /// Attaches an OnPaint handler. Like the other adds, it opens a separate subscription per
         /// call rather than combining delegates.
         /// </summary>
-        public void add_OnPaint(IActiveOICQFormXEvents_OnPaintEventHandler a) {
+        public void add_OnPaint(IActiveOICQFormXEvents_OnPaintEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -339,7 +339,7 @@ namespace TalbeTec {
                 int num = 0;
                 this.m_ConnectionPoint.Advise(helper, out num);
                 helper.m_dwCookie = num;
-                helper.m_OnPaintDelegate = a;
+                helper.m_OnPaintDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
@@ -348,10 +348,10 @@ namespace TalbeTec {
         }
         
         /// <summary>
-        /// Detaches the first OnPaint handler equal to a and unadvises its cookie. Removing the
+        /// Detaches the first OnPaint handler equal to handler and unadvises its cookie. Removing the
         /// last helper of any kind releases the connection point.
         /// </summary>
-        public void remove_OnPaint(IActiveOICQFormXEvents_OnPaintEventHandler a) {
+        public void remove_OnPaint(IActiveOICQFormXEvents_OnPaintEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -361,7 +361,7 @@ namespace TalbeTec {
                         do {
                             IActiveOICQFormXEvents_SinkHelper helper = ((IActiveOICQFormXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnPaintDelegate != null) 
-                                        && ((helper.m_OnPaintDelegate.Equals(a) == true) 
+                                        && ((helper.m_OnPaintDelegate.Equals(handler) == true) 
                                         && (true == true)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -387,7 +387,7 @@ namespace TalbeTec {
         /// <summary>
         /// Attaches an OnTextChanged handler through a new helper with its own Advise cookie.
         /// </summary>
-        public void add_OnTextChanged(IActiveOICQFormXEvents_OnTextChangedEventHandler a) {
+        public void add_OnTextChanged(IActiveOICQFormXEvents_OnTextChangedEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -397,7 +397,7 @@ namespace TalbeTec {
                 int num = 0;
                 this.m_ConnectionPoint.Advise(helper, out num);
                 helper.m_dwCookie = num;
-                helper.m_OnTextChangedDelegate = a;
+                helper.m_OnTextChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
@@ -406,10 +406,10 @@ namespace TalbeTec {
         }
         
         /// <summary>
-        /// Detaches the first OnTextChanged handler equal to a. A null helper list, which follows
+        /// Detaches the first OnTextChanged handler equal to handler. A null helper list, which follows
         /// the last removal, makes this a no-op.
         /// </summary>
-        public void remove_OnTextChanged(IActiveOICQFormXEvents_OnTextChangedEventHandler a) {
+        public void remove_OnTextChanged(IActiveOICQFormXEvents_OnTextChangedEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -419,7 +419,7 @@ namespace TalbeTec {
                         do {
                             IActiveOICQFormXEvents_SinkHelper helper = ((IActiveOICQFormXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnTextChangedDelegate != null) 
-                                        && ((helper.m_OnTextChangedDelegate.Equals(a) == true) 
+                                        && ((helper.m_OnTextChangedDelegate.Equals(handler) == true) 
                                         && (true == true)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -446,7 +446,7 @@ namespace TalbeTec {
         /// Attaches an OnLoginResult handler. A connection point released by an earlier last
         /// removal is rebuilt here through Init.
         /// </summary>
-        public void add_OnLoginResult(IActiveOICQFormXEvents_OnLoginResultEventHandler a) {
+        public void add_OnLoginResult(IActiveOICQFormXEvents_OnLoginResultEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -456,7 +456,7 @@ namespace TalbeTec {
                 int num = 0;
                 this.m_ConnectionPoint.Advise(helper, out num);
                 helper.m_dwCookie = num;
-                helper.m_OnLoginResultDelegate = a;
+                helper.m_OnLoginResultDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
@@ -465,10 +465,10 @@ namespace TalbeTec {
         }
         
         /// <summary>
-        /// Detaches the first OnLoginResult handler equal to a and unadvises only that helper's
+        /// Detaches the first OnLoginResult handler equal to handler and unadvises only that helper's
         /// cookie.
         /// </summary>
-        public void remove_OnLoginResult(IActiveOICQFormXEvents_OnLoginResultEventHandler a) {
+        public void remove_OnLoginResult(IActiveOICQFormXEvents_OnLoginResultEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -478,7 +478,7 @@ namespace TalbeTec {
                         do {
                             IActiveOICQFormXEvents_SinkHelper helper = ((IActiveOICQFormXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnLoginResultDelegate != null) 
-                                        && ((helper.m_OnLoginResultDelegate.Equals(a) == true) 
+                                        && ((helper.m_OnLoginResultDelegate.Equals(handler) == true) 
                                         && (true == true)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -504,7 +504,7 @@ namespace TalbeTec {
         /// <summary>
         /// Attaches an OnLoginStateChanged handler with its own helper and cookie.
         /// </summary>
-        public void add_OnLoginStateChanged(IActiveOICQFormXEvents_OnLoginStateChangedEventHandler a) {
+        public void add_OnLoginStateChanged(IActiveOICQFormXEvents_OnLoginStateChangedEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -514,7 +514,7 @@ namespace TalbeTec {
                 int num = 0;
                 this.m_ConnectionPoint.Advise(helper, out num);
                 helper.m_dwCookie = num;
-                helper.m_OnLoginStateChangedDelegate = a;
+                helper.m_OnLoginStateChangedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
@@ -523,10 +523,10 @@ namespace TalbeTec {
         }
         
         /// <summary>
-        /// Detaches the first OnLoginStateChanged handler equal to a. When it was the only helper,
+        /// Detaches the first OnLoginStateChanged handler equal to handler. When it was the only helper,
         /// the connection point is released.
         /// </summary>
-        public void remove_OnLoginStateChanged(IActiveOICQFormXEvents_OnLoginStateChangedEventHandler a) {
+        public void remove_OnLoginStateChanged(IActiveOICQFormXEvents_OnLoginStateChangedEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -536,7 +536,7 @@ namespace TalbeTec {
                         do {
                             IActiveOICQFormXEvents_SinkHelper helper = ((IActiveOICQFormXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnLoginStateChangedDelegate != null) 
-                                        && ((helper.m_OnLoginStateChangedDelegate.Equals(a) == true) 
+                                        && ((helper.m_OnLoginStateChangedDelegate.Equals(handler) == true) 
                                         && (true == true)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -563,7 +563,7 @@ namespace TalbeTec {
         /// Attaches an OnGettedFriendList handler through a new helper. If Advise fails, the list
         /// is left unchanged and the lock is still released.
         /// </summary>
-        public void add_OnGettedFriendList(IActiveOICQFormXEvents_OnGettedFriendListEventHandler a) {
+        public void add_OnGettedFriendList(IActiveOICQFormXEvents_OnGettedFriendListEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -573,7 +573,7 @@ namespace TalbeTec {
                 int num = 0;
                 this.m_ConnectionPoint.Advise(helper, out num);
                 helper.m_dwCookie = num;
-                helper.m_OnGettedFriendListDelegate = a;
+                helper.m_OnGettedFriendListDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
@@ -582,10 +582,10 @@ namespace TalbeTec {
         }
         
         /// <summary>
-        /// Detaches the first OnGettedFriendList handler equal to a. A handler that was never added
+        /// Detaches the first OnGettedFriendList handler equal to handler. A handler that was never added
         /// changes nothing.
         /// </summary>
-        public void remove_OnGettedFriendList(IActiveOICQFormXEvents_OnGettedFriendListEventHandler a) {
+        public void remove_OnGettedFriendList(IActiveOICQFormXEvents_OnGettedFriendListEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -595,7 +595,7 @@ namespace TalbeTec {
                         do {
                             IActiveOICQFormXEvents_SinkHelper helper = ((IActiveOICQFormXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnGettedFriendListDelegate != null) 
-                                        && ((helper.m_OnGettedFriendListDelegate.Equals(a) == true) 
+                                        && ((helper.m_OnGettedFriendListDelegate.Equals(handler) == true) 
                                         && (true == true)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -622,7 +622,7 @@ namespace TalbeTec {
         /// Attaches an OnGettedBlacklists handler with its own subscription on the shared
         /// connection point.
         /// </summary>
-        public void add_OnGettedBlacklists(IActiveOICQFormXEvents_OnGettedBlacklistsEventHandler a) {
+        public void add_OnGettedBlacklists(IActiveOICQFormXEvents_OnGettedBlacklistsEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -632,7 +632,7 @@ namespace TalbeTec {
                 int num = 0;
                 this.m_ConnectionPoint.Advise(helper, out num);
                 helper.m_dwCookie = num;
-                helper.m_OnGettedBlacklistsDelegate = a;
+                helper.m_OnGettedBlacklistsDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
@@ -641,9 +641,9 @@ namespace TalbeTec {
         }
         
         /// <summary>
-        /// Detaches the first OnGettedBlacklists handler equal to a and unadvises its cookie.
+        /// Detaches the first OnGettedBlacklists handler equal to handler and unadvises its cookie.
         /// </summary>
-        public void remove_OnGettedBlacklists(IActiveOICQFormXEvents_OnGettedBlacklistsEventHandler a) {
+        public void remove_OnGettedBlacklists(IActiveOICQFormXEvents_OnGettedBlacklistsEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -653,7 +653,7 @@ namespace TalbeTec {
                         do {
                             IActiveOICQFormXEvents_SinkHelper helper = ((IActiveOICQFormXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnGettedBlacklistsDelegate != null) 
-                                        && ((helper.m_OnGettedBlacklistsDelegate.Equals(a) == true) 
+                                        && ((helper.m_OnGettedBlacklistsDelegate.Equals(handler) == true) 
                                         && (true == true)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -680,7 +680,7 @@ namespace TalbeTec {
         /// Attaches an OnReceivedAdversement handler. Init runs first when no connection point is
         /// held.
         /// </summary>
-        public void add_OnReceivedAdversement(IActiveOICQFormXEvents_OnReceivedAdversementEventHandler a) {
+        public void add_OnReceivedAdversement(IActiveOICQFormXEvents_OnReceivedAdversementEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -690,7 +690,7 @@ namespace TalbeTec {
                 int num = 0;
                 this.m_ConnectionPoint.Advise(helper, out num);
                 helper.m_dwCookie = num;
-                helper.m_OnReceivedAdversementDelegate = a;
+                helper.m_OnReceivedAdversementDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
@@ -699,10 +699,10 @@ namespace TalbeTec {
         }
         
         /// <summary>
-        /// Detaches the first OnReceivedAdversement handler equal to a. The last removal of any
+        /// Detaches the first OnReceivedAdversement handler equal to handler. The last removal of any
         /// kind releases the connection point.
         /// </summary>
-        public void remove_OnReceivedAdversement(IActiveOICQFormXEvents_OnReceivedAdversementEventHandler a) {
+        public void remove_OnReceivedAdversement(IActiveOICQFormXEvents_OnReceivedAdversementEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -712,7 +712,7 @@ namespace TalbeTec {
                         do {
                             IActiveOICQFormXEvents_SinkHelper helper = ((IActiveOICQFormXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnReceivedAdversementDelegate != null) 
-                                        && ((helper.m_OnReceivedAdversementDelegate.Equals(a) == true) 
+                                        && ((helper.m_OnReceivedAdversementDelegate.Equals(handler) == true) 
                                         && (true == true)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -738,7 +738,7 @@ namespace TalbeTec {
         /// <summary>
         /// Attaches an OnUserInformationReady handler through its own helper and cookie.
         /// </summary>
-        public void add_OnUserInformationReady(IActiveOICQFormXEvents_OnUserInformationReadyEventHandler a) {
+        public void add_OnUserInformationReady(IActiveOICQFormXEvents_OnUserInformationReadyEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -748,7 +748,7 @@ namespace TalbeTec {
                 int num = 0;
                 this.m_ConnectionPoint.Advise(helper, out num);
                 helper.m_dwCookie = num;
-                helper.m_OnUserInformationReadyDelegate = a;
+                helper.m_OnUserInformationReadyDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
@@ -757,10 +757,10 @@ namespace TalbeTec {
         }
         
         /// <summary>
-        /// Detaches the first OnUserInformationReady handler equal to a. Null or unmatched handlers
+        /// Detaches the first OnUserInformationReady handler equal to handler. Null or unmatched handlers
         /// change nothing.
         /// </summary>
-        public void remove_OnUserInformationReady(IActiveOICQFormXEvents_OnUserInformationReadyEventHandler a) {
+        public void remove_OnUserInformationReady(IActiveOICQFormXEvents_OnUserInformationReadyEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -770,7 +770,7 @@ namespace TalbeTec {
                         do {
                             IActiveOICQFormXEvents_SinkHelper helper = ((IActiveOICQFormXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnUserInformationReadyDelegate != null) 
-                                        && ((helper.m_OnUserInformationReadyDelegate.Equals(a) == true) 
+                                        && ((helper.m_OnUserInformationReadyDelegate.Equals(handler) == true) 
                                         && (true == true)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -797,7 +797,7 @@ namespace TalbeTec {
         /// Attaches an OnReceivedMessage handler. Adding it twice delivers each message to it
         /// twice, until it is removed twice.
         /// </summary>
-        public void add_OnReceivedMessage(IActiveOICQFormXEvents_OnReceivedMessageEventHandler a) {
+        public void add_OnReceivedMessage(IActiveOICQFormXEvents_OnReceivedMessageEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -807,7 +807,7 @@ namespace TalbeTec {
                 int num = 0;
                 this.m_ConnectionPoint.Advise(helper, out num);
                 helper.m_dwCookie = num;
-                helper.m_OnReceivedMessageDelegate = a;
+                helper.m_OnReceivedMessageDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
@@ -816,10 +816,10 @@ namespace TalbeTec {
         }
         
         /// <summary>
-        /// Detaches the first OnReceivedMessage handler equal to a and unadvises only that
+        /// Detaches the first OnReceivedMessage handler equal to handler and unadvises only that
         /// subscription.
         /// </summary>
-        public void remove_OnReceivedMessage(IActiveOICQFormXEvents_OnReceivedMessageEventHandler a) {
+        public void remove_OnReceivedMessage(IActiveOICQFormXEvents_OnReceivedMessageEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -829,7 +829,7 @@ namespace TalbeTec {
                         do {
                             IActiveOICQFormXEvents_SinkHelper helper = ((IActiveOICQFormXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnReceivedMessageDelegate != null) 
-                                        && ((helper.m_OnReceivedMessageDelegate.Equals(a) == true) 
+                                        && ((helper.m_OnReceivedMessageDelegate.Equals(handler) == true) 
                                         && (true == true)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -855,7 +855,7 @@ namespace TalbeTec {
         /// <summary>
         /// Attaches an OnRegResult handler with a new helper and its own Advise cookie.
         /// </summary>
-        public void add_OnRegResult(IActiveOICQFormXEvents_OnRegResultEventHandler a) {
+        public void add_OnRegResult(IActiveOICQFormXEvents_OnRegResultEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -865,7 +865,7 @@ namespace TalbeTec {
                 int num = 0;
                 this.m_ConnectionPoint.Advise(helper, out num);
                 helper.m_dwCookie = num;
-                helper.m_OnRegResultDelegate = a;
+                helper.m_OnRegResultDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
@@ -874,10 +874,10 @@ namespace TalbeTec {
         }
         
         /// <summary>
-        /// Detaches the first OnRegResult handler equal to a. When it was the last helper, the
+        /// Detaches the first OnRegResult handler equal to handler. When it was the last helper, the
         /// wrapper is released and both fields are cleared.
         /// </summary>
-        public void remove_OnRegResult(IActiveOICQFormXEvents_OnRegResultEventHandler a) {
+        public void remove_OnRegResult(IActiveOICQFormXEvents_OnRegResultEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -887,7 +887,7 @@ namespace TalbeTec {
                         do {
                             IActiveOICQFormXEvents_SinkHelper helper = ((IActiveOICQFormXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnRegResultDelegate != null) 
-                                        && ((helper.m_OnRegResultDelegate.Equals(a) == true) 
+                                        && ((helper.m_OnRegResultDelegate.Equals(handler) == true) 
                                         && (true == true)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -914,7 +914,7 @@ namespace TalbeTec {
         /// Attaches an OnLorroNiaFilterInfoEvent handler through its own helper on the shared
         /// connection point.
         /// </summary>
-        public void add_OnLorroNiaFilterInfoEvent(IActiveOICQFormXEvents_OnLorroNiaFilterInfoEventEventHandler a) {
+        public void add_OnLorroNiaFilterInfoEvent(IActiveOICQFormXEvents_OnLorroNiaFilterInfoEventEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -924,7 +924,7 @@ namespace TalbeTec {
                 int num = 0;
                 this.m_ConnectionPoint.Advise(helper, out num);
                 helper.m_dwCookie = num;
-                helper.m_OnLorroNiaFilterInfoEventDelegate = a;
+                helper.m_OnLorroNiaFilterInfoEventDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
@@ -933,9 +933,9 @@ namespace TalbeTec {
         }
         
         /// <summary>
-        /// Detaches the first OnLorroNiaFilterInfoEvent handler equal to a and unadvises its cookie.
+        /// Detaches the first OnLorroNiaFilterInfoEvent handler equal to handler and unadvises its cookie.
         /// </summary>
-        public void remove_OnLorroNiaFilterInfoEvent(IActiveOICQFormXEvents_OnLorroNiaFilterInfoEventEventHandler a) {
+        public void remove_OnLorroNiaFilterInfoEvent(IActiveOICQFormXEvents_OnLorroNiaFilterInfoEventEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -945,7 +945,7 @@ namespace TalbeTec {
                         do {
                             IActiveOICQFormXEvents_SinkHelper helper = ((IActiveOICQFormXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnLorroNiaFilterInfoEventDelegate != null) 
-                                        && ((helper.m_OnLorroNiaFilterInfoEventDelegate.Equals(a) == true) 
+                                        && ((helper.m_OnLorroNiaFilterInfoEventDelegate.Equals(handler) == true) 
                                         && (true == true)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -972,7 +972,7 @@ namespace TalbeTec {
         /// Attaches an OnGettedRegisterCodeImage handler. Init runs first when no connection point
         /// is held.
         /// </summary>
-        public void add_OnGettedRegisterCodeImage(IActiveOICQFormXEvents_OnGettedRegisterCodeImageEventHandler a) {
+        public void add_OnGettedRegisterCodeImage(IActiveOICQFormXEvents_OnGettedRegisterCodeImageEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -982,7 +982,7 @@ namespace TalbeTec {
                 int num = 0;
                 this.m_ConnectionPoint.Advise(helper, out num);
                 helper.m_dwCookie = num;
-                helper.m_OnGettedRegisterCodeImageDelegate = a;
+                helper.m_OnGettedRegisterCodeImageDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
@@ -991,10 +991,10 @@ namespace TalbeTec {
         }
         
         /// <summary>
-        /// Detaches the first OnGettedRegisterCodeImage handler equal to a. Handlers that are
+        /// Detaches the first OnGettedRegisterCodeImage handler equal to handler. Handlers that are
         /// absent or null change nothing.
         /// </summary>
-        public void remove_OnGettedRegisterCodeImage(IActiveOICQFormXEvents_OnGettedRegisterCodeImageEventHandler a) {
+        public void remove_OnGettedRegisterCodeImage(IActiveOICQFormXEvents_OnGettedRegisterCodeImageEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -1004,7 +1004,7 @@ namespace TalbeTec {
                         do {
                             IActiveOICQFormXEvents_SinkHelper helper = ((IActiveOICQFormXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnGettedRegisterCodeImageDelegate != null) 
-                                        && ((helper.m_OnGettedRegisterCodeImageDelegate.Equals(a) == true) 
+                                        && ((helper.m_OnGettedRegisterCodeImageDelegate.Equals(handler) == true) 
                                         && (true == true)))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1031,7 +1031,7 @@ namespace TalbeTec {
         /// Attaches an OnBeDropped handler through a new helper with its own cookie, under the same
         /// lock as every other add and remove.
         /// </summary>
-        public void add_OnBeDropped(IActiveOICQFormXEvents_OnBeDroppedEventHandler a) {
+        public void add_OnBeDropped(IActiveOICQFormXEvents_OnBeDroppedEventHandler handler) {
             global::System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
@@ -1041,7 +1041,7 @@ namespace TalbeTec {
                 int num = 0;
                 this.m_ConnectionPoint.Advise(helper, out num);
                 helper.m_dwCookie = num;
-                helper.m_OnBeDroppedDelegate = a;
+                helper.m_OnBeDroppedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
