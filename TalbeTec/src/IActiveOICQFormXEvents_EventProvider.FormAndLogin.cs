@@ -32,8 +32,7 @@ namespace TalbeTec {
                             // separately built delegate for the same method and object also
                             // matches.
                             if (((helper.m_OnDestroyDelegate != null) 
-                                        && ((helper.m_OnDestroyDelegate.Equals(handler) == true) 
-                                        && (true == true)))) {
+                                        && helper.m_OnDestroyDelegate.Equals(handler))) {
                                 // The helper leaves the list before Unadvise, and its own cookie
                                 // is used. Only this one subscription is disconnected; the others
                                 // keep their cookies.
@@ -115,8 +114,7 @@ namespace TalbeTec {
                         do {
                             IActiveOICQFormXEvents_SinkHelper helper = ((IActiveOICQFormXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnDeactivateDelegate != null) 
-                                        && ((helper.m_OnDeactivateDelegate.Equals(handler) == true) 
-                                        && (true == true)))) {
+                                        && helper.m_OnDeactivateDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 // If other helpers remain for any event, only this subscription
@@ -180,8 +178,7 @@ namespace TalbeTec {
                         do {
                             IActiveOICQFormXEvents_SinkHelper helper = ((IActiveOICQFormXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnKeyPressDelegate != null) 
-                                        && ((helper.m_OnKeyPressDelegate.Equals(handler) == true) 
-                                        && (true == true)))) {
+                                        && helper.m_OnKeyPressDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 // Any remaining helper, for this or another event, keeps the
@@ -241,8 +238,7 @@ namespace TalbeTec {
                         do {
                             IActiveOICQFormXEvents_SinkHelper helper = ((IActiveOICQFormXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnMouseEnterDelegate != null) 
-                                        && ((helper.m_OnMouseEnterDelegate.Equals(handler) == true) 
-                                        && (true == true)))) {
+                                        && helper.m_OnMouseEnterDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -300,8 +296,7 @@ namespace TalbeTec {
                         do {
                             IActiveOICQFormXEvents_SinkHelper helper = ((IActiveOICQFormXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnMouseLeaveDelegate != null) 
-                                        && ((helper.m_OnMouseLeaveDelegate.Equals(handler) == true) 
-                                        && (true == true)))) {
+                                        && helper.m_OnMouseLeaveDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 // count includes the removed helper, so a value above 1 means at
@@ -361,8 +356,7 @@ namespace TalbeTec {
                         do {
                             IActiveOICQFormXEvents_SinkHelper helper = ((IActiveOICQFormXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnPaintDelegate != null) 
-                                        && ((helper.m_OnPaintDelegate.Equals(handler) == true) 
-                                        && (true == true)))) {
+                                        && helper.m_OnPaintDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -419,8 +413,7 @@ namespace TalbeTec {
                         do {
                             IActiveOICQFormXEvents_SinkHelper helper = ((IActiveOICQFormXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnTextChangedDelegate != null) 
-                                        && ((helper.m_OnTextChangedDelegate.Equals(handler) == true) 
-                                        && (true == true)))) {
+                                        && helper.m_OnTextChangedDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -478,8 +471,7 @@ namespace TalbeTec {
                         do {
                             IActiveOICQFormXEvents_SinkHelper helper = ((IActiveOICQFormXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnLoginResultDelegate != null) 
-                                        && ((helper.m_OnLoginResultDelegate.Equals(handler) == true) 
-                                        && (true == true)))) {
+                                        && helper.m_OnLoginResultDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -536,8 +528,7 @@ namespace TalbeTec {
                         do {
                             IActiveOICQFormXEvents_SinkHelper helper = ((IActiveOICQFormXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnLoginStateChangedDelegate != null) 
-                                        && ((helper.m_OnLoginStateChangedDelegate.Equals(handler) == true) 
-                                        && (true == true)))) {
+                                        && helper.m_OnLoginStateChangedDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -595,8 +586,7 @@ namespace TalbeTec {
                         do {
                             IActiveOICQFormXEvents_SinkHelper helper = ((IActiveOICQFormXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnGettedFriendListDelegate != null) 
-                                        && ((helper.m_OnGettedFriendListDelegate.Equals(handler) == true) 
-                                        && (true == true)))) {
+                                        && helper.m_OnGettedFriendListDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -653,8 +643,7 @@ namespace TalbeTec {
                         do {
                             IActiveOICQFormXEvents_SinkHelper helper = ((IActiveOICQFormXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnGettedBlacklistsDelegate != null) 
-                                        && ((helper.m_OnGettedBlacklistsDelegate.Equals(handler) == true) 
-                                        && (true == true)))) {
+                                        && helper.m_OnGettedBlacklistsDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -712,8 +701,7 @@ namespace TalbeTec {
                         do {
                             IActiveOICQFormXEvents_SinkHelper helper = ((IActiveOICQFormXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnReceivedAdversementDelegate != null) 
-                                        && ((helper.m_OnReceivedAdversementDelegate.Equals(handler) == true) 
-                                        && (true == true)))) {
+                                        && helper.m_OnReceivedAdversementDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -770,8 +758,7 @@ namespace TalbeTec {
                         do {
                             IActiveOICQFormXEvents_SinkHelper helper = ((IActiveOICQFormXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnUserInformationReadyDelegate != null) 
-                                        && ((helper.m_OnUserInformationReadyDelegate.Equals(handler) == true) 
-                                        && (true == true)))) {
+                                        && helper.m_OnUserInformationReadyDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -829,8 +816,7 @@ namespace TalbeTec {
                         do {
                             IActiveOICQFormXEvents_SinkHelper helper = ((IActiveOICQFormXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnReceivedMessageDelegate != null) 
-                                        && ((helper.m_OnReceivedMessageDelegate.Equals(handler) == true) 
-                                        && (true == true)))) {
+                                        && helper.m_OnReceivedMessageDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -887,8 +873,7 @@ namespace TalbeTec {
                         do {
                             IActiveOICQFormXEvents_SinkHelper helper = ((IActiveOICQFormXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnRegResultDelegate != null) 
-                                        && ((helper.m_OnRegResultDelegate.Equals(handler) == true) 
-                                        && (true == true)))) {
+                                        && helper.m_OnRegResultDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -945,8 +930,7 @@ namespace TalbeTec {
                         do {
                             IActiveOICQFormXEvents_SinkHelper helper = ((IActiveOICQFormXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnLorroNiaFilterInfoEventDelegate != null) 
-                                        && ((helper.m_OnLorroNiaFilterInfoEventDelegate.Equals(handler) == true) 
-                                        && (true == true)))) {
+                                        && helper.m_OnLorroNiaFilterInfoEventDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
@@ -1004,8 +988,7 @@ namespace TalbeTec {
                         do {
                             IActiveOICQFormXEvents_SinkHelper helper = ((IActiveOICQFormXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             if (((helper.m_OnGettedRegisterCodeImageDelegate != null) 
-                                        && ((helper.m_OnGettedRegisterCodeImageDelegate.Equals(handler) == true) 
-                                        && (true == true)))) {
+                                        && helper.m_OnGettedRegisterCodeImageDelegate.Equals(handler))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((count > 1)) {
