@@ -1,5 +1,3 @@
-#pragma warning disable CS8981
-
 namespace TalbeTec
 {
     internal sealed partial class IActiveOICQFormXEvents_EventProvider : global::System.IDisposable
