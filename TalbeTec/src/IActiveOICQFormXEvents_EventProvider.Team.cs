@@ -21,7 +21,7 @@ namespace TalbeTec
                                             0xCC, 0x43, 0x95, 0x97, 0xE4, 0x0D, 0xF7, 
                                             0x34, 0x24, 0x21 });
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out pNativeCP);
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pNativeCP;
+            m_ConnectionPoint = pNativeCP;
             // A fresh list replaces any earlier one. This single list holds the helpers for every
             // event type, so its count covers all subscriptions, not those of one event.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

@@ -27,7 +27,7 @@ namespace TalbeTec
                             // different event's handler is never removed here. Delegate Equals
                             // matches on target and method. A handler added twice has two sinks,
                             // and each remove call drops only the first match.
-                            if (sinkHelper.m_OnGettedVideoTransmiteResponseDelegate != null && sinkHelper.m_OnGettedVideoTransmiteResponseDelegate.Equals((object)handler))
+                            if (sinkHelper.m_OnGettedVideoTransmiteResponseDelegate != null && sinkHelper.m_OnGettedVideoTransmiteResponseDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 // The entry leaves the list before Unadvise. If Unadvise throws,
@@ -123,7 +123,7 @@ namespace TalbeTec
                         do
                         {
                             global::TalbeTec.IActiveOICQFormXEvents_SinkHelper sinkHelper = (global::TalbeTec.IActiveOICQFormXEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if (sinkHelper.m_OnGettedCancelVideoTransmiteDelegate != null && sinkHelper.m_OnGettedCancelVideoTransmiteDelegate.Equals((object)handler))
+                            if (sinkHelper.m_OnGettedCancelVideoTransmiteDelegate != null && sinkHelper.m_OnGettedCancelVideoTransmiteDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -192,7 +192,7 @@ namespace TalbeTec
                         do
                         {
                             global::TalbeTec.IActiveOICQFormXEvents_SinkHelper sinkHelper = (global::TalbeTec.IActiveOICQFormXEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if (sinkHelper.m_OnGettedStopVideoTransmiteDelegate != null && sinkHelper.m_OnGettedStopVideoTransmiteDelegate.Equals((object)handler))
+                            if (sinkHelper.m_OnGettedStopVideoTransmiteDelegate != null && sinkHelper.m_OnGettedStopVideoTransmiteDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -261,7 +261,7 @@ namespace TalbeTec
                         do
                         {
                             global::TalbeTec.IActiveOICQFormXEvents_SinkHelper sinkHelper = (global::TalbeTec.IActiveOICQFormXEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if (sinkHelper.m_OnGettedVideoTransmiteConnecttedDelegate != null && sinkHelper.m_OnGettedVideoTransmiteConnecttedDelegate.Equals((object)handler))
+                            if (sinkHelper.m_OnGettedVideoTransmiteConnecttedDelegate != null && sinkHelper.m_OnGettedVideoTransmiteConnecttedDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -330,7 +330,7 @@ namespace TalbeTec
                         do
                         {
                             global::TalbeTec.IActiveOICQFormXEvents_SinkHelper sinkHelper = (global::TalbeTec.IActiveOICQFormXEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if (sinkHelper.m_OnReceivedVideoImageDelegate != null && sinkHelper.m_OnReceivedVideoImageDelegate.Equals((object)handler))
+                            if (sinkHelper.m_OnReceivedVideoImageDelegate != null && sinkHelper.m_OnReceivedVideoImageDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -399,7 +399,7 @@ namespace TalbeTec
                         do
                         {
                             global::TalbeTec.IActiveOICQFormXEvents_SinkHelper sinkHelper = (global::TalbeTec.IActiveOICQFormXEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if (sinkHelper.m_OnCapturedVideoImageDelegate != null && sinkHelper.m_OnCapturedVideoImageDelegate.Equals((object)handler))
+                            if (sinkHelper.m_OnCapturedVideoImageDelegate != null && sinkHelper.m_OnCapturedVideoImageDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -468,7 +468,7 @@ namespace TalbeTec
                         do
                         {
                             global::TalbeTec.IActiveOICQFormXEvents_SinkHelper sinkHelper = (global::TalbeTec.IActiveOICQFormXEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if (sinkHelper.m_OnCreateTeamResultDelegate != null && sinkHelper.m_OnCreateTeamResultDelegate.Equals((object)handler))
+                            if (sinkHelper.m_OnCreateTeamResultDelegate != null && sinkHelper.m_OnCreateTeamResultDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -537,7 +537,7 @@ namespace TalbeTec
                         do
                         {
                             global::TalbeTec.IActiveOICQFormXEvents_SinkHelper sinkHelper = (global::TalbeTec.IActiveOICQFormXEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if (sinkHelper.m_OnTeamInfoReadyDelegate != null && sinkHelper.m_OnTeamInfoReadyDelegate.Equals((object)handler))
+                            if (sinkHelper.m_OnTeamInfoReadyDelegate != null && sinkHelper.m_OnTeamInfoReadyDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -606,7 +606,7 @@ namespace TalbeTec
                         do
                         {
                             global::TalbeTec.IActiveOICQFormXEvents_SinkHelper sinkHelper = (global::TalbeTec.IActiveOICQFormXEvents_SinkHelper)m_aEventSinkHelpers[index];
-                            if (sinkHelper.m_OnJoinedTeamDelegate != null && sinkHelper.m_OnJoinedTeamDelegate.Equals((object)handler))
+                            if (sinkHelper.m_OnJoinedTeamDelegate != null && sinkHelper.m_OnJoinedTeamDelegate.Equals(handler))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
