@@ -17,10 +17,10 @@ namespace TalbeTec
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pNativeCP = null;
             // Interface ID passed to FindConnectionPoint; if the container has no connection point
             // for it, the call throws a COMException and nothing is subscribed.
-            System.Guid g = new System.Guid(new byte[] { 0xBA, 0x59, 0x91, 0xCD, 0x1E, 0x54, 
+            System.Guid iid = new System.Guid(new byte[] { 0xBA, 0x59, 0x91, 0xCD, 0x1E, 0x54, 
                                             0xCC, 0x43, 0x95, 0x97, 0xE4, 0x0D, 0xF7, 
                                             0x34, 0x24, 0x21 });
-            m_ConnectionPointContainer.FindConnectionPoint(ref g, out pNativeCP);
+            m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pNativeCP);
             m_ConnectionPoint = pNativeCP;
             // A fresh list replaces any earlier one. This single list holds the helpers for every
             // event type, so its count covers all subscriptions, not those of one event.
