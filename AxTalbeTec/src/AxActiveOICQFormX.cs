@@ -3783,8 +3783,7 @@ namespace AxTalbeTec
             {
                 throw new AxHost.InvalidActiveXStateException("FriendsIndexOf", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool flag = this.ocx.FriendsIndexOf(aLoginName);
-            return flag;
+            return this.ocx.FriendsIndexOf(aLoginName);
         }
 
         public virtual string GetUserDir()
@@ -3793,8 +3792,7 @@ namespace AxTalbeTec
             {
                 throw new AxHost.InvalidActiveXStateException("GetUserDir", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetUserDir();
-            return retVal;
+            return this.ocx.GetUserDir();
         }
 
         public virtual bool BlacklistsIndexOf(string aLoginName)
@@ -3803,8 +3801,7 @@ namespace AxTalbeTec
             {
                 throw new AxHost.InvalidActiveXStateException("BlacklistsIndexOf", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool flag = this.ocx.BlacklistsIndexOf(aLoginName);
-            return flag;
+            return this.ocx.BlacklistsIndexOf(aLoginName);
         }
 
         public virtual bool StrangersIndexOf(string aLoginName)
@@ -3813,8 +3810,7 @@ namespace AxTalbeTec
             {
                 throw new AxHost.InvalidActiveXStateException("StrangersIndexOf", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool flag = this.ocx.StrangersIndexOf(aLoginName);
-            return flag;
+            return this.ocx.StrangersIndexOf(aLoginName);
         }
 
         public virtual bool FNWNeighborInfoIndexOf(string aLoginName)
@@ -3823,8 +3819,7 @@ namespace AxTalbeTec
             {
                 throw new AxHost.InvalidActiveXStateException("FNWNeighborInfoIndexOf", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool flag = this.ocx.FNWNeighborInfoIndexOf(aLoginName);
-            return flag;
+            return this.ocx.FNWNeighborInfoIndexOf(aLoginName);
         }
 
         /// <summary>
@@ -3836,8 +3831,7 @@ namespace AxTalbeTec
             {
                 throw new AxHost.InvalidActiveXStateException("GetCurrentUser", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object objRet = this.ocx.GetCurrentUser();
-            return objRet;
+            return this.ocx.GetCurrentUser();
         }
 
         public virtual string GetCurrentLoginName()
@@ -3846,8 +3840,7 @@ namespace AxTalbeTec
             {
                 throw new AxHost.InvalidActiveXStateException("GetCurrentLoginName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetCurrentLoginName();
-            return retVal;
+            return this.ocx.GetCurrentLoginName();
         }
 
         public virtual string GetHeadImageDir()
@@ -3856,8 +3849,7 @@ namespace AxTalbeTec
             {
                 throw new AxHost.InvalidActiveXStateException("GetHeadImageDir", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetHeadImageDir();
-            return retVal;
+            return this.ocx.GetHeadImageDir();
         }
 
         public virtual string GetCustomFaceDir()
@@ -3866,8 +3858,7 @@ namespace AxTalbeTec
             {
                 throw new AxHost.InvalidActiveXStateException("GetCustomFaceDir", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetCustomFaceDir();
-            return retVal;
+            return this.ocx.GetCustomFaceDir();
         }
 
         public virtual string GetReceivedFaceDir()
@@ -3876,8 +3867,7 @@ namespace AxTalbeTec
             {
                 throw new AxHost.InvalidActiveXStateException("GetReceivedFaceDir", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetReceivedFaceDir();
-            return retVal;
+            return this.ocx.GetReceivedFaceDir();
         }
 
         public virtual string GetCacheFaceDir()
@@ -3886,8 +3876,7 @@ namespace AxTalbeTec
             {
                 throw new AxHost.InvalidActiveXStateException("GetCacheFaceDir", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetCacheFaceDir();
-            return retVal;
+            return this.ocx.GetCacheFaceDir();
         }
 
         public virtual string GetDownloadFileDir()
@@ -3896,8 +3885,7 @@ namespace AxTalbeTec
             {
                 throw new AxHost.InvalidActiveXStateException("GetDownloadFileDir", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetDownloadFileDir();
-            return retVal;
+            return this.ocx.GetDownloadFileDir();
         }
 
         public virtual string GetFileExtImagesDir()
@@ -3906,8 +3894,7 @@ namespace AxTalbeTec
             {
                 throw new AxHost.InvalidActiveXStateException("GetFileExtImagesDir", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetFileExtImagesDir();
-            return retVal;
+            return this.ocx.GetFileExtImagesDir();
         }
 
         public virtual string GetUserInformationDir()
@@ -3916,8 +3903,7 @@ namespace AxTalbeTec
             {
                 throw new AxHost.InvalidActiveXStateException("GetUserInformationDir", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetUserInformationDir();
-            return retVal;
+            return this.ocx.GetUserInformationDir();
         }
 
         public virtual string GetBackgroundDir()
@@ -3926,8 +3912,7 @@ namespace AxTalbeTec
             {
                 throw new AxHost.InvalidActiveXStateException("GetBackgroundDir", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetBackgroundDir();
-            return retVal;
+            return this.ocx.GetBackgroundDir();
         }
 
         public virtual bool GetNewHelp()
@@ -3936,8 +3921,7 @@ namespace AxTalbeTec
             {
                 throw new AxHost.InvalidActiveXStateException("GetNewHelp", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool flag = this.ocx.GetNewHelp();
-            return flag;
+            return this.ocx.GetNewHelp();
         }
 
         public virtual bool GetHelp()
@@ -3946,8 +3930,7 @@ namespace AxTalbeTec
             {
                 throw new AxHost.InvalidActiveXStateException("GetHelp", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool flag = this.ocx.GetHelp();
-            return flag;
+            return this.ocx.GetHelp();
         }
 
         public virtual void SendAuthentication(string aLoginName)
@@ -4001,8 +3984,7 @@ namespace AxTalbeTec
             {
                 throw new AxHost.InvalidActiveXStateException("IsBlacklist", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool flag = this.ocx.IsBlacklist(loginName);
-            return flag;
+            return this.ocx.IsBlacklist(loginName);
         }
 
         public virtual bool IsStrangers(string loginName)
@@ -4011,8 +3993,7 @@ namespace AxTalbeTec
             {
                 throw new AxHost.InvalidActiveXStateException("IsStrangers", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool flag = this.ocx.IsStrangers(loginName);
-            return flag;
+            return this.ocx.IsStrangers(loginName);
         }
 
         public virtual void ChangeLanguage(string aLanguageIniFile)
@@ -4066,8 +4047,7 @@ namespace AxTalbeTec
             {
                 throw new AxHost.InvalidActiveXStateException("GetLorroNiaUserObject", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object objRet = this.ocx.GetLorroNiaUserObject(aLoginName);
-            return objRet;
+            return this.ocx.GetLorroNiaUserObject(aLoginName);
         }
 
         public virtual void LoginAsSaved()
