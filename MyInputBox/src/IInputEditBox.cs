@@ -7,12 +7,12 @@ namespace MyInputBox
     
     
     /// <summary>
-    /// TypeLibType 4160 combines the dual (64) and dispatchable (4096) flags. Calls therefore go
+    /// TypeLibType combines the dual and dispatchable flags. Calls therefore go
     /// through the vtable, so member order must match the type library exactly. Reordering,
     /// inserting or removing a member shifts every later slot.
     /// </summary>
     [Guid("06785CCF-B2A4-49A8-8E50-4E9727FBB656")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IInputEditBox
     {
@@ -97,13 +97,13 @@ namespace MyInputBox
     }
     
     /// <summary>
-    /// InterfaceType 2 makes this a pure dispinterface. The component raises events through
+    /// InterfaceIsIDispatch makes this a pure dispinterface. The component raises events through
     /// IDispatch.Invoke, matched by DispId rather than by slot. Changing a DispId silently stops
     /// that event from reaching handlers.
     /// </summary>
     [Guid("CAE68998-468D-4652-9896-988760504B13")]
-    [InterfaceType(2)]
-    [TypeLibType(4096)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IInputEditBoxEvents
     {
@@ -361,13 +361,13 @@ namespace MyInputBox
     public delegate void IInputEditBoxEvents_OnShakWindowEventHandler();
     
     /// <summary>
-    /// ComSourceInterfaces names the event source as a list ending in a double null. TypeLibType 34
-    /// marks the coclass as creatable (2) and as a control (32). ClassInterface 0 means no extra
+    /// ComSourceInterfaces names the event source as a list ending in a double null. TypeLibType
+    /// marks the coclass as creatable and as a control. ClassInterfaceType.None means no extra
     /// class interface is generated, so members come only from the implemented interfaces.
     /// </summary>
     [Guid("469DE213-6EE3-4A17-A099-39DF25D7F18F")]
     [ComSourceInterfaces("MyInputBox.IInputEditBoxEvents\0\0")]
-    [TypeLibType(34)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public partial class InputEditBoxClass : IInputEditBox, InputEditBox, IInputEditBoxEvents_Event

@@ -18,7 +18,7 @@ namespace MyInputBox
     /// runtime creates over the COM object to add and remove handlers.
     /// </summary>
     [ComEventInterface(typeof(IInputEditBoxEvents), typeof(IInputEditBoxEvents_EventProvider))]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IInputEditBoxEvents_Event
     {

@@ -8,9 +8,9 @@ namespace TalbeTec
     /// The chat form's interface, with the members that AxActiveOICQFormX calls on it. The IID of
     /// this interface and the DispIds of its methods are not in these files: it is declared
     /// without ComImport, and only the properties carry the DispIds that the wrapper names.
-    /// TypeLibType 4160 marks it dual and dispatchable, as the control's other interfaces.
+    /// TypeLibType marks it dual and dispatchable, as the control's other interfaces.
     /// </summary>
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IActiveOICQFormX
     {
         [DispId(201)]
@@ -699,13 +699,13 @@ namespace TalbeTec
     }
 
     /// <summary>
-    /// The events of the chat form. InterfaceType 2 makes it a pure dispinterface: the control
+    /// The events of the chat form. InterfaceIsIDispatch makes it a pure dispinterface: the control
     /// raises the events through IDispatch. The GUID is the IID that the event provider's Init asks
     /// the control's connection point container for.
     /// </summary>
     [Guid("CD9159BA-541E-43CC-9597-E40DF7342421")]
-    [InterfaceType(((short)(2)))]
-    [TypeLibType(((short)(4096)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IActiveOICQFormXEvents
     {
@@ -1433,7 +1433,7 @@ namespace TalbeTec
     /// runtime creates over the COM object to add and remove handlers.
     /// </summary>
     [ComEventInterface(typeof(IActiveOICQFormXEvents), typeof(IActiveOICQFormXEvents_EventProvider))]
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IActiveOICQFormXEvents_Event
     {
