@@ -38,7 +38,7 @@ public partial class BI4
                 return new JALRONOR.DBOCC.TJ_TopoDS_Shape();
             }
             EL* result = Module1.NewShape();
-            Module1.MakeBoolean(result, (EL*)shape1.ayi(), (EL*)shape2.ayi(), kind);
+            Module1.MakeBoolean(result, (EL*)shape1.GetNativeShape(), (EL*)shape2.GetNativeShape(), kind);
             return BI4.A(result, check);
         }
         catch (Exception)
@@ -69,7 +69,7 @@ public partial class BI4
             normal[1] = localVec.D();
             normal[2] = localVec.F();
             EL* result = Module1.NewShape();
-            Module1.MakeHalfSpaceCut(result, (EL*)shape1.ayi(), (BBN*)point, (BBN*)normal);
+            Module1.MakeHalfSpaceCut(result, (EL*)shape1.GetNativeShape(), (BBN*)point, (BBN*)normal);
             return BI4.A(result, check);
         }
         catch (Exception)
@@ -95,7 +95,7 @@ public partial class BI4
             int axis = (int)normalFaceDir / 2;
             normal[axis] = ((int)normalFaceDir % 2 == 0) ? 1.0 : -1.0;
             EL* result = Module1.NewShape();
-            Module1.MakeFillet(result, (EL*)shape1.ayi(), radius, (BBN*)normal);
+            Module1.MakeFillet(result, (EL*)shape1.GetNativeShape(), radius, (BBN*)normal);
             return BI4.A(result, check);
         }
         catch (Exception)

@@ -7,7 +7,7 @@ namespace JALRONOR.DBOCC
         /// <summary>
         /// The native shape as a TopoDS_Shape; null when there is none.
         /// </summary>
-        internal unsafe CB3* ayi()
+        internal unsafe CB3* GetNativeShape()
         {
             return (CB3*)this._shape;
         }
@@ -16,7 +16,7 @@ namespace JALRONOR.DBOCC
         /// All faces of the shape gathered into one face shape (copied when copy is true). An
         /// invalid shape gives an empty shape.
         /// </summary>
-        internal unsafe TJ_TopoDS_Shape aym(bool copy)
+        internal unsafe TJ_TopoDS_Shape GetFaceTopology(bool copy)
         {
             TJ_TopoDS_Shape result = new TJ_TopoDS_Shape();
             if (this.IsValid)
@@ -30,33 +30,33 @@ namespace JALRONOR.DBOCC
         }
 
         /// <summary>
-        /// The shape moved by dir, through the same transform as A(Matrix, bool).
+        /// The shape moved by dir, through the same transform as FaceToFace(Matrix, bool).
         /// </summary>
-        internal unsafe TJ_TopoDS_Shape A(Vector dir, bool copy)
+        internal unsafe TJ_TopoDS_Shape FaceToFace(Vector dir, bool copy)
         {
             double* matrix = stackalloc double[12];
             matrix[0] = matrix[5] = matrix[10] = 1.0;
             matrix[3] = dir.E();
             matrix[7] = dir.D();
             matrix[11] = dir.F();
-            return this.A(matrix, copy);
+            return this.Transform(matrix, copy);
         }
 
         /// <summary>
         /// The shape transformed by the upper three rows of transform. The result keeps this
         /// shape's model type; an invalid shape gives an empty shape.
         /// </summary>
-        internal unsafe TJ_TopoDS_Shape A(Matrix transform, bool copy)
+        internal unsafe TJ_TopoDS_Shape FaceToFace(Matrix transform, bool copy)
         {
             double* matrix = stackalloc double[12];
             for (int i = 0; i < 12; i++)
             {
                 matrix[i] = transform[i / 4, i % 4];
             }
-            return this.A(matrix, copy);
+            return this.Transform(matrix, copy);
         }
 
-        private unsafe TJ_TopoDS_Shape A(double* matrix, bool copy)
+        private unsafe TJ_TopoDS_Shape Transform(double* matrix, bool copy)
         {
             TJ_TopoDS_Shape result = new TJ_TopoDS_Shape();
             if (this.IsValid)

@@ -314,17 +314,17 @@ namespace JALRONOR.DBOCC
 
         public TJ_TopoDS_Shape GetFaceTopology()
         {
-            return this.aym(true);
+            return this.GetFaceTopology(true);
         }
 
         public TJ_TopoDS_Shape FaceToFace(JALRONOR.Common.Geometry.Vector dir)
         {
-            return this.A(dir, true);
+            return this.FaceToFace(dir, true);
         }
 
         public TJ_TopoDS_Shape FaceToFace(JALRONOR.Common.Geometry.Matrix transform)
         {
-            return this.A(transform, true);
+            return this.FaceToFace(transform, true);
         }
 
         /// <summary>
