@@ -50,7 +50,6 @@ public partial class BI4
             }
             else
             {
-                CB3* nativeShape = shape1.GetNativeShape();
                 if (!shape1.IsValid)
                 {
                     shape = new JALRONOR.DBOCC.TJ_TopoDS_Shape();
@@ -122,7 +121,6 @@ public partial class BI4
             }
             else
             {
-                CB3* nativeShape = shape1.GetNativeShape();
                 if (!shape1.IsValid)
                 {
                     shape = new JALRONOR.DBOCC.TJ_TopoDS_Shape();
