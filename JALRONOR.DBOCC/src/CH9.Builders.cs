@@ -142,14 +142,14 @@ public partial class CH9
     private unsafe static EL* A(Polyline polyline)
     {
         List<Vertex> vertices = polyline.A();
-        BBN* points = (BBN*)Module1.atm((uint)(24 * Math.Max(vertices.Count, 1)));
+        BBN* points = (BBN*)Module1.OperatorNew((uint)(24 * Math.Max(vertices.Count, 1)));
         for (int i = 0; i < vertices.Count; i++)
         {
             A((BBN*)((byte*)points + 24 * i), vertices[i]);
         }
         EL* wire = Module1.NewShape();
         Module1.MakePolygon(wire, points, vertices.Count);
-        Module1.yp((void*)points);
+        Module1.OperatorDelete((void*)points);
         return wire;
     }
 

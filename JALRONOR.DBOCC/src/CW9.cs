@@ -15,7 +15,7 @@ internal class CW9
             return string.Empty;
         }
         string result = new string(text);
-        Module1.yp((void*)text);
+        Module1.OperatorDelete((void*)text);
         return result;
     }
 }

@@ -16,7 +16,7 @@ internal partial class Module1
         int* end = (int*)((byte*)dest + size);
         if (count > 0u)
         {
-            A((void*)dest, (uint)size, (void*)first, (uint)size);
+            MemMove((void*)dest, (uint)size, (void*)first, (uint)size);
         }
         return end;
     }
@@ -59,7 +59,7 @@ internal partial class Module1
         uint buffer = (uint)vector[1];
         if (buffer != 0u)
         {
-            yp((void*)buffer);
+            OperatorDelete((void*)buffer);
         }
         vector[1] = 0;
         vector[2] = 0;
@@ -76,14 +76,14 @@ internal partial class Module1
         uint buffer = (uint)vector[1];
         if (buffer != 0u)
         {
-            yp((void*)buffer);
+            OperatorDelete((void*)buffer);
         }
         vector[1] = 0;
         vector[2] = 0;
         vector[3] = 0;
         if ((flags & 1u) != 0u)
         {
-            yp((void*)item);
+            OperatorDelete((void*)item);
         }
         return (void*)item;
     }
@@ -125,7 +125,7 @@ internal partial class Module1
         int* end = (int*)((byte*)dest + size);
         if (count > 0)
         {
-            A((void*)dest, (uint)size, (void*)first, (uint)size);
+            MemMove((void*)dest, (uint)size, (void*)first, (uint)size);
         }
         return end;
     }
@@ -156,14 +156,14 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The index must lie within the bounds at offsets 0 and 4, inclusive; otherwise C(0) runs. The
+    /// The index must lie within the bounds at offsets 0 and 4, inclusive; otherwise OutOfRange(0) runs. The
     /// address is the base at offset 8 plus index * 24, so index 2 gives base + 48.
     /// </summary>
     internal static unsafe BBN* A(C4N* array, int index)
     {
         if (index < *(int*)array || index > *(int*)((byte*)array + 4))
         {
-            C(0);
+            OutOfRange(0);
         }
         return (BBN*)(index * 24 + *(int*)((byte*)array + 8));
     }
@@ -193,7 +193,7 @@ internal partial class Module1
     {
         if (index < *(int*)array || index > *(int*)((byte*)array + 4))
         {
-            C(0);
+            OutOfRange(0);
         }
         return (CRH*)(index * 12 + *(int*)((byte*)array + 8));
     }
@@ -216,7 +216,7 @@ internal partial class Module1
         B(item);
         if ((flags & 1u) != 0u)
         {
-            yp((void*)item);
+            OperatorDelete((void*)item);
         }
         return (void*)item;
     }
@@ -225,7 +225,7 @@ internal partial class Module1
     {
         if ((flags & 1u) != 0u)
         {
-            yp((void*)item);
+            OperatorDelete((void*)item);
         }
         return (void*)item;
     }

@@ -445,7 +445,7 @@ internal partial class Module1
 
 	internal static unsafe void* E(uint size)
 	{
-		return atm(size);
+		return OperatorNew(size);
 	}
 
 	internal static unsafe CIV* A(CIV* self, DF7* value)
@@ -556,12 +556,12 @@ internal partial class Module1
 	internal static unsafe void* A(EL* self, uint flags)
 	{
 		abi((CB3*)(void*)self);
-		// Bit 0 of flags asks for the storage itself to be freed through yp after cleanup; other
+		// Bit 0 of flags asks for the storage itself to be freed through OperatorDelete after cleanup; other
 		// bits are ignored. self is returned in both cases, so after a freeing call it must not be
 		// dereferenced.
 		if ((flags & 1) != 0)
 		{
-			yp((void*)self);
+			OperatorDelete((void*)self);
 		}
 		return (void*)self;
 	}
@@ -714,7 +714,7 @@ internal partial class Module1
 
 	internal static unsafe void* D(uint size)
 	{
-		return atm(size);
+		return OperatorNew(size);
 	}
 
 	internal static unsafe void B(C1X* self)
@@ -747,7 +747,7 @@ internal partial class Module1
 		AA(self);
 		if ((flags & 1) != 0)
 		{
-			yp((void*)self);
+			OperatorDelete((void*)self);
 		}
 		return (void*)self;
 	}
@@ -868,11 +868,11 @@ internal partial class Module1
 		agv(self);
 		// The buffer at offset 4 is freed after agv, then the field is set to zero so it no longer
 		// refers to freed memory.
-		yp((void*)(*(int*)((nint)self + 4)));
+		OperatorDelete((void*)(*(int*)((nint)self + 4)));
 		*(int*)((nint)self + 4) = 0;
 		if ((flags & 1) != 0)
 		{
-			yp((void*)self);
+			OperatorDelete((void*)self);
 		}
 		return (void*)self;
 	}
@@ -882,7 +882,7 @@ internal partial class Module1
 		A(self);
 		if ((flags & 1) != 0)
 		{
-			yp((void*)self);
+			OperatorDelete((void*)self);
 		}
 		return (void*)self;
 	}
@@ -892,7 +892,7 @@ internal partial class Module1
 		A(self);
 		if ((flags & 1) != 0)
 		{
-			yp((void*)self);
+			OperatorDelete((void*)self);
 		}
 		return (void*)self;
 	}
@@ -967,7 +967,7 @@ internal partial class Module1
 	internal static unsafe void C(AJ1* self)
 	{
 		agv(self);
-		yp((void*)(*(int*)((nint)self + 4)));
+		OperatorDelete((void*)(*(int*)((nint)self + 4)));
 		*(int*)((nint)self + 4) = 0;
 	}
 
@@ -1005,7 +1005,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// A zeroed iterator has owner 0, so comparing it through A or B always calls aab, whichever
+	/// A zeroed iterator has owner 0, so comparing it through A or B always calls InvalidParameter, whichever
 	/// side it is on.
 	/// </summary>
 	internal static unsafe BLA.A* A(BLA.A* self)
@@ -1018,12 +1018,12 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool B(BLA.B* self, BLA.B* other)
 	{
-		// Both iterators must share the same nonzero owner. Otherwise aab is called before any
+		// Both iterators must share the same nonzero owner. Otherwise InvalidParameter is called before any
 		// position is compared.
 		int owner = *(int*)self;
 		if (owner == 0 || owner != *(int*)other)
 		{
-			aab();
+			InvalidParameter();
 		}
 		// B returns true when the positions at offset 4 are equal.
 		return (byte)((*(int*)((nint)self + 4) == *(int*)((nint)other + 4)) ? 1u : 0u) != 0;
@@ -1035,7 +1035,7 @@ internal partial class Module1
 		int owner = *(int*)self;
 		if (owner == 0 || owner != *(int*)other)
 		{
-			aab();
+			InvalidParameter();
 		}
 		// A returns the negation of B.
 		return (byte)(((byte)((*(int*)((nint)self + 4) == *(int*)((nint)other + 4)) ? 1u : 0u) == 0) ? 1u : 0u) != 0;
@@ -1066,7 +1066,7 @@ internal partial class Module1
 		int owner = *(int*)self;
 		if (owner == 0 || owner != *(int*)other)
 		{
-			aab();
+			InvalidParameter();
 		}
 		return (byte)((*(int*)((nint)self + 4) == *(int*)((nint)other + 4)) ? 1u : 0u) != 0;
 	}
@@ -1077,7 +1077,7 @@ internal partial class Module1
 		int owner = *(int*)self;
 		if (owner == 0 || owner != *(int*)other)
 		{
-			aab();
+			InvalidParameter();
 		}
 		return (byte)(((byte)((*(int*)((nint)self + 4) == *(int*)((nint)other + 4)) ? 1u : 0u) == 0) ? 1u : 0u) != 0;
 	}
@@ -1095,7 +1095,7 @@ internal partial class Module1
 		int owner = *(int*)self;
 		if (owner == 0 || owner != *(int*)other)
 		{
-			aab();
+			InvalidParameter();
 		}
 		return (byte)((*(int*)((nint)self + 4) == *(int*)((nint)other + 4)) ? 1u : 0u) != 0;
 	}
@@ -1106,7 +1106,7 @@ internal partial class Module1
 		int owner = *(int*)self;
 		if (owner == 0 || owner != *(int*)other)
 		{
-			aab();
+			InvalidParameter();
 		}
 		return (byte)(((byte)((*(int*)((nint)self + 4) == *(int*)((nint)other + 4)) ? 1u : 0u) == 0) ? 1u : 0u) != 0;
 	}
@@ -1124,7 +1124,7 @@ internal partial class Module1
 		int owner = *(int*)self;
 		if (owner == 0 || owner != *(int*)other)
 		{
-			aab();
+			InvalidParameter();
 		}
 		return (byte)((*(int*)((nint)self + 4) == *(int*)((nint)other + 4)) ? 1u : 0u) != 0;
 	}
@@ -1135,7 +1135,7 @@ internal partial class Module1
 		int owner = *(int*)self;
 		if (owner == 0 || owner != *(int*)other)
 		{
-			aab();
+			InvalidParameter();
 		}
 		return (byte)(((byte)((*(int*)((nint)self + 4) == *(int*)((nint)other + 4)) ? 1u : 0u) == 0) ? 1u : 0u) != 0;
 	}
@@ -1153,7 +1153,7 @@ internal partial class Module1
 		int owner = *(int*)self;
 		if (owner == 0 || owner != *(int*)other)
 		{
-			aab();
+			InvalidParameter();
 		}
 		// For AJ1.A this B overload returns true when the positions differ, unlike the B overloads
 		// of the other iterator types.
@@ -1226,7 +1226,7 @@ internal partial class Module1
 		*(int*)((nint)result + 4) = (int)(nint)node;
 		if (self == null)
 		{
-			aab();
+			InvalidParameter();
 		}
 		*(int*)result = (int)(nint)self;
 		return result;
@@ -1245,7 +1245,7 @@ internal partial class Module1
 				// Recurses into the subtree linked at offset 8 but follows the link at offset 0 in
 				// this loop, so call depth grows along one side only.
 				C(self, (B1N.A*)(void*)(*(int*)((nint)next + 8)));
-				// The next node is read before yp frees the current one. Reading it afterwards
+				// The next node is read before OperatorDelete frees the current one. Reading it afterwards
 				// would touch freed memory.
 				next = (B1N.A*)(void*)(*(int*)next);
 				I6* entry = (I6*)((nint)node + 12);
@@ -1253,7 +1253,7 @@ internal partial class Module1
 				// Each node's payload starts at offset 12: the int key, then the handle at offset
 				// 16. The handle is released before the node is freed.
 				aar((AXC*)(void*)handle);
-				yp((void*)node);
+				OperatorDelete((void*)node);
 				node = next;
 			}
 			while (*(sbyte*)((nint)next + 21) == 0);
@@ -1307,7 +1307,7 @@ internal partial class Module1
 	internal static unsafe void agt(AJ1* self)
 	{
 		agv(self);
-		yp((void*)(*(int*)((nint)self + 4)));
+		OperatorDelete((void*)(*(int*)((nint)self + 4)));
 		*(int*)((nint)self + 4) = 0;
 	}
 
@@ -1329,7 +1329,7 @@ internal partial class Module1
 
 	internal static unsafe void A(CTG* self, C49.A* node, uint flags)
 	{
-		yp((void*)node);
+		OperatorDelete((void*)node);
 	}
 
 	internal static unsafe void A(CTG* self, C49.A* node)

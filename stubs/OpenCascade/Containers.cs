@@ -18,8 +18,8 @@ internal partial class Module1
         t[1] = t[2] = t[3] = 0;
         if (size > 0)
         {
-            void* buffer = atm((uint)size);
-            A(buffer, (uint)size, (void*)(uint)s[1], (uint)size);
+            void* buffer = OperatorNew((uint)size);
+            MemMove(buffer, (uint)size, (void*)(uint)s[1], (uint)size);
             t[1] = (int)buffer;
             t[2] = t[3] = (int)buffer + size;
         }
@@ -32,7 +32,7 @@ internal partial class Module1
         int* t = (int*)target;
         if (t != s)
         {
-            yp((void*)(uint)t[1]);
+            OperatorDelete((void*)(uint)t[1]);
             t[1] = s[1];
             t[2] = s[2];
             t[3] = s[3];
@@ -43,7 +43,7 @@ internal partial class Module1
     /// <summary>std::list head node: linked to itself.</summary>
     internal static unsafe int ags(AJ1* self)
     {
-        int* head = (int*)atm(12);
+        int* head = (int*)OperatorNew(12);
         head[0] = head[1] = (int)head;
         return (int)head;
     }
@@ -60,7 +60,7 @@ internal partial class Module1
         while (node != head)
         {
             int* next = (int*)(uint)node[0];
-            yp(node);
+            OperatorDelete(node);
             node = next;
         }
         head[0] = head[1] = (int)head;
@@ -69,7 +69,7 @@ internal partial class Module1
 
     private static unsafe int* NewTreeHead()
     {
-        return (int*)atm(24);
+        return (int*)OperatorNew(24);
     }
 
     /// <summary>std::map head node (the tree's links are set by the caller).</summary>
@@ -103,13 +103,13 @@ internal partial class Module1
     /// <summary>TColgp array destructor: frees the data.</summary>
     internal static unsafe void A(C4N* array)
     {
-        yp((void*)(uint)*(int*)((byte*)array + 8));
+        OperatorDelete((void*)(uint)*(int*)((byte*)array + 8));
         *(int*)((byte*)array + 8) = 0;
     }
 
     internal static unsafe void A(C6P* array)
     {
-        yp((void*)(uint)*(int*)((byte*)array + 8));
+        OperatorDelete((void*)(uint)*(int*)((byte*)array + 8));
         *(int*)((byte*)array + 8) = 0;
     }
 
@@ -133,7 +133,7 @@ internal partial class Module1
             throw new InvalidOperationException("array sizes differ");
         }
         uint size = (uint)((source[1] - source[0] + 1) * elementSize);
-        A((void*)(uint)target[2], size, (void*)(uint)source[2], size);
+        MemMove((void*)(uint)target[2], size, (void*)(uint)source[2], size);
     }
 
     /// <summary>

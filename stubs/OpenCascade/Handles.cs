@@ -65,7 +65,7 @@ internal partial class Module1
     /// <summary>A TopoDS_Shape (12 bytes) with empty handles, allocated with operator new.</summary>
     internal static unsafe EL* NewShape()
     {
-        EL* shape = (EL*)atm((uint)sizeof(EL));
+        EL* shape = (EL*)OperatorNew((uint)sizeof(EL));
         *(int*)shape = NullHandle;
         *(int*)((byte*)shape + 4) = NullHandle;
         *(int*)((byte*)shape + 8) = 0;

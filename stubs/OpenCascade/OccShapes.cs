@@ -60,13 +60,13 @@ internal partial class Module1
 
     private static unsafe int* NewRecord(EL* result, OccKind kind, int flag, EL** operands, int operandCount, double* points, int pointCount, double* values, int valueCount)
     {
-        int* record = (int*)atm(RecordSize);
+        int* record = (int*)OperatorNew(RecordSize);
         record[1] = (int)kind;
         record[2] = flag;
         record[3] = operandCount;
         if (operandCount > 0)
         {
-            int* list = (int*)atm((uint)(4 * operandCount));
+            int* list = (int*)OperatorNew((uint)(4 * operandCount));
             for (int i = 0; i < operandCount; i++)
             {
                 list[i] = *(int*)operands[i];
@@ -77,14 +77,14 @@ internal partial class Module1
         record[5] = pointCount;
         if (pointCount > 0)
         {
-            double* copy = (double*)atm((uint)(24 * pointCount));
+            double* copy = (double*)OperatorNew((uint)(24 * pointCount));
             Buffer.MemoryCopy(points, copy, 24 * pointCount, 24 * pointCount);
             record[6] = (int)copy;
         }
         record[7] = valueCount;
         if (valueCount > 0)
         {
-            double* copy = (double*)atm((uint)(8 * valueCount));
+            double* copy = (double*)OperatorNew((uint)(8 * valueCount));
             Buffer.MemoryCopy(values, copy, 8 * valueCount, 8 * valueCount);
             record[8] = (int)copy;
         }
@@ -101,10 +101,10 @@ internal partial class Module1
         {
             aar((AXC*)(list + i));
         }
-        yp(list);
-        yp((void*)(uint)record[6]);
-        yp((void*)(uint)record[8]);
-        yp(record);
+        OperatorDelete(list);
+        OperatorDelete((void*)(uint)record[6]);
+        OperatorDelete((void*)(uint)record[8]);
+        OperatorDelete(record);
     }
 
     private static unsafe void AddToBox(int* record, double x, double y, double z)
@@ -383,7 +383,7 @@ internal partial class Module1
         StringBuilder text = new StringBuilder();
         WriteRecord(text, Record(shape), 0);
         byte[] bytes = Encoding.ASCII.GetBytes(text.ToString());
-        sbyte* buffer = (sbyte*)atm((uint)bytes.Length + 1);
+        sbyte* buffer = (sbyte*)OperatorNew((uint)bytes.Length + 1);
         for (int i = 0; i < bytes.Length; i++)
         {
             buffer[i] = (sbyte)bytes[i];

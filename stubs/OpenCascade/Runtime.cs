@@ -5,13 +5,13 @@ using System;
 internal partial class Module1
 {
     /// <summary>operator new</summary>
-    internal static unsafe void* atm(uint size)
+    internal static unsafe void* OperatorNew(uint size)
     {
         return LowMemory.Allocate(size);
     }
 
     /// <summary>operator delete</summary>
-    internal static unsafe void yp(void* pointer)
+    internal static unsafe void OperatorDelete(void* pointer)
     {
         LowMemory.Free(pointer);
     }
@@ -22,19 +22,19 @@ internal partial class Module1
     }
 
     /// <summary>_invalid_parameter_noinfo: a checked iterator was misused.</summary>
-    internal static void aab()
+    internal static void InvalidParameter()
     {
         throw new InvalidOperationException("invalid iterator");
     }
 
     /// <summary>std::_Xout_of_range</summary>
-    internal static void C(int unused)
+    internal static void OutOfRange(int unused)
     {
         throw new IndexOutOfRangeException("index out of range");
     }
 
     /// <summary>memmove_s</summary>
-    internal static unsafe void A(void* dest, uint destSize, void* source, uint count)
+    internal static unsafe void MemMove(void* dest, uint destSize, void* source, uint count)
     {
         if (count > destSize)
         {

@@ -42,7 +42,7 @@ internal partial class Module1
         int entry;
         if (!table.TryGetValue(key, out entry))
         {
-            int* created = (int*)atm(12);
+            int* created = (int*)OperatorNew(12);
             created[0] = first;
             created[1] = second;
             entry = (int)created;
@@ -72,7 +72,7 @@ internal partial class Module1
         {
             foreach (int entry in table.Values)
             {
-                yp((void*)(uint)entry);
+                OperatorDelete((void*)(uint)entry);
             }
             shownShapes.Remove((long)self);
         }

@@ -21,7 +21,7 @@ namespace JALRONOR.DBOCC
 
         /// <summary>
         /// Takes ownership of the native pointer: Destory and SetShape free it with abi and then
-        /// yp. The pointer must not also be owned elsewhere. The face cache starts empty and the
+        /// OperatorDelete. The pointer must not also be owned elsewhere. The face cache starts empty and the
         /// type is SOLID.
         /// </summary>
         public unsafe TJ_TopoDS_Shape(EL* shape)
@@ -54,7 +54,7 @@ namespace JALRONOR.DBOCC
                 // is null and GetFaceTopology throws NullReferenceException.
                 EL* shape = this._shape;
                 Module1.abi((CB3*)shape);
-                Module1.yp((void*)shape);
+                Module1.OperatorDelete((void*)shape);
                 this._shape = null;
             }
             this.DeleteFaces();
@@ -117,7 +117,7 @@ namespace JALRONOR.DBOCC
             {
                 EL* oldShape = this._shape;
                 Module1.abi((CB3*)oldShape);
-                Module1.yp((void*)oldShape);
+                Module1.OperatorDelete((void*)oldShape);
             }
             this._shape = shape;
         }
