@@ -9,21 +9,21 @@ using Microsoft.VisualC;
 internal struct CZN
 {
 	/// <summary>
-	/// The four-byte value is copied before Module1.aex runs, so aex sees the new value.
+	/// The four-byte value is copied before Module1.AddReference runs, so AddReference sees the new value.
 	/// </summary>
 	[SpecialName]
 	public unsafe static void A(CZN* target, CZN* source)
 	{
 		*(int*)target = *(int*)source;
-		Module1.aex((AXC*)target);
+		Module1.AddReference((AXC*)target);
 	}
 
 	/// <summary>
-	/// Passes the value to Module1.aar.
+	/// Passes the value to Module1.RemoveReference.
 	/// </summary>
 	[SpecialName]
 	public unsafe static void A(CZN* target)
 	{
-		Module1.aar((AXC*)target);
+		Module1.RemoveReference((AXC*)target);
 	}
 }

@@ -172,7 +172,7 @@ internal partial class Module1
     internal static unsafe OH* A(OH* target, OH* source)
     {
         *(int*)target = *(int*)source;
-        aex((AXC*)target);
+        AddReference((AXC*)target);
         return target;
     }
 
@@ -232,7 +232,7 @@ internal partial class Module1
 
     internal static unsafe void A(AB5* item)
     {
-        aar((AXC*)item);
+        RemoveReference((AXC*)item);
     }
 
     internal static unsafe AST* avj(AB5* item)

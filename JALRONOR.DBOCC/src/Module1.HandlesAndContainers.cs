@@ -5,44 +5,44 @@ using System.Runtime.InteropServices;
 internal partial class Module1
 {
 	/// <summary>
-	/// Assignment: copies the handle pointer from other, then calls aex on self. The old pointer in
-	/// self is overwritten without being passed to aar. Every [SpecialName] overload below that
+	/// Assignment: copies the handle pointer from other, then calls AddReference on self. The old pointer in
+	/// self is overwritten without being passed to RemoveReference. Every [SpecialName] overload below that
 	/// copies one int follows this pattern.
 	/// </summary>
 	[SpecialName]
 	internal static unsafe COV* A(COV* self, COV* other)
 	{
 		*(int*)self = *(int*)other;
-		// aex runs after the copy so it acts on the newly shared pointer. Calling it first would
+		// AddReference runs after the copy so it acts on the newly shared pointer. Calling it first would
 		// act on whatever self held before.
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
 	internal static unsafe void A(DDI* self)
 	{
-		// Releases the handle through aar; the copy overloads take it through aex.
-		aar((AXC*)(void*)self);
+		// Releases the handle through RemoveReference; the copy overloads take it through AddReference.
+		RemoveReference((AXC*)(void*)self);
 	}
 
 	[SpecialName]
 	internal static unsafe CHG* A(CHG* self, CHG* other)
 	{
 		*(int*)self = *(int*)other;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
 	internal static unsafe void A(HB* self)
 	{
-		aar((AXC*)(void*)self);
+		RemoveReference((AXC*)(void*)self);
 	}
 
 	[SpecialName]
 	internal static unsafe J5* A(J5* self, J5* other)
 	{
 		*(int*)self = *(int*)other;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
@@ -50,7 +50,7 @@ internal partial class Module1
 	internal static unsafe S7* A(S7* self, S7* other)
 	{
 		*(int*)self = *(int*)other;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
@@ -58,7 +58,7 @@ internal partial class Module1
 	internal static unsafe B4H* A(B4H* self, B4H* other)
 	{
 		*(int*)self = *(int*)other;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
@@ -66,7 +66,7 @@ internal partial class Module1
 	internal static unsafe A1K* A(A1K* self, A1K* other)
 	{
 		*(int*)self = *(int*)other;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
@@ -124,20 +124,20 @@ internal partial class Module1
 	internal static unsafe DAW* A(DAW* self, DAW* other)
 	{
 		*(int*)self = *(int*)other;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
 	internal static unsafe void A(CPI* self)
 	{
-		aar((AXC*)(void*)self);
+		RemoveReference((AXC*)(void*)self);
 	}
 
 	[SpecialName]
 	internal static unsafe CHI* A(CHI* self, CHI* other)
 	{
 		*(int*)self = *(int*)other;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
@@ -145,7 +145,7 @@ internal partial class Module1
 	internal static unsafe AIH* A(AIH* self, AIH* other)
 	{
 		*(int*)self = *(int*)other;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
@@ -153,7 +153,7 @@ internal partial class Module1
 	internal static unsafe B6C* A(B6C* self, B6C* other)
 	{
 		*(int*)self = *(int*)other;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
@@ -161,20 +161,20 @@ internal partial class Module1
 	internal static unsafe AV8* A(AV8* self, AV8* other)
 	{
 		*(int*)self = *(int*)other;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
 	internal static unsafe void A(B6C* self)
 	{
-		aar((AXC*)(void*)self);
+		RemoveReference((AXC*)(void*)self);
 	}
 
 	[SpecialName]
 	internal static unsafe DSL* A(DSL* self, DSL* other)
 	{
 		*(int*)self = *(int*)other;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
@@ -182,7 +182,7 @@ internal partial class Module1
 	internal static unsafe C4W* A(C4W* self, C4W* other)
 	{
 		*(int*)self = *(int*)other;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
@@ -190,7 +190,7 @@ internal partial class Module1
 	internal static unsafe I2* A(I2* self, I2* other)
 	{
 		*(int*)self = *(int*)other;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
@@ -198,7 +198,7 @@ internal partial class Module1
 	internal static unsafe CUH* A(CUH* self, CUH* other)
 	{
 		*(int*)self = *(int*)other;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
@@ -206,7 +206,7 @@ internal partial class Module1
 	internal static unsafe BLW* A(BLW* self, BLW* other)
 	{
 		*(int*)self = *(int*)other;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
@@ -214,7 +214,7 @@ internal partial class Module1
 	internal static unsafe CA9* A(CA9* self, CA9* other)
 	{
 		*(int*)self = *(int*)other;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
@@ -222,7 +222,7 @@ internal partial class Module1
 	internal static unsafe AOJ* A(AOJ* self, AOJ* other)
 	{
 		*(int*)self = *(int*)other;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
@@ -230,7 +230,7 @@ internal partial class Module1
 	internal static unsafe BIP* A(BIP* self, BIP* other)
 	{
 		*(int*)self = *(int*)other;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
@@ -238,7 +238,7 @@ internal partial class Module1
 	internal static unsafe CTF* A(CTF* self, CTF* other)
 	{
 		*(int*)self = *(int*)other;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
@@ -246,7 +246,7 @@ internal partial class Module1
 	internal static unsafe COL* A(COL* self, COL* other)
 	{
 		*(int*)self = *(int*)other;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
@@ -265,7 +265,7 @@ internal partial class Module1
 	internal static unsafe CPX* A(CPX* self, CPX* other)
 	{
 		*(int*)self = *(int*)other;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
@@ -279,7 +279,7 @@ internal partial class Module1
 	internal static unsafe QJ* A(QJ* self, QJ* other)
 	{
 		*(int*)self = *(int*)other;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
@@ -287,7 +287,7 @@ internal partial class Module1
 	internal static unsafe BGU* A(BGU* self, BGU* other)
 	{
 		*(int*)self = *(int*)other;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
@@ -295,7 +295,7 @@ internal partial class Module1
 	internal static unsafe CTZ* A(CTZ* self, CTZ* other)
 	{
 		*(int*)self = *(int*)other;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
@@ -323,7 +323,7 @@ internal partial class Module1
 	internal static unsafe DNY* A(DNY* self, DNY* other)
 	{
 		*(int*)self = *(int*)other;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
@@ -336,7 +336,7 @@ internal partial class Module1
 	internal static unsafe BNI* A(BNI* self, BNI* other)
 	{
 		*(int*)self = *(int*)other;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
@@ -344,7 +344,7 @@ internal partial class Module1
 	internal static unsafe DBH* A(DBH* self, DBH* other)
 	{
 		*(int*)self = *(int*)other;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
@@ -359,12 +359,12 @@ internal partial class Module1
 	{
 		// Here the handle sits at offset 4 of the record, not at its start.
 		DBH* handle = (DBH*)(void*)((nint)self + 4);
-		aar((AXC*)(void*)handle);
+		RemoveReference((AXC*)(void*)handle);
 	}
 
 	internal static unsafe void A(DBH* self)
 	{
-		aar((AXC*)(void*)self);
+		RemoveReference((AXC*)(void*)self);
 	}
 
 	[SpecialName]
@@ -377,7 +377,7 @@ internal partial class Module1
 	internal static unsafe void A(BH2* self)
 	{
 		DBH* handle = (DBH*)(void*)((nint)self + 4);
-		aar((AXC*)(void*)handle);
+		RemoveReference((AXC*)(void*)handle);
 	}
 
 	internal static unsafe void A(CGE* self)
@@ -402,12 +402,12 @@ internal partial class Module1
 
 	internal static unsafe void A(CIV* self)
 	{
-		aar((AXC*)(void*)self);
+		RemoveReference((AXC*)(void*)self);
 	}
 
 	internal static unsafe void A(AAJ* self)
 	{
-		abi((CB3*)(void*)self);
+		DestroyShape((CB3*)(void*)self);
 	}
 
 	internal static unsafe BBN* act(BBN* self)
@@ -462,7 +462,7 @@ internal partial class Module1
 			pointer = (CH7*)(void*)(-16973824);
 		}
 		*(int*)self = (int)(nint)pointer;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
@@ -478,7 +478,7 @@ internal partial class Module1
 			pointer = (CH7*)(void*)(-16973824);
 		}
 		*(int*)self = (int)(nint)pointer;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
@@ -494,7 +494,7 @@ internal partial class Module1
 			pointer = (CH7*)(void*)(-16973824);
 		}
 		*(int*)self = (int)(nint)pointer;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
@@ -510,25 +510,25 @@ internal partial class Module1
 			pointer = (CH7*)(void*)(-16973824);
 		}
 		*(int*)self = (int)(nint)pointer;
-		aex(self);
+		AddReference(self);
 		return self;
 	}
 
 	/// <summary>
-	/// Copies three parts in order: the handle at 0 through aey, the part at 4 through avw, then
+	/// Copies three parts in order: the handle at 0 through AssignHandle, the part at 4 through AssignLocation, then
 	/// the int at 8 as a plain value.
 	/// </summary>
-	internal static unsafe CB3* abr(CB3* self, CB3* other)
+	internal static unsafe CB3* AssignShape(CB3* self, CB3* other)
 	{
-		aey((AXC*)(void*)self, *(int*)other);
-		avw((CIH*)((nint)self + 4), (CIH*)((nint)other + 4));
+		AssignHandle((AXC*)(void*)self, *(int*)other);
+		AssignLocation((CIH*)((nint)self + 4), (CIH*)((nint)other + 4));
 		*(int*)((nint)self + 8) = *(int*)((nint)other + 8);
 		return self;
 	}
 
 	internal static unsafe NW* abg(NW* self, NW* other)
 	{
-		aey((AXC*)(void*)self, *(int*)other);
+		AssignHandle((AXC*)(void*)self, *(int*)other);
 		return self;
 	}
 
@@ -539,13 +539,13 @@ internal partial class Module1
 
 	internal static unsafe HO* abt(HO* self, HO* other)
 	{
-		avw((CIH*)(void*)self, (CIH*)(void*)other);
+		AssignLocation((CIH*)(void*)self, (CIH*)(void*)other);
 		return self;
 	}
 
 	internal static unsafe CIH* B(CIH* self, CIH* other)
 	{
-		return avw(self, other);
+		return AssignLocation(self, other);
 	}
 
 	internal static unsafe ATK* abs(NW* self)
@@ -555,7 +555,7 @@ internal partial class Module1
 
 	internal static unsafe void* A(EL* self, uint flags)
 	{
-		abi((CB3*)(void*)self);
+		DestroyShape((CB3*)(void*)self);
 		// Bit 0 of flags asks for the storage itself to be freed through OperatorDelete after cleanup; other
 		// bits are ignored. self is returned in both cases, so after a freeing call it must not be
 		// dereferenced.
@@ -568,7 +568,7 @@ internal partial class Module1
 
 	internal static unsafe void aer(EL* self)
 	{
-		abi((CB3*)(void*)self);
+		DestroyShape((CB3*)(void*)self);
 	}
 
 	internal static unsafe void A(BQY* self)
@@ -578,12 +578,12 @@ internal partial class Module1
 
 	internal static unsafe void A(BNI* self)
 	{
-		aar((AXC*)(void*)self);
+		RemoveReference((AXC*)(void*)self);
 	}
 
 	internal static unsafe void A(CBD* self)
 	{
-		aar((AXC*)(void*)self);
+		RemoveReference((AXC*)(void*)self);
 	}
 
 	internal static unsafe CBD* A(CBD* self, BTJ* value)
@@ -598,7 +598,7 @@ internal partial class Module1
 			pointer = (CH7*)(void*)(-16973824);
 		}
 		*(int*)self = (int)(nint)pointer;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
@@ -632,17 +632,17 @@ internal partial class Module1
 
 	internal static unsafe void A(AGK* self)
 	{
-		abi((CB3*)(void*)self);
+		DestroyShape((CB3*)(void*)self);
 	}
 
 	internal static unsafe void A(QJ* self)
 	{
-		aar((AXC*)(void*)self);
+		RemoveReference((AXC*)(void*)self);
 	}
 
 	internal static unsafe void A(BGU* self)
 	{
-		aar((AXC*)(void*)self);
+		RemoveReference((AXC*)(void*)self);
 	}
 
 	internal static unsafe void A(AVW* self)
@@ -652,7 +652,7 @@ internal partial class Module1
 
 	internal static unsafe void A(AQS* self)
 	{
-		aar((AXC*)(void*)self);
+		RemoveReference((AXC*)(void*)self);
 	}
 
 	internal static unsafe void A(AFF* self)
@@ -663,12 +663,12 @@ internal partial class Module1
 	internal static unsafe void A(RH* self)
 	{
 		C0M* handle = (C0M*)(void*)((nint)self + 4);
-		aar((AXC*)(void*)handle);
+		RemoveReference((AXC*)(void*)handle);
 	}
 
 	internal static unsafe void A(C0M* self)
 	{
-		aar((AXC*)(void*)self);
+		RemoveReference((AXC*)(void*)self);
 	}
 
 	internal static unsafe void A(A21* self)
@@ -690,7 +690,7 @@ internal partial class Module1
 
 	internal static unsafe void A(AI7* self)
 	{
-		aar((AXC*)(void*)self);
+		RemoveReference((AXC*)(void*)self);
 	}
 
 	internal static unsafe string A(JALRONOR.Common.Geometry.Polyline polyline, JALRONOR.DBClass.IFCs.IfcSharedBldgElementsExtension.Sections.GeneralSectionEnum* sectionType)
@@ -729,17 +729,17 @@ internal partial class Module1
 
 	internal static unsafe void A(B5I* self)
 	{
-		aar((AXC*)(void*)self);
+		RemoveReference((AXC*)(void*)self);
 	}
 
 	internal static unsafe void A(AVJ* self)
 	{
-		aar((AXC*)(void*)self);
+		RemoveReference((AXC*)(void*)self);
 	}
 
 	internal static unsafe void A(A2H* self)
 	{
-		aar((AXC*)(void*)self);
+		RemoveReference((AXC*)(void*)self);
 	}
 
 	internal static unsafe void* A(ABJ* self, uint flags)
@@ -816,7 +816,7 @@ internal partial class Module1
 	internal static unsafe DA1* A(DA1* self, DA1* other)
 	{
 		*(int*)self = *(int*)other;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
@@ -828,14 +828,14 @@ internal partial class Module1
 
 	internal static unsafe void A(DMU* self)
 	{
-		aar((AXC*)(void*)self);
+		RemoveReference((AXC*)(void*)self);
 	}
 
 	[SpecialName]
 	internal static unsafe COX* A(COX* self, COX* other)
 	{
 		*(int*)self = *(int*)other;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
@@ -854,7 +854,7 @@ internal partial class Module1
 	internal static unsafe AAZ* A(AAZ* self, AAZ* other)
 	{
 		*(int*)self = *(int*)other;
-		aex((AXC*)(void*)self);
+		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
@@ -917,18 +917,18 @@ internal partial class Module1
 
 	internal static unsafe void A(DA1* self)
 	{
-		aar((AXC*)(void*)self);
+		RemoveReference((AXC*)(void*)self);
 	}
 
 	internal static unsafe void A(I6* self)
 	{
 		BQ2* handle = (BQ2*)((nint)self + 4);
-		aar((AXC*)(void*)handle);
+		RemoveReference((AXC*)(void*)handle);
 	}
 
 	internal static unsafe void aft(COX* self)
 	{
-		aar((AXC*)(void*)self);
+		RemoveReference((AXC*)(void*)self);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -1042,14 +1042,14 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Copies the key first, then the handle at offset 4, with aex called after that copy.
+	/// Copies the key first, then the handle at offset 4, with AddReference called after that copy.
 	/// </summary>
 	internal static unsafe I6* A(I6* self, int* key, BQ2* value)
 	{
 		*(int*)self = *key;
 		BQ2* handle = (BQ2*)((nint)self + 4);
 		*(int*)handle = *(int*)value;
-		aex((AXC*)(void*)handle);
+		AddReference((AXC*)(void*)handle);
 		return self;
 	}
 
@@ -1161,7 +1161,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Unlike I6, these key and pointer pairs store the pointer without calling aex.
+	/// Unlike I6, these key and pointer pairs store the pointer without calling AddReference.
 	/// </summary>
 	internal static unsafe AJX* A(AJX* self, int* key, R9** value)
 	{
@@ -1252,7 +1252,7 @@ internal partial class Module1
 				BQ2* handle = (BQ2*)((nint)entry + 4);
 				// Each node's payload starts at offset 12: the int key, then the handle at offset
 				// 16. The handle is released before the node is freed.
-				aar((AXC*)(void*)handle);
+				RemoveReference((AXC*)(void*)handle);
 				OperatorDelete((void*)node);
 				node = next;
 			}
@@ -1335,7 +1335,7 @@ internal partial class Module1
 	internal static unsafe void A(CTG* self, C49.A* node)
 	{
 		BQ2* handle = (BQ2*)((nint)node + 8);
-		aar((AXC*)(void*)handle);
+		RemoveReference((AXC*)(void*)handle);
 	}
 
 	internal static unsafe sbyte* B(BVE.A* self)

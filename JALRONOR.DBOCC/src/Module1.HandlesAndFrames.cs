@@ -14,39 +14,39 @@ internal partial class Module1
 		// Runs after the copy, so it acts on the handle the target now shares with the source, not
 		// on the one it held before. If target and source are the same pointer, the copy changes
 		// nothing but this call still runs once.
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		// Returning the target lets a caller use the result of one assignment inside another
 		// expression.
 		return target;
 	}
 
 	/// <summary>
-	/// Each Release overload reinterprets its handle as AXC before passing it to aar. Every handle
+	/// Each Release overload reinterprets its handle as AXC before passing it to RemoveReference. Every handle
 	/// type sent here must therefore start with the layout AXC expects.
 	/// </summary>
 	internal static unsafe void Release(CHC* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe C0M* Assign(C0M* target, C0M* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(CA0* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe CW0* Assign(CW0* target, CW0* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -54,20 +54,20 @@ internal partial class Module1
 	internal static unsafe CIV* Assign(CIV* target, CIV* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(CW0* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe A0C* Assign(A0C* target, A0C* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -75,7 +75,7 @@ internal partial class Module1
 	internal static unsafe BQO* Assign(BQO* target, BQO* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -97,7 +97,7 @@ internal partial class Module1
 	internal static unsafe CWI* Assign(CWI* target, CWI* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -105,20 +105,20 @@ internal partial class Module1
 	internal static unsafe CFK* Assign(CFK* target, CFK* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(CWI* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe BO6* Assign(BO6* target, BO6* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -126,7 +126,7 @@ internal partial class Module1
 	internal static unsafe CHZ* Assign(CHZ* target, CHZ* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -134,7 +134,7 @@ internal partial class Module1
 	internal static unsafe T6* Assign(T6* target, T6* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -142,7 +142,7 @@ internal partial class Module1
 	internal static unsafe AVC* Assign(AVC* target, AVC* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -150,7 +150,7 @@ internal partial class Module1
 	internal static unsafe CMF* Assign(CMF* target, CMF* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -158,7 +158,7 @@ internal partial class Module1
 	internal static unsafe C05* Assign(C05* target, C05* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -166,12 +166,12 @@ internal partial class Module1
 	internal static unsafe B6E* Assign(B6E* target, B6E* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	/// <summary>
-	/// Unlike the other Assign overloads, this one neither copies the int itself nor calls aex.
+	/// Unlike the other Assign overloads, this one neither copies the int itself nor calls AddReference.
 	/// Both pointers are reinterpreted as CB3 and the whole step is left to A, so CIP must share
 	/// CB3's layout.
 	/// </summary>
@@ -186,7 +186,7 @@ internal partial class Module1
 	internal static unsafe AFE* Assign(AFE* target, AFE* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -194,7 +194,7 @@ internal partial class Module1
 	internal static unsafe PV* Assign(PV* target, PV* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -202,20 +202,20 @@ internal partial class Module1
 	internal static unsafe BVL* Assign(BVL* target, BVL* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(AFE* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe ACE* Assign(ACE* target, ACE* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -223,7 +223,7 @@ internal partial class Module1
 	internal static unsafe AAL* Assign(AAL* target, AAL* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -231,20 +231,20 @@ internal partial class Module1
 	internal static unsafe BIC* Assign(BIC* target, BIC* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(AAL* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe AFC* Assign(AFC* target, AFC* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -252,7 +252,7 @@ internal partial class Module1
 	internal static unsafe C9T* Assign(C9T* target, C9T* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -260,7 +260,7 @@ internal partial class Module1
 	internal static unsafe A1V* Assign(A1V* target, A1V* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -268,20 +268,20 @@ internal partial class Module1
 	internal static unsafe BVW* Assign(BVW* target, BVW* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(A1V* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe A5N* Assign(A5N* target, A5N* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -289,7 +289,7 @@ internal partial class Module1
 	internal static unsafe BT6* Assign(BT6* target, BT6* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -383,20 +383,20 @@ internal partial class Module1
 	internal static unsafe A61* Assign(A61* target, A61* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(B0E* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe C22* Assign(C22* target, C22* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -404,20 +404,20 @@ internal partial class Module1
 	internal static unsafe AI7* Assign(AI7* target, AI7* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(C22* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe A35* Assign(A35* target, A35* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -425,20 +425,20 @@ internal partial class Module1
 	internal static unsafe C1T* Assign(C1T* target, C1T* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(A35* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe V9* Assign(V9* target, V9* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -446,7 +446,7 @@ internal partial class Module1
 	internal static unsafe CND* Assign(CND* target, CND* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -454,20 +454,20 @@ internal partial class Module1
 	internal static unsafe AXP* Assign(AXP* target, AXP* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(CND* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe B30* Assign(B30* target, B30* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -475,20 +475,20 @@ internal partial class Module1
 	internal static unsafe BZS* Assign(BZS* target, BZS* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(B30* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe B1Y* Assign(B1Y* target, B1Y* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -496,7 +496,7 @@ internal partial class Module1
 	internal static unsafe ALR* Assign(ALR* target, ALR* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -504,7 +504,7 @@ internal partial class Module1
 	internal static unsafe BHC* Assign(BHC* target, BHC* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -512,20 +512,20 @@ internal partial class Module1
 	internal static unsafe G4* Assign(G4* target, G4* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(BHC* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe BY7* Assign(BY7* target, BY7* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -533,33 +533,33 @@ internal partial class Module1
 	internal static unsafe AR4* Assign(AR4* target, AR4* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(BY7* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe A2H* Assign(A2H* target, A2H* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(AR4* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe A4K* Assign(A4K* target, A4K* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -567,20 +567,20 @@ internal partial class Module1
 	internal static unsafe EC* Assign(EC* target, EC* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(A4K* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe ATE* Assign(ATE* target, ATE* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -588,7 +588,7 @@ internal partial class Module1
 	internal static unsafe CFD* Assign(CFD* target, CFD* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -605,7 +605,7 @@ internal partial class Module1
 	internal static unsafe S9* Assign(S9* target, S9* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -613,20 +613,20 @@ internal partial class Module1
 	internal static unsafe CPI* Assign(CPI* target, CPI* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(S9* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe DL5* Assign(DL5* target, DL5* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -634,20 +634,20 @@ internal partial class Module1
 	internal static unsafe B3Z* Assign(B3Z* target, B3Z* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(DL5* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe CZN* Assign(CZN* target, CZN* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -655,7 +655,7 @@ internal partial class Module1
 	internal static unsafe CR0* Assign(CR0* target, CR0* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -663,7 +663,7 @@ internal partial class Module1
 	internal static unsafe BNY* Assign(BNY* target, BNY* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -671,7 +671,7 @@ internal partial class Module1
 	internal static unsafe A0H* Assign(A0H* target, A0H* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -679,7 +679,7 @@ internal partial class Module1
 	internal static unsafe DIG* Assign(DIG* target, DIG* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -687,7 +687,7 @@ internal partial class Module1
 	internal static unsafe BUQ* Assign(BUQ* target, BUQ* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -695,7 +695,7 @@ internal partial class Module1
 	internal static unsafe DOI* Assign(DOI* target, DOI* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -703,7 +703,7 @@ internal partial class Module1
 	internal static unsafe AP3* Assign(AP3* target, AP3* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -711,7 +711,7 @@ internal partial class Module1
 	internal static unsafe ZH* Assign(ZH* target, ZH* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -719,7 +719,7 @@ internal partial class Module1
 	internal static unsafe AR0* Assign(AR0* target, AR0* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -727,20 +727,20 @@ internal partial class Module1
 	internal static unsafe CER* Assign(CER* target, CER* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(AR0* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe HS* Assign(HS* target, HS* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -748,7 +748,7 @@ internal partial class Module1
 	internal static unsafe JZ* Assign(JZ* target, JZ* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -756,20 +756,20 @@ internal partial class Module1
 	internal static unsafe C3J* Assign(C3J* target, C3J* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(JZ* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe B1I* Assign(B1I* target, B1I* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -777,7 +777,7 @@ internal partial class Module1
 	internal static unsafe BDQ* Assign(BDQ* target, BDQ* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -785,7 +785,7 @@ internal partial class Module1
 	internal static unsafe JA* Assign(JA* target, JA* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -793,7 +793,7 @@ internal partial class Module1
 	internal static unsafe BS5* Assign(BS5* target, BS5* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -801,33 +801,33 @@ internal partial class Module1
 	internal static unsafe AVJ* Assign(AVJ* target, AVJ* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(BS5* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe DMN* Assign(DMN* target, DMN* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(ZH* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe FQ* Assign(FQ* target, FQ* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -835,7 +835,7 @@ internal partial class Module1
 	internal static unsafe BAM* Assign(BAM* target, BAM* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -843,33 +843,33 @@ internal partial class Module1
 	internal static unsafe CVX* Assign(CVX* target, CVX* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(BAM* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe DG* Assign(DG* target, DG* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(CVX* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe BC2* Assign(BC2* target, BC2* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -877,7 +877,7 @@ internal partial class Module1
 	internal static unsafe BA8* Assign(BA8* target, BA8* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -885,7 +885,7 @@ internal partial class Module1
 	internal static unsafe CR1* Assign(CR1* target, CR1* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -893,33 +893,33 @@ internal partial class Module1
 	internal static unsafe W5* Assign(W5* target, W5* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(CR1* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe CCU* Assign(CCU* target, CCU* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(W5* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe IE* Assign(IE* target, IE* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -927,20 +927,20 @@ internal partial class Module1
 	internal static unsafe A1M* Assign(A1M* target, A1M* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(IE* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe ATB* Assign(ATB* target, ATB* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -948,20 +948,20 @@ internal partial class Module1
 	internal static unsafe C1P* Assign(C1P* target, C1P* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(B1I* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe CXY* Assign(CXY* target, CXY* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -969,7 +969,7 @@ internal partial class Module1
 	internal static unsafe B04* Assign(B04* target, B04* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -977,20 +977,20 @@ internal partial class Module1
 	internal static unsafe COC* Assign(COC* target, COC* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(B04* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe DOP* Assign(DOP* target, DOP* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -998,7 +998,7 @@ internal partial class Module1
 	internal static unsafe DT0* Assign(DT0* target, DT0* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -1006,7 +1006,7 @@ internal partial class Module1
 	internal static unsafe JM* Assign(JM* target, JM* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -1014,7 +1014,7 @@ internal partial class Module1
 	internal static unsafe AB4* Assign(AB4* target, AB4* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -1022,7 +1022,7 @@ internal partial class Module1
 	internal static unsafe AUM* Assign(AUM* target, AUM* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -1030,7 +1030,7 @@ internal partial class Module1
 	internal static unsafe BBK* Assign(BBK* target, BBK* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -1038,7 +1038,7 @@ internal partial class Module1
 	internal static unsafe AED* Assign(AED* target, AED* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -1046,20 +1046,20 @@ internal partial class Module1
 	internal static unsafe AZI* Assign(AZI* target, AZI* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(AED* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe CAA* Assign(CAA* target, CAA* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -1067,7 +1067,7 @@ internal partial class Module1
 	internal static unsafe B5I* Assign(B5I* target, B5I* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -1075,7 +1075,7 @@ internal partial class Module1
 	internal static unsafe OG* Assign(OG* target, OG* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -1083,7 +1083,7 @@ internal partial class Module1
 	internal static unsafe AKY* Assign(AKY* target, AKY* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -1099,7 +1099,7 @@ internal partial class Module1
 	internal static unsafe DP8* Assign(DP8* target, DP8* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -1107,7 +1107,7 @@ internal partial class Module1
 	internal static unsafe DN6* Assign(DN6* target, DN6* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -1115,20 +1115,20 @@ internal partial class Module1
 	internal static unsafe BUF* Assign(BUF* target, BUF* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(DN6* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe B55* Assign(B55* target, B55* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -1136,20 +1136,20 @@ internal partial class Module1
 	internal static unsafe BPZ* Assign(BPZ* target, BPZ* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(B55* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe R7* Assign(R7* target, R7* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -1157,33 +1157,33 @@ internal partial class Module1
 	internal static unsafe A4S* Assign(A4S* target, A4S* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(R7* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe RF* Assign(RF* target, RF* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(A4S* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe ADB* Assign(ADB* target, ADB* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -1191,7 +1191,7 @@ internal partial class Module1
 	internal static unsafe IT* Assign(IT* target, IT* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -1199,7 +1199,7 @@ internal partial class Module1
 	internal static unsafe APK* Assign(APK* target, APK* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -1215,7 +1215,7 @@ internal partial class Module1
 	internal static unsafe BCG* Assign(BCG* target, BCG* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -1223,20 +1223,20 @@ internal partial class Module1
 	internal static unsafe A8F* Assign(A8F* target, A8F* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(ADB* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe AM3* Assign(AM3* target, AM3* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -1244,20 +1244,20 @@ internal partial class Module1
 	internal static unsafe DMP* Assign(DMP* target, DMP* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(AM3* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe APV* Assign(APV* target, APV* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -1265,20 +1265,20 @@ internal partial class Module1
 	internal static unsafe DMU* Assign(DMU* target, DMU* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(BQ2* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe AYJ* Assign(AYJ* target, AYJ* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -1286,7 +1286,7 @@ internal partial class Module1
 	internal static unsafe DER* Assign(DER* target, DER* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -1294,20 +1294,20 @@ internal partial class Module1
 	internal static unsafe HB* Assign(HB* target, HB* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
 	internal static unsafe void Release(DIG* handle)
 	{
-		aar((AXC*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	[SpecialName]
 	internal static unsafe B4J* Assign(B4J* target, B4J* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 
@@ -1315,7 +1315,7 @@ internal partial class Module1
 	internal static unsafe DDI* Assign(DDI* target, DDI* source)
 	{
 		*(int*)target = *(int*)source;
-		aex((AXC*)target);
+		AddReference((AXC*)target);
 		return target;
 	}
 }

@@ -9,7 +9,7 @@ internal partial class Module1
     internal const int NullHandle = -16973824;
 
     /// <summary>Handle copy: one more reference to the object in the slot.</summary>
-    internal static unsafe void aex(AXC* handle)
+    internal static unsafe void AddReference(AXC* handle)
     {
         int target = *(int*)handle;
         if (target != NullHandle && target != 0)
@@ -19,7 +19,7 @@ internal partial class Module1
     }
 
     /// <summary>Handle release: one reference less; the last one frees the object.</summary>
-    internal static unsafe void aar(AXC* handle)
+    internal static unsafe void RemoveReference(AXC* handle)
     {
         int target = *(int*)handle;
         if (target != NullHandle && target != 0)
@@ -34,32 +34,32 @@ internal partial class Module1
     }
 
     /// <summary>Handle assignment from an object address: the new one is kept before the old one goes.</summary>
-    internal static unsafe void aey(AXC* handle, int target)
+    internal static unsafe void AssignHandle(AXC* handle, int target)
     {
         int old = *(int*)handle;
         *(int*)handle = target;
-        aex(handle);
-        aar((AXC*)&old);
+        AddReference(handle);
+        RemoveReference((AXC*)&old);
     }
 
     /// <summary>TopLoc_Location assignment (a handle to its list of transforms).</summary>
-    internal static unsafe CIH* avw(CIH* self, CIH* other)
+    internal static unsafe CIH* AssignLocation(CIH* self, CIH* other)
     {
-        aey((AXC*)self, *(int*)other);
+        AssignHandle((AXC*)self, *(int*)other);
         return self;
     }
 
     /// <summary>TopoDS_Shape destructor: releases the location and the shape handle.</summary>
-    internal static unsafe void abi(CB3* shape)
+    internal static unsafe void DestroyShape(CB3* shape)
     {
-        aar((AXC*)((byte*)shape + 4));
-        aar((AXC*)shape);
+        RemoveReference((AXC*)((byte*)shape + 4));
+        RemoveReference((AXC*)shape);
     }
 
     /// <summary>TopoDS_Shape assignment: shape handle, location and orientation.</summary>
     internal static unsafe CB3* A(CB3* self, CB3* other)
     {
-        return abr(self, other);
+        return AssignShape(self, other);
     }
 
     /// <summary>A TopoDS_Shape (12 bytes) with empty handles, allocated with operator new.</summary>

@@ -70,7 +70,7 @@ internal partial class Module1
             for (int i = 0; i < operandCount; i++)
             {
                 list[i] = *(int*)operands[i];
-                aex((AXC*)(list + i));
+                AddReference((AXC*)(list + i));
             }
             record[4] = (int)list;
         }
@@ -89,7 +89,7 @@ internal partial class Module1
             record[8] = (int)copy;
         }
         record[9] = 1;
-        aey((AXC*)result, (int)record);
+        AssignHandle((AXC*)result, (int)record);
         return record;
     }
 
@@ -99,7 +99,7 @@ internal partial class Module1
         int* list = (int*)(uint)record[4];
         for (int i = 0; i < record[3]; i++)
         {
-            aar((AXC*)(list + i));
+            RemoveReference((AXC*)(list + i));
         }
         OperatorDelete(list);
         OperatorDelete((void*)(uint)record[6]);

@@ -20,7 +20,7 @@ namespace JALRONOR.DBOCC
         private static object locObj = new object();
 
         /// <summary>
-        /// Takes ownership of the native pointer: Destory and SetShape free it with abi and then
+        /// Takes ownership of the native pointer: Destory and SetShape free it with DestroyShape and then
         /// OperatorDelete. The pointer must not also be owned elsewhere. The face cache starts empty and the
         /// type is SOLID.
         /// </summary>
@@ -53,7 +53,7 @@ namespace JALRONOR.DBOCC
                 // it. Then every cached face is disposed and the cache dropped. After this, Faces
                 // is null and GetFaceTopology throws NullReferenceException.
                 EL* shape = this._shape;
-                Module1.abi((CB3*)shape);
+                Module1.DestroyShape((CB3*)shape);
                 Module1.OperatorDelete((void*)shape);
                 this._shape = null;
             }
@@ -116,7 +116,7 @@ namespace JALRONOR.DBOCC
             if (this._shape != null)
             {
                 EL* oldShape = this._shape;
-                Module1.abi((CB3*)oldShape);
+                Module1.DestroyShape((CB3*)oldShape);
                 Module1.OperatorDelete((void*)oldShape);
             }
             this._shape = shape;
