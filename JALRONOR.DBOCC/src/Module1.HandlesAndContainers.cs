@@ -10,7 +10,7 @@ internal partial class Module1
 	/// copies one int follows this pattern.
 	/// </summary>
 	[SpecialName]
-	internal static unsafe COV* A(COV* self, COV* other)
+	internal static unsafe COV* Assign(COV* self, COV* other)
 	{
 		*(int*)self = *(int*)other;
 		// AddReference runs after the copy so it acts on the newly shared pointer. Calling it first would
@@ -19,27 +19,27 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe void A(DDI* self)
+	internal static unsafe void Release(DDI* self)
 	{
 		// Releases the handle through RemoveReference; the copy overloads take it through AddReference.
 		RemoveReference((AXC*)(void*)self);
 	}
 
 	[SpecialName]
-	internal static unsafe CHG* A(CHG* self, CHG* other)
+	internal static unsafe CHG* Assign(CHG* self, CHG* other)
 	{
 		*(int*)self = *(int*)other;
 		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
-	internal static unsafe void A(HB* self)
+	internal static unsafe void Release(HB* self)
 	{
 		RemoveReference((AXC*)(void*)self);
 	}
 
 	[SpecialName]
-	internal static unsafe J5* A(J5* self, J5* other)
+	internal static unsafe J5* Assign(J5* self, J5* other)
 	{
 		*(int*)self = *(int*)other;
 		AddReference((AXC*)(void*)self);
@@ -47,7 +47,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe S7* A(S7* self, S7* other)
+	internal static unsafe S7* Assign(S7* self, S7* other)
 	{
 		*(int*)self = *(int*)other;
 		AddReference((AXC*)(void*)self);
@@ -55,7 +55,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe B4H* A(B4H* self, B4H* other)
+	internal static unsafe B4H* Assign(B4H* self, B4H* other)
 	{
 		*(int*)self = *(int*)other;
 		AddReference((AXC*)(void*)self);
@@ -63,7 +63,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe A1K* A(A1K* self, A1K* other)
+	internal static unsafe A1K* Assign(A1K* self, A1K* other)
 	{
 		*(int*)self = *(int*)other;
 		AddReference((AXC*)(void*)self);
@@ -121,20 +121,20 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe DAW* A(DAW* self, DAW* other)
+	internal static unsafe DAW* Assign(DAW* self, DAW* other)
 	{
 		*(int*)self = *(int*)other;
 		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
-	internal static unsafe void A(CPI* self)
+	internal static unsafe void Release(CPI* self)
 	{
 		RemoveReference((AXC*)(void*)self);
 	}
 
 	[SpecialName]
-	internal static unsafe CHI* A(CHI* self, CHI* other)
+	internal static unsafe CHI* Assign(CHI* self, CHI* other)
 	{
 		*(int*)self = *(int*)other;
 		AddReference((AXC*)(void*)self);
@@ -142,7 +142,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe AIH* A(AIH* self, AIH* other)
+	internal static unsafe AIH* Assign(AIH* self, AIH* other)
 	{
 		*(int*)self = *(int*)other;
 		AddReference((AXC*)(void*)self);
@@ -150,7 +150,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe B6C* A(B6C* self, B6C* other)
+	internal static unsafe B6C* Assign(B6C* self, B6C* other)
 	{
 		*(int*)self = *(int*)other;
 		AddReference((AXC*)(void*)self);
@@ -158,20 +158,20 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe AV8* A(AV8* self, AV8* other)
+	internal static unsafe AV8* Assign(AV8* self, AV8* other)
 	{
 		*(int*)self = *(int*)other;
 		AddReference((AXC*)(void*)self);
 		return self;
 	}
 
-	internal static unsafe void A(B6C* self)
+	internal static unsafe void Release(B6C* self)
 	{
 		RemoveReference((AXC*)(void*)self);
 	}
 
 	[SpecialName]
-	internal static unsafe DSL* A(DSL* self, DSL* other)
+	internal static unsafe DSL* Assign(DSL* self, DSL* other)
 	{
 		*(int*)self = *(int*)other;
 		AddReference((AXC*)(void*)self);
@@ -179,7 +179,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe C4W* A(C4W* self, C4W* other)
+	internal static unsafe C4W* Assign(C4W* self, C4W* other)
 	{
 		*(int*)self = *(int*)other;
 		AddReference((AXC*)(void*)self);
@@ -187,7 +187,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe I2* A(I2* self, I2* other)
+	internal static unsafe I2* Assign(I2* self, I2* other)
 	{
 		*(int*)self = *(int*)other;
 		AddReference((AXC*)(void*)self);
@@ -195,7 +195,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe CUH* A(CUH* self, CUH* other)
+	internal static unsafe CUH* Assign(CUH* self, CUH* other)
 	{
 		*(int*)self = *(int*)other;
 		AddReference((AXC*)(void*)self);
@@ -203,7 +203,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe BLW* A(BLW* self, BLW* other)
+	internal static unsafe BLW* Assign(BLW* self, BLW* other)
 	{
 		*(int*)self = *(int*)other;
 		AddReference((AXC*)(void*)self);
@@ -211,7 +211,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe CA9* A(CA9* self, CA9* other)
+	internal static unsafe CA9* Assign(CA9* self, CA9* other)
 	{
 		*(int*)self = *(int*)other;
 		AddReference((AXC*)(void*)self);
@@ -219,7 +219,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe AOJ* A(AOJ* self, AOJ* other)
+	internal static unsafe AOJ* Assign(AOJ* self, AOJ* other)
 	{
 		*(int*)self = *(int*)other;
 		AddReference((AXC*)(void*)self);
@@ -227,7 +227,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe BIP* A(BIP* self, BIP* other)
+	internal static unsafe BIP* Assign(BIP* self, BIP* other)
 	{
 		*(int*)self = *(int*)other;
 		AddReference((AXC*)(void*)self);
@@ -235,7 +235,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe CTF* A(CTF* self, CTF* other)
+	internal static unsafe CTF* Assign(CTF* self, CTF* other)
 	{
 		*(int*)self = *(int*)other;
 		AddReference((AXC*)(void*)self);
@@ -243,7 +243,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe COL* A(COL* self, COL* other)
+	internal static unsafe COL* Assign(COL* self, COL* other)
 	{
 		*(int*)self = *(int*)other;
 		AddReference((AXC*)(void*)self);
@@ -262,7 +262,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe CPX* A(CPX* self, CPX* other)
+	internal static unsafe CPX* Assign(CPX* self, CPX* other)
 	{
 		*(int*)self = *(int*)other;
 		AddReference((AXC*)(void*)self);
@@ -276,7 +276,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe QJ* A(QJ* self, QJ* other)
+	internal static unsafe QJ* Assign(QJ* self, QJ* other)
 	{
 		*(int*)self = *(int*)other;
 		AddReference((AXC*)(void*)self);
@@ -284,7 +284,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe BGU* A(BGU* self, BGU* other)
+	internal static unsafe BGU* Assign(BGU* self, BGU* other)
 	{
 		*(int*)self = *(int*)other;
 		AddReference((AXC*)(void*)self);
@@ -292,7 +292,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe CTZ* A(CTZ* self, CTZ* other)
+	internal static unsafe CTZ* Assign(CTZ* self, CTZ* other)
 	{
 		*(int*)self = *(int*)other;
 		AddReference((AXC*)(void*)self);
@@ -320,7 +320,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe DNY* A(DNY* self, DNY* other)
+	internal static unsafe DNY* Assign(DNY* self, DNY* other)
 	{
 		*(int*)self = *(int*)other;
 		AddReference((AXC*)(void*)self);
@@ -333,7 +333,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe BNI* A(BNI* self, BNI* other)
+	internal static unsafe BNI* Assign(BNI* self, BNI* other)
 	{
 		*(int*)self = *(int*)other;
 		AddReference((AXC*)(void*)self);
@@ -341,7 +341,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe DBH* A(DBH* self, DBH* other)
+	internal static unsafe DBH* Assign(DBH* self, DBH* other)
 	{
 		*(int*)self = *(int*)other;
 		AddReference((AXC*)(void*)self);
@@ -349,7 +349,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe BIR* A(BIR* self, BIR* other)
+	internal static unsafe BIR* Assign(BIR* self, BIR* other)
 	{
 		A((CB3*)(void*)self, (CB3*)(void*)other);
 		return self;
@@ -362,13 +362,13 @@ internal partial class Module1
 		RemoveReference((AXC*)(void*)handle);
 	}
 
-	internal static unsafe void A(DBH* self)
+	internal static unsafe void Release(DBH* self)
 	{
 		RemoveReference((AXC*)(void*)self);
 	}
 
 	[SpecialName]
-	internal static unsafe CPD* A(CPD* self, CPD* other)
+	internal static unsafe CPD* Assign(CPD* self, CPD* other)
 	{
 		A((CB3*)(void*)self, (CB3*)(void*)other);
 		return self;
@@ -400,7 +400,7 @@ internal partial class Module1
 		C((JT*)(void*)self);
 	}
 
-	internal static unsafe void A(CIV* self)
+	internal static unsafe void Release(CIV* self)
 	{
 		RemoveReference((AXC*)(void*)self);
 	}
@@ -576,12 +576,12 @@ internal partial class Module1
 		A((WW*)(void*)self);
 	}
 
-	internal static unsafe void A(BNI* self)
+	internal static unsafe void Release(BNI* self)
 	{
 		RemoveReference((AXC*)(void*)self);
 	}
 
-	internal static unsafe void A(CBD* self)
+	internal static unsafe void Release(CBD* self)
 	{
 		RemoveReference((AXC*)(void*)self);
 	}
@@ -635,12 +635,12 @@ internal partial class Module1
 		DestroyShape((CB3*)(void*)self);
 	}
 
-	internal static unsafe void A(QJ* self)
+	internal static unsafe void Release(QJ* self)
 	{
 		RemoveReference((AXC*)(void*)self);
 	}
 
-	internal static unsafe void A(BGU* self)
+	internal static unsafe void Release(BGU* self)
 	{
 		RemoveReference((AXC*)(void*)self);
 	}
@@ -650,7 +650,7 @@ internal partial class Module1
 		A((X3*)(void*)self);
 	}
 
-	internal static unsafe void A(AQS* self)
+	internal static unsafe void Release(AQS* self)
 	{
 		RemoveReference((AXC*)(void*)self);
 	}
@@ -666,7 +666,7 @@ internal partial class Module1
 		RemoveReference((AXC*)(void*)handle);
 	}
 
-	internal static unsafe void A(C0M* self)
+	internal static unsafe void Release(C0M* self)
 	{
 		RemoveReference((AXC*)(void*)self);
 	}
@@ -682,13 +682,13 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe EH* A(EH* self, EH* other)
+	internal static unsafe EH* Assign(EH* self, EH* other)
 	{
 		A((CB3*)(void*)self, (CB3*)(void*)other);
 		return self;
 	}
 
-	internal static unsafe void A(AI7* self)
+	internal static unsafe void Release(AI7* self)
 	{
 		RemoveReference((AXC*)(void*)self);
 	}
@@ -727,17 +727,17 @@ internal partial class Module1
 		axj(self);
 	}
 
-	internal static unsafe void A(B5I* self)
+	internal static unsafe void Release(B5I* self)
 	{
 		RemoveReference((AXC*)(void*)self);
 	}
 
-	internal static unsafe void A(AVJ* self)
+	internal static unsafe void Release(AVJ* self)
 	{
 		RemoveReference((AXC*)(void*)self);
 	}
 
-	internal static unsafe void A(A2H* self)
+	internal static unsafe void Release(A2H* self)
 	{
 		RemoveReference((AXC*)(void*)self);
 	}
@@ -813,7 +813,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe DA1* A(DA1* self, DA1* other)
+	internal static unsafe DA1* Assign(DA1* self, DA1* other)
 	{
 		*(int*)self = *(int*)other;
 		AddReference((AXC*)(void*)self);
@@ -826,13 +826,13 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe void A(DMU* self)
+	internal static unsafe void Release(DMU* self)
 	{
 		RemoveReference((AXC*)(void*)self);
 	}
 
 	[SpecialName]
-	internal static unsafe COX* A(COX* self, COX* other)
+	internal static unsafe COX* Assign(COX* self, COX* other)
 	{
 		*(int*)self = *(int*)other;
 		AddReference((AXC*)(void*)self);
@@ -851,7 +851,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe AAZ* A(AAZ* self, AAZ* other)
+	internal static unsafe AAZ* Assign(AAZ* self, AAZ* other)
 	{
 		*(int*)self = *(int*)other;
 		AddReference((AXC*)(void*)self);
@@ -915,7 +915,7 @@ internal partial class Module1
 		return (ValueType)System.Drawing.Color.FromArgb((int)(C(rgb) * 255.0), (int)(B(rgb) * 255.0), (int)(axo(rgb) * 255.0));
 	}
 
-	internal static unsafe void A(DA1* self)
+	internal static unsafe void Release(DA1* self)
 	{
 		RemoveReference((AXC*)(void*)self);
 	}
@@ -926,7 +926,7 @@ internal partial class Module1
 		RemoveReference((AXC*)(void*)handle);
 	}
 
-	internal static unsafe void aft(COX* self)
+	internal static unsafe void Release(COX* self)
 	{
 		RemoveReference((AXC*)(void*)self);
 	}
@@ -1322,7 +1322,7 @@ internal partial class Module1
 	}
 
 	[SpecialName]
-	internal static unsafe CTB* A(CTB* self, CTB* other)
+	internal static unsafe CTB* Assign(CTB* self, CTB* other)
 	{
 		return self;
 	}
