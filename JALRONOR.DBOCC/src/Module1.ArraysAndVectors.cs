@@ -235,7 +235,7 @@ internal partial class Module1
         RemoveReference((AXC*)item);
     }
 
-    internal static unsafe AST* avj(AB5* item)
+    internal static unsafe AST* GetObject(AB5* item)
     {
         return (AST*)*(int*)item;
     }

@@ -433,7 +433,7 @@ internal partial class Module1
 		*(double*)((nint)self + 16) = value;
 	}
 
-	internal static unsafe DF7* aev(CIV* self)
+	internal static unsafe DF7* GetObject(CIV* self)
 	{
 		return (DF7*)(void*)(*(int*)self);
 	}
@@ -526,18 +526,18 @@ internal partial class Module1
 		return self;
 	}
 
-	internal static unsafe NW* abg(NW* self, NW* other)
+	internal static unsafe NW* AssignHandle(NW* self, NW* other)
 	{
 		AssignHandle((AXC*)(void*)self, *(int*)other);
 		return self;
 	}
 
-	internal static unsafe CH7* aan(AXC* self)
+	internal static unsafe CH7* GetObject(AXC* self)
 	{
 		return (CH7*)(void*)(*(int*)self);
 	}
 
-	internal static unsafe HO* abt(HO* self, HO* other)
+	internal static unsafe HO* AssignLocation(HO* self, HO* other)
 	{
 		AssignLocation((CIH*)(void*)self, (CIH*)(void*)other);
 		return self;
@@ -548,7 +548,7 @@ internal partial class Module1
 		return AssignLocation(self, other);
 	}
 
-	internal static unsafe ATK* abs(NW* self)
+	internal static unsafe ATK* GetObject(NW* self)
 	{
 		return (ATK*)(void*)(*(int*)self);
 	}
@@ -702,7 +702,7 @@ internal partial class Module1
 		return result;
 	}
 
-	internal static unsafe A2W* afa(AI7* self)
+	internal static unsafe A2W* GetObject(AI7* self)
 	{
 		return (A2W*)(void*)(*(int*)self);
 	}
@@ -752,61 +752,61 @@ internal partial class Module1
 		return (void*)self;
 	}
 
-	internal static unsafe A2H* afo(A2H* self)
+	internal static unsafe A2H* InitNull(A2H* self)
 	{
 		*(int*)self = -16973824;
 		return self;
 	}
 
-	internal static unsafe AR4* adt(AR4* self)
+	internal static unsafe AR4* InitNull(AR4* self)
 	{
 		*(int*)self = -16973824;
 		return self;
 	}
 
-	internal static unsafe BY7* ads(BY7* self)
+	internal static unsafe BY7* InitNull(BY7* self)
 	{
 		*(int*)self = -16973824;
 		return self;
 	}
 
-	internal static unsafe AC7* abb(AC7* self)
+	internal static unsafe AC7* InitNull(AC7* self)
 	{
 		*(int*)self = -16973824;
 		return self;
 	}
 
-	internal static unsafe AXC* aao(AXC* self)
+	internal static unsafe AXC* InitNull(AXC* self)
 	{
 		*(int*)self = -16973824;
 		return self;
 	}
 
-	internal static unsafe AVJ* afm(AVJ* self)
+	internal static unsafe AVJ* InitNull(AVJ* self)
 	{
 		*(int*)self = -16973824;
 		return self;
 	}
 
-	internal static unsafe BS5* adv(BS5* self)
+	internal static unsafe BS5* InitNull(BS5* self)
 	{
 		*(int*)self = -16973824;
 		return self;
 	}
 
-	internal static unsafe B5I* afk(B5I* self)
+	internal static unsafe B5I* InitNull(B5I* self)
 	{
 		*(int*)self = -16973824;
 		return self;
 	}
 
-	internal static unsafe CVX* ady(CVX* self)
+	internal static unsafe CVX* InitNull(CVX* self)
 	{
 		*(int*)self = -16973824;
 		return self;
 	}
 
-	internal static unsafe BAM* adx(BAM* self)
+	internal static unsafe BAM* InitNull(BAM* self)
 	{
 		*(int*)self = -16973824;
 		return self;
