@@ -26,7 +26,7 @@ internal partial class Module1
     /// finally block runs A(target, place). A null target copies nothing but still counts as
     /// constructed.
     /// </summary>
-    internal static unsafe void avc(CIQ* target, CIQ* source)
+    internal static unsafe void CopyConstruct(CIQ* target, CIQ* source)
     {
         void* place = (void*)target;
         bool constructed = false;
@@ -103,7 +103,7 @@ internal partial class Module1
                 dest = (CIQ*)((byte*)dest - 24);
                 *(int*)dest = *(int*)last;
                 *(int*)((byte*)dest + 4) = *(int*)((byte*)last + 4);
-                avd((DEE*)((byte*)dest + 8), (DEE*)((byte*)last + 8));
+                MoveAssign((DEE*)((byte*)dest + 8), (DEE*)((byte*)last + 8));
             }
             while (last != first);
         }

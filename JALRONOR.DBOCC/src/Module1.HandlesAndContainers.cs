@@ -865,8 +865,8 @@ internal partial class Module1
 
 	internal static unsafe void* A(AJ1* self, uint flags)
 	{
-		agv(self);
-		// The buffer at offset 4 is freed after agv, then the field is set to zero so it no longer
+		Clear(self);
+		// The buffer at offset 4 is freed after Clear, then the field is set to zero so it no longer
 		// refers to freed memory.
 		OperatorDelete((void*)(*(int*)((nint)self + 4)));
 		*(int*)((nint)self + 4) = 0;
@@ -941,7 +941,7 @@ internal partial class Module1
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	internal static unsafe bool agi(B8Q* self, int first, int second)
+	internal static unsafe bool IsShown(B8Q* self, int first, int second)
 	{
 		return (byte)((*(int*)((nint)A(self, first, second) + 8) != 0) ? 1u : 0u) != 0;
 	}
@@ -959,14 +959,14 @@ internal partial class Module1
 
 	internal static unsafe AJ1* A(AJ1* self)
 	{
-		*(int*)((nint)self + 4) = ags(self);
+		*(int*)((nint)self + 4) = NewHeadNode(self);
 		*(int*)((nint)self + 8) = 0;
 		return self;
 	}
 
 	internal static unsafe void C(AJ1* self)
 	{
-		agv(self);
+		Clear(self);
 		OperatorDelete((void*)(*(int*)((nint)self + 4)));
 		*(int*)((nint)self + 4) = 0;
 	}
@@ -1208,7 +1208,7 @@ internal partial class Module1
 	{
 		// The head node links to itself through offsets 0, 4 and 8 and carries the marker byte at
 		// 21. An empty tree therefore needs no null links, and the count at self+8 starts at zero.
-		B1N.A* head = aia(self);
+		B1N.A* head = NewHeadNode(self);
 		*(int*)((nint)self + 4) = (int)(nint)head;
 		*(sbyte*)((nint)head + 21) = 1;
 		*(int*)((nint)head + 4) = (int)(nint)head;
@@ -1276,7 +1276,7 @@ internal partial class Module1
 		return (B1N.A**)(void*)(*(int*)((nint)self + 4) + 4);
 	}
 
-	internal static unsafe int* agl(I6* self)
+	internal static unsafe int* Key(I6* self)
 	{
 		return (int*)self;
 	}
@@ -1306,7 +1306,7 @@ internal partial class Module1
 
 	internal static unsafe void agt(AJ1* self)
 	{
-		agv(self);
+		Clear(self);
 		OperatorDelete((void*)(*(int*)((nint)self + 4)));
 		*(int*)((nint)self + 4) = 0;
 	}
@@ -1362,7 +1362,7 @@ internal partial class Module1
 	{
 		// Same empty layout as the tree set up by A(BLA*, ...): a self-linked head, the marker
 		// byte and a zero count.
-		BVE.A* head = aiq(self);
+		BVE.A* head = NewHeadNode(self);
 		*(int*)((nint)self + 4) = (int)(nint)head;
 		*(sbyte*)((nint)head + 21) = 1;
 		*(int*)((nint)head + 4) = (int)(nint)head;

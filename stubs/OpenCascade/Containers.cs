@@ -26,7 +26,7 @@ internal partial class Module1
     }
 
     /// <summary>std::vector&lt;int&gt; move assignment: target frees its buffer and takes source's.</summary>
-    internal static unsafe void avd(DEE* target, DEE* source)
+    internal static unsafe void MoveAssign(DEE* target, DEE* source)
     {
         int* s = (int*)source;
         int* t = (int*)target;
@@ -41,7 +41,7 @@ internal partial class Module1
     }
 
     /// <summary>std::list head node: linked to itself.</summary>
-    internal static unsafe int ags(AJ1* self)
+    internal static unsafe int NewHeadNode(AJ1* self)
     {
         int* head = (int*)OperatorNew(12);
         head[0] = head[1] = (int)head;
@@ -49,7 +49,7 @@ internal partial class Module1
     }
 
     /// <summary>std::list clear: frees every node but the head.</summary>
-    internal static unsafe void agv(AJ1* self)
+    internal static unsafe void Clear(AJ1* self)
     {
         int* head = (int*)(uint)*(int*)((byte*)self + 4);
         if (head == null)
@@ -73,12 +73,12 @@ internal partial class Module1
     }
 
     /// <summary>std::map head node (the tree's links are set by the caller).</summary>
-    internal static unsafe B1N.A* aia(BLA* self)
+    internal static unsafe B1N.A* NewHeadNode(BLA* self)
     {
         return (B1N.A*)NewTreeHead();
     }
 
-    internal static unsafe BVE.A* aiq(AOK* self)
+    internal static unsafe BVE.A* NewHeadNode(AOK* self)
     {
         return (BVE.A*)NewTreeHead();
     }
