@@ -912,7 +912,7 @@ internal partial class Module1
 		// 127. Color.FromArgb throws ArgumentException for a result outside 0..255, so components
 		// must stay within 0..1. Arguments are red, green, blue in that order, and the colour is
 		// boxed as ValueType.
-		return (ValueType)System.Drawing.Color.FromArgb((int)(C(rgb) * 255.0), (int)(B(rgb) * 255.0), (int)(axo(rgb) * 255.0));
+		return (ValueType)System.Drawing.Color.FromArgb((int)(Red(rgb) * 255.0), (int)(Green(rgb) * 255.0), (int)(Blue(rgb) * 255.0));
 	}
 
 	internal static unsafe void Release(DA1* self)

@@ -220,7 +220,7 @@ internal partial class Module1
         // This call comes before the count is read, and the order is kept as written.
         alk(context);
         // The result is true for any non-zero result, not only for one selected shape.
-        return alo(context) != 0u;
+        return SelectedCount(context) != 0u;
     }
 
     internal static unsafe void SelectRectangle(OccViewer* viewer, int x1, int y1, int x2, int y2)
@@ -259,7 +259,7 @@ internal partial class Module1
         uint context = *(uint*)((byte*)viewer + 8);
         if (context != UndefinedHandleAddress)
         {
-            axq(context, 1u);
+            ShiftSelect(context, 1u);
         }
     }
 
@@ -307,7 +307,7 @@ internal partial class Module1
         }
         // This step runs before the file write and is skipped when there is no view, in which case
         // the method returns false.
-        axw(view);
+        Redraw(view);
         // A zero result from the write becomes false.
         return A(view, fileName) != 0u;
     }
@@ -362,6 +362,6 @@ internal partial class Module1
         // Each component from 0 to 1 is scaled by 255 and truncated, so 0.5 gives 127 and 1.0
         // gives 255. FromArgb throws for any result outside 0 to 255. The three calls supply red,
         // green and blue in that order. The Color is returned boxed as a ValueType.
-        return System.Drawing.Color.FromArgb((int)(C(color) * 255d), (int)(B(color) * 255d), (int)(axo(color) * 255d));
+        return System.Drawing.Color.FromArgb((int)(Red(color) * 255d), (int)(Green(color) * 255d), (int)(Blue(color) * 255d));
     }
 }

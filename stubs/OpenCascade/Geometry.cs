@@ -40,32 +40,32 @@ internal partial class Module1
         }
     }
 
-    internal static unsafe double C(BFQ* color)
+    internal static unsafe double Red(BFQ* color)
     {
         return *(float*)color;
     }
 
-    internal static unsafe double B(BFQ* color)
+    internal static unsafe double Green(BFQ* color)
     {
         return *(float*)((byte*)color + 4);
     }
 
-    internal static unsafe double axo(BFQ* color)
+    internal static unsafe double Blue(BFQ* color)
     {
         return *(float*)((byte*)color + 8);
     }
 
-    internal static unsafe double C(QuantityColor* color)
+    internal static unsafe double Red(QuantityColor* color)
     {
         return *(float*)color;
     }
 
-    internal static unsafe double B(QuantityColor* color)
+    internal static unsafe double Green(QuantityColor* color)
     {
         return *(float*)((byte*)color + 4);
     }
 
-    internal static unsafe double axo(QuantityColor* color)
+    internal static unsafe double Blue(QuantityColor* color)
     {
         return *(float*)((byte*)color + 8);
     }

@@ -140,7 +140,7 @@ internal partial class Module1
         *(int*)(View(context) + 40) += (int)update;
     }
 
-    internal static unsafe void axw(uint view)
+    internal static unsafe void Redraw(uint view)
     {
         *(int*)(View(view) + 40) += 1;
     }
@@ -155,7 +155,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe uint alo(uint context)
+    internal static unsafe uint SelectedCount(uint context)
     {
         return *(uint*)(View(context) + 8);
     }
@@ -170,7 +170,7 @@ internal partial class Module1
         *(int*)(View(context) + 8) += (x1 != x2 && y1 != y2) ? 1 : 0;
     }
 
-    internal static unsafe void axq(uint context, uint update)
+    internal static unsafe void ShiftSelect(uint context, uint update)
     {
         *(int*)(View(context) + 8) += 1;
     }
