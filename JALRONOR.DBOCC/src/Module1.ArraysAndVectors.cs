@@ -281,7 +281,7 @@ internal partial class Module1
     /// vector = vector × other, in place. The new y and z are computed before a[0] is overwritten,
     /// because both read it. For example, (1,0,0) × (0,1,0) gives (0,0,1).
     /// </summary>
-    internal static unsafe void avm(BRU* vector, BRU* other)
+    internal static unsafe void Cross(BRU* vector, BRU* other)
     {
         double* a = (double*)vector;
         double* b = (double*)other;
@@ -329,7 +329,7 @@ internal partial class Module1
     /// Normalises in place. For example, (3,0,4) becomes (0.6,0,0.8). A zero vector gives 1/0 =
     /// infinity and NaN components.
     /// </summary>
-    internal static unsafe void avk(BRU* vector)
+    internal static unsafe void Normalize(BRU* vector)
     {
         double* a = (double*)vector;
         double y = a[1];
@@ -355,7 +355,7 @@ internal partial class Module1
         return result;
     }
 
-    internal static unsafe double avl(BRU* vector)
+    internal static unsafe double Magnitude(BRU* vector)
     {
         double* a = (double*)vector;
         double y = a[1];
@@ -367,7 +367,7 @@ internal partial class Module1
     /// <summary>
     /// Dot product of the two vectors.
     /// </summary>
-    internal static unsafe double avn(BRU* vector, BRU* other)
+    internal static unsafe double Dot(BRU* vector, BRU* other)
     {
         double* a = (double*)vector;
         double* b = (double*)other;
