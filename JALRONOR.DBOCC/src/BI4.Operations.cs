@@ -10,7 +10,7 @@ public partial class BI4
     /// </summary>
     public static JALRONOR.DBOCC.TJ_TopoDS_Shape A(JALRONOR.DBOCC.TJ_TopoDS_Shape shape1, JALRONOR.DBOCC.TJ_TopoDS_Shape shape2, bool check)
     {
-        return BI4.A(shape1, shape2, check, OccKind.Common);
+        return BI4.Boolean(shape1, shape2, check, OccKind.Common);
     }
 
     /// <summary>
@@ -18,7 +18,7 @@ public partial class BI4
     /// </summary>
     public static JALRONOR.DBOCC.TJ_TopoDS_Shape B(JALRONOR.DBOCC.TJ_TopoDS_Shape shape1, JALRONOR.DBOCC.TJ_TopoDS_Shape shape2, bool check)
     {
-        return BI4.A(shape1, shape2, check, OccKind.Fuse);
+        return BI4.Boolean(shape1, shape2, check, OccKind.Fuse);
     }
 
     /// <summary>
@@ -26,10 +26,10 @@ public partial class BI4
     /// </summary>
     public static JALRONOR.DBOCC.TJ_TopoDS_Shape C(JALRONOR.DBOCC.TJ_TopoDS_Shape shape1, JALRONOR.DBOCC.TJ_TopoDS_Shape shape2, bool check)
     {
-        return BI4.A(shape1, shape2, check, OccKind.Cut);
+        return BI4.Boolean(shape1, shape2, check, OccKind.Cut);
     }
 
-    private static unsafe JALRONOR.DBOCC.TJ_TopoDS_Shape A(JALRONOR.DBOCC.TJ_TopoDS_Shape shape1, JALRONOR.DBOCC.TJ_TopoDS_Shape shape2, bool check, OccKind kind)
+    private static unsafe JALRONOR.DBOCC.TJ_TopoDS_Shape Boolean(JALRONOR.DBOCC.TJ_TopoDS_Shape shape1, JALRONOR.DBOCC.TJ_TopoDS_Shape shape2, bool check, OccKind kind)
     {
         try
         {
@@ -39,7 +39,7 @@ public partial class BI4
             }
             EL* result = Module1.NewShape();
             Module1.MakeBoolean(result, (EL*)shape1.GetNativeShape(), (EL*)shape2.GetNativeShape(), kind);
-            return BI4.A(result, check);
+            return BI4.Wrap(result, check);
         }
         catch (Exception)
         {
@@ -70,7 +70,7 @@ public partial class BI4
             normal[2] = localVec.F();
             EL* result = Module1.NewShape();
             Module1.MakeHalfSpaceCut(result, (EL*)shape1.GetNativeShape(), (BBN*)point, (BBN*)normal);
-            return BI4.A(result, check);
+            return BI4.Wrap(result, check);
         }
         catch (Exception)
         {
@@ -96,7 +96,7 @@ public partial class BI4
             normal[axis] = ((int)normalFaceDir % 2 == 0) ? 1.0 : -1.0;
             EL* result = Module1.NewShape();
             Module1.MakeFillet(result, (EL*)shape1.GetNativeShape(), radius, (BBN*)normal);
-            return BI4.A(result, check);
+            return BI4.Wrap(result, check);
         }
         catch (Exception)
         {
@@ -107,7 +107,7 @@ public partial class BI4
     /// <summary>
     /// Wraps a result; with check set, one that encloses nothing is freed and an empty shape given.
     /// </summary>
-    private static unsafe JALRONOR.DBOCC.TJ_TopoDS_Shape A(EL* result, bool check)
+    private static unsafe JALRONOR.DBOCC.TJ_TopoDS_Shape Wrap(EL* result, bool check)
     {
         if (check && Module1.IsEmptyVolume(result))
         {

@@ -11,7 +11,7 @@ public partial class CH9
     /// </summary>
     public static TJ_TopoDS_Shape C(List<TJ_TopoDS_Shape> shapes)
     {
-        return A(shapes, OccKind.Sewing);
+        return Combine(shapes, OccKind.Sewing);
     }
 
     /// <summary>
@@ -19,10 +19,10 @@ public partial class CH9
     /// </summary>
     public static TJ_TopoDS_Shape A(List<TJ_TopoDS_Shape> shapes)
     {
-        return A(shapes, OccKind.Compound);
+        return Combine(shapes, OccKind.Compound);
     }
 
-    private unsafe static TJ_TopoDS_Shape A(List<TJ_TopoDS_Shape> shapes, OccKind kind)
+    private unsafe static TJ_TopoDS_Shape Combine(List<TJ_TopoDS_Shape> shapes, OccKind kind)
     {
         if (shapes == null)
         {
@@ -56,13 +56,13 @@ public partial class CH9
         {
             return new TJ_TopoDS_Shape();
         }
-        EL* first = A(polyline1);
-        EL* second = A(polyline2);
+        EL* first = MakeWire(polyline1);
+        EL* second = MakeWire(polyline2);
         EL* result = Module1.NewShape();
         Module1.MakeLoft(result, first, second, solid);
         Module1.A(first, 1u);
         Module1.A(second, 1u);
-        return A(result, solid);
+        return Wrap(result, solid);
     }
 
     /// <summary>
@@ -76,13 +76,13 @@ public partial class CH9
         {
             return new TJ_TopoDS_Shape();
         }
-        EL* profile = A(polyline, solid);
-        EL* wire = A(path);
+        EL* profile = MakeProfile(polyline, solid);
+        EL* wire = MakeWire(path);
         EL* result = Module1.NewShape();
         Module1.MakePipe(result, wire, profile);
         Module1.A(profile, 1u);
         Module1.A(wire, 1u);
-        return A(result, solid);
+        return Wrap(result, solid);
     }
 
     /// <summary>
@@ -108,17 +108,17 @@ public partial class CH9
         vector[0] = dx / length * distance;
         vector[1] = dy / length * distance;
         vector[2] = dz / length * distance;
-        EL* profile = A(polyline, solid);
+        EL* profile = MakeProfile(polyline, solid);
         EL* result = Module1.NewShape();
         Module1.MakePrism(result, profile, (BBN*)vector);
         Module1.A(profile, 1u);
-        return A(result, solid);
+        return Wrap(result, solid);
     }
 
     /// <summary>
     /// The shape written out as text (native, freed by CW9.A).
     /// </summary>
-    private unsafe static sbyte* A(TJ_TopoDS_Shape shape)
+    private unsafe static sbyte* WriteShape(TJ_TopoDS_Shape shape)
     {
         return Module1.WriteShape((shape == null) ? null : shape.GetShape());
     }
@@ -126,9 +126,9 @@ public partial class CH9
     /// <summary>
     /// A wire through the polyline's vertices, filled to a face when face is set.
     /// </summary>
-    private unsafe static EL* A(Polyline polyline, bool face)
+    private unsafe static EL* MakeProfile(Polyline polyline, bool face)
     {
-        EL* wire = A(polyline);
+        EL* wire = MakeWire(polyline);
         if (!face)
         {
             return wire;
@@ -139,13 +139,13 @@ public partial class CH9
         return result;
     }
 
-    private unsafe static EL* A(Polyline polyline)
+    private unsafe static EL* MakeWire(Polyline polyline)
     {
         List<Vertex> vertices = polyline.A();
         BBN* points = (BBN*)Module1.OperatorNew((uint)(24 * Math.Max(vertices.Count, 1)));
         for (int i = 0; i < vertices.Count; i++)
         {
-            A((BBN*)((byte*)points + 24 * i), vertices[i]);
+            SetPoint((BBN*)((byte*)points + 24 * i), vertices[i]);
         }
         EL* wire = Module1.NewShape();
         Module1.MakePolygon(wire, points, vertices.Count);
@@ -153,7 +153,7 @@ public partial class CH9
         return wire;
     }
 
-    private unsafe static TJ_TopoDS_Shape A(EL* result, bool solid)
+    private unsafe static TJ_TopoDS_Shape Wrap(EL* result, bool solid)
     {
         TJ_TopoDS_Shape shape = new TJ_TopoDS_Shape(result);
         shape.TJModelType = solid ? ModelType.SOLID : ModelType.FACE;

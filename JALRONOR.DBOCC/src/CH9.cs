@@ -143,14 +143,14 @@ public partial class CH9
 
     public unsafe static string ShapeToString(TJ_TopoDS_Shape shape)
     {
-        return CW9.A(A(shape));
+        return CW9.A(WriteShape(shape));
     }
 
     /// <summary>
     /// Writes x, y and z as doubles at byte offsets 0, 8 and 16, so target needs at least 24 bytes.
     /// Returns target so calls can chain.
     /// </summary>
-    private unsafe static BBN* A(BBN* target, POINT point)
+    private unsafe static BBN* SetPoint(BBN* target, POINT point)
     {
         double x = point.E();
         double y = point.D();
