@@ -116,7 +116,7 @@ public partial class CH9
     }
 
     /// <summary>
-    /// The shape written out as text (native, freed by CW9.A).
+    /// The shape written out as text (native, freed by NativeText.ToStringAndFree).
     /// </summary>
     private unsafe static sbyte* WriteShape(TJ_TopoDS_Shape shape)
     {

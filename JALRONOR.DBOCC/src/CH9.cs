@@ -143,7 +143,7 @@ public partial class CH9
 
     public unsafe static string ShapeToString(TJ_TopoDS_Shape shape)
     {
-        return CW9.A(WriteShape(shape));
+        return NativeText.ToStringAndFree(WriteShape(shape));
     }
 
     /// <summary>

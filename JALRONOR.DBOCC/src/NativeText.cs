@@ -3,12 +3,12 @@ using System;
 /// <summary>
 /// Turns native text into a managed string.
 /// </summary>
-internal class CW9
+internal class NativeText
 {
     /// <summary>
     /// Reads the zero-terminated text and frees it. Null gives an empty string.
     /// </summary>
-    internal unsafe static string A(sbyte* text)
+    internal unsafe static string ToStringAndFree(sbyte* text)
     {
         if (text == null)
         {
