@@ -257,7 +257,7 @@ internal partial class Module1
 	internal static unsafe bool A(EL* self)
 	{
 		// Any value other than the -16973824 sentinel counts as set, zero included.
-		int flag = ((*(int*)self != -16973824) ? 1 : 0);
+		int flag = ((*(int*)self != NullHandle) ? 1 : 0);
 		return (byte)flag != 0;
 	}
 
@@ -459,7 +459,7 @@ internal partial class Module1
 		{
 			// A null argument is stored as the sentinel -16973824, never as zero. A(EL*) and the
 			// initialisers further down use the same value for an empty handle.
-			pointer = (CH7*)(void*)(-16973824);
+			pointer = (CH7*)(void*)NullHandle;
 		}
 		*(int*)self = (int)(nint)pointer;
 		AddReference((AXC*)(void*)self);
@@ -475,7 +475,7 @@ internal partial class Module1
 		}
 		else
 		{
-			pointer = (CH7*)(void*)(-16973824);
+			pointer = (CH7*)(void*)NullHandle;
 		}
 		*(int*)self = (int)(nint)pointer;
 		AddReference((AXC*)(void*)self);
@@ -491,7 +491,7 @@ internal partial class Module1
 		}
 		else
 		{
-			pointer = (CH7*)(void*)(-16973824);
+			pointer = (CH7*)(void*)NullHandle;
 		}
 		*(int*)self = (int)(nint)pointer;
 		AddReference((AXC*)(void*)self);
@@ -507,7 +507,7 @@ internal partial class Module1
 		}
 		else
 		{
-			pointer = (CH7*)(void*)(-16973824);
+			pointer = (CH7*)(void*)NullHandle;
 		}
 		*(int*)self = (int)(nint)pointer;
 		AddReference(self);
@@ -595,7 +595,7 @@ internal partial class Module1
 		}
 		else
 		{
-			pointer = (CH7*)(void*)(-16973824);
+			pointer = (CH7*)(void*)NullHandle;
 		}
 		*(int*)self = (int)(nint)pointer;
 		AddReference((AXC*)(void*)self);
@@ -754,61 +754,61 @@ internal partial class Module1
 
 	internal static unsafe A2H* InitNull(A2H* self)
 	{
-		*(int*)self = -16973824;
+		*(int*)self = NullHandle;
 		return self;
 	}
 
 	internal static unsafe AR4* InitNull(AR4* self)
 	{
-		*(int*)self = -16973824;
+		*(int*)self = NullHandle;
 		return self;
 	}
 
 	internal static unsafe BY7* InitNull(BY7* self)
 	{
-		*(int*)self = -16973824;
+		*(int*)self = NullHandle;
 		return self;
 	}
 
 	internal static unsafe AC7* InitNull(AC7* self)
 	{
-		*(int*)self = -16973824;
+		*(int*)self = NullHandle;
 		return self;
 	}
 
 	internal static unsafe AXC* InitNull(AXC* self)
 	{
-		*(int*)self = -16973824;
+		*(int*)self = NullHandle;
 		return self;
 	}
 
 	internal static unsafe AVJ* InitNull(AVJ* self)
 	{
-		*(int*)self = -16973824;
+		*(int*)self = NullHandle;
 		return self;
 	}
 
 	internal static unsafe BS5* InitNull(BS5* self)
 	{
-		*(int*)self = -16973824;
+		*(int*)self = NullHandle;
 		return self;
 	}
 
 	internal static unsafe B5I* InitNull(B5I* self)
 	{
-		*(int*)self = -16973824;
+		*(int*)self = NullHandle;
 		return self;
 	}
 
 	internal static unsafe CVX* InitNull(CVX* self)
 	{
-		*(int*)self = -16973824;
+		*(int*)self = NullHandle;
 		return self;
 	}
 
 	internal static unsafe BAM* InitNull(BAM* self)
 	{
-		*(int*)self = -16973824;
+		*(int*)self = NullHandle;
 		return self;
 	}
 

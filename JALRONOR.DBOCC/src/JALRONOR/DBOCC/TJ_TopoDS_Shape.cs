@@ -76,7 +76,7 @@ namespace JALRONOR.DBOCC
             {
                 // False for a null pointer or when the first int of the native object equals
                 // -16973824.
-                return (this._shape == null) ? false : ((*(int*)this._shape == -16973824) ? false : true);
+                return (this._shape == null) ? false : ((*(int*)this._shape == Module1.NullHandle) ? false : true);
             }
         }
 
