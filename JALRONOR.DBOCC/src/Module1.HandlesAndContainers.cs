@@ -15,34 +15,34 @@ internal partial class Module1
 		*(int*)self = *(int*)other;
 		// AddReference runs after the copy so it acts on the newly shared pointer. Calling it first would
 		// act on whatever self held before.
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
 	internal static unsafe void Release(DDI* self)
 	{
 		// Releases the handle through RemoveReference; the copy overloads take it through AddReference.
-		RemoveReference((AXC*)(void*)self);
+		RemoveReference((AXC*)self);
 	}
 
 	[SpecialName]
 	internal static unsafe CHG* Assign(CHG* self, CHG* other)
 	{
 		*(int*)self = *(int*)other;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
 	internal static unsafe void Release(HB* self)
 	{
-		RemoveReference((AXC*)(void*)self);
+		RemoveReference((AXC*)self);
 	}
 
 	[SpecialName]
 	internal static unsafe J5* Assign(J5* self, J5* other)
 	{
 		*(int*)self = *(int*)other;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
@@ -50,7 +50,7 @@ internal partial class Module1
 	internal static unsafe S7* Assign(S7* self, S7* other)
 	{
 		*(int*)self = *(int*)other;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
@@ -58,7 +58,7 @@ internal partial class Module1
 	internal static unsafe B4H* Assign(B4H* self, B4H* other)
 	{
 		*(int*)self = *(int*)other;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
@@ -66,7 +66,7 @@ internal partial class Module1
 	internal static unsafe A1K* Assign(A1K* self, A1K* other)
 	{
 		*(int*)self = *(int*)other;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
@@ -124,20 +124,20 @@ internal partial class Module1
 	internal static unsafe DAW* Assign(DAW* self, DAW* other)
 	{
 		*(int*)self = *(int*)other;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
 	internal static unsafe void Release(CPI* self)
 	{
-		RemoveReference((AXC*)(void*)self);
+		RemoveReference((AXC*)self);
 	}
 
 	[SpecialName]
 	internal static unsafe CHI* Assign(CHI* self, CHI* other)
 	{
 		*(int*)self = *(int*)other;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
@@ -145,7 +145,7 @@ internal partial class Module1
 	internal static unsafe AIH* Assign(AIH* self, AIH* other)
 	{
 		*(int*)self = *(int*)other;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
@@ -153,7 +153,7 @@ internal partial class Module1
 	internal static unsafe B6C* Assign(B6C* self, B6C* other)
 	{
 		*(int*)self = *(int*)other;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
@@ -161,20 +161,20 @@ internal partial class Module1
 	internal static unsafe AV8* Assign(AV8* self, AV8* other)
 	{
 		*(int*)self = *(int*)other;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
 	internal static unsafe void Release(B6C* self)
 	{
-		RemoveReference((AXC*)(void*)self);
+		RemoveReference((AXC*)self);
 	}
 
 	[SpecialName]
 	internal static unsafe DSL* Assign(DSL* self, DSL* other)
 	{
 		*(int*)self = *(int*)other;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
@@ -182,7 +182,7 @@ internal partial class Module1
 	internal static unsafe C4W* Assign(C4W* self, C4W* other)
 	{
 		*(int*)self = *(int*)other;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
@@ -190,7 +190,7 @@ internal partial class Module1
 	internal static unsafe I2* Assign(I2* self, I2* other)
 	{
 		*(int*)self = *(int*)other;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
@@ -198,7 +198,7 @@ internal partial class Module1
 	internal static unsafe CUH* Assign(CUH* self, CUH* other)
 	{
 		*(int*)self = *(int*)other;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
@@ -206,7 +206,7 @@ internal partial class Module1
 	internal static unsafe BLW* Assign(BLW* self, BLW* other)
 	{
 		*(int*)self = *(int*)other;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
@@ -214,7 +214,7 @@ internal partial class Module1
 	internal static unsafe CA9* Assign(CA9* self, CA9* other)
 	{
 		*(int*)self = *(int*)other;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
@@ -222,7 +222,7 @@ internal partial class Module1
 	internal static unsafe AOJ* Assign(AOJ* self, AOJ* other)
 	{
 		*(int*)self = *(int*)other;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
@@ -230,7 +230,7 @@ internal partial class Module1
 	internal static unsafe BIP* Assign(BIP* self, BIP* other)
 	{
 		*(int*)self = *(int*)other;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
@@ -238,7 +238,7 @@ internal partial class Module1
 	internal static unsafe CTF* Assign(CTF* self, CTF* other)
 	{
 		*(int*)self = *(int*)other;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
@@ -246,7 +246,7 @@ internal partial class Module1
 	internal static unsafe COL* Assign(COL* self, COL* other)
 	{
 		*(int*)self = *(int*)other;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
@@ -265,7 +265,7 @@ internal partial class Module1
 	internal static unsafe CPX* Assign(CPX* self, CPX* other)
 	{
 		*(int*)self = *(int*)other;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
@@ -279,7 +279,7 @@ internal partial class Module1
 	internal static unsafe QJ* Assign(QJ* self, QJ* other)
 	{
 		*(int*)self = *(int*)other;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
@@ -287,7 +287,7 @@ internal partial class Module1
 	internal static unsafe BGU* Assign(BGU* self, BGU* other)
 	{
 		*(int*)self = *(int*)other;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
@@ -295,7 +295,7 @@ internal partial class Module1
 	internal static unsafe CTZ* Assign(CTZ* self, CTZ* other)
 	{
 		*(int*)self = *(int*)other;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
@@ -323,20 +323,20 @@ internal partial class Module1
 	internal static unsafe DNY* Assign(DNY* self, DNY* other)
 	{
 		*(int*)self = *(int*)other;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
 	internal static unsafe void A(C2Q* self)
 	{
-		A((DTH*)(void*)self);
+		A((DTH*)self);
 	}
 
 	[SpecialName]
 	internal static unsafe BNI* Assign(BNI* self, BNI* other)
 	{
 		*(int*)self = *(int*)other;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
@@ -344,14 +344,14 @@ internal partial class Module1
 	internal static unsafe DBH* Assign(DBH* self, DBH* other)
 	{
 		*(int*)self = *(int*)other;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
 	[SpecialName]
 	internal static unsafe BIR* Assign(BIR* self, BIR* other)
 	{
-		A((CB3*)(void*)self, (CB3*)(void*)other);
+		A((CB3*)self, (CB3*)other);
 		return self;
 	}
 
@@ -359,55 +359,55 @@ internal partial class Module1
 	{
 		// Here the handle sits at offset 4 of the record, not at its start.
 		DBH* handle = (DBH*)(void*)((nint)self + 4);
-		RemoveReference((AXC*)(void*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	internal static unsafe void Release(DBH* self)
 	{
-		RemoveReference((AXC*)(void*)self);
+		RemoveReference((AXC*)self);
 	}
 
 	[SpecialName]
 	internal static unsafe CPD* Assign(CPD* self, CPD* other)
 	{
-		A((CB3*)(void*)self, (CB3*)(void*)other);
+		A((CB3*)self, (CB3*)other);
 		return self;
 	}
 
 	internal static unsafe void A(BH2* self)
 	{
 		DBH* handle = (DBH*)(void*)((nint)self + 4);
-		RemoveReference((AXC*)(void*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	internal static unsafe void A(CGE* self)
 	{
-		A((DPK*)(void*)self);
+		A((DPK*)self);
 	}
 
 	internal static unsafe void A(DHC* self)
 	{
-		C((JT*)(void*)self);
+		C((JT*)self);
 	}
 
 	internal static unsafe void A(KF* self)
 	{
-		C((JT*)(void*)self);
+		C((JT*)self);
 	}
 
 	internal static unsafe void A(AM4* self)
 	{
-		C((JT*)(void*)self);
+		C((JT*)self);
 	}
 
 	internal static unsafe void Release(CIV* self)
 	{
-		RemoveReference((AXC*)(void*)self);
+		RemoveReference((AXC*)self);
 	}
 
 	internal static unsafe void A(AAJ* self)
 	{
-		DestroyShape((CB3*)(void*)self);
+		DestroyShape((CB3*)self);
 	}
 
 	internal static unsafe BBN* act(BBN* self)
@@ -453,7 +453,7 @@ internal partial class Module1
 		CH7* pointer;
 		if (value != null)
 		{
-			pointer = (CH7*)(void*)value;
+			pointer = (CH7*)value;
 		}
 		else
 		{
@@ -462,7 +462,7 @@ internal partial class Module1
 			pointer = (CH7*)(void*)NullHandle;
 		}
 		*(int*)self = (int)(nint)pointer;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
@@ -471,14 +471,14 @@ internal partial class Module1
 		CH7* pointer;
 		if (value != null)
 		{
-			pointer = (CH7*)(void*)value;
+			pointer = (CH7*)value;
 		}
 		else
 		{
 			pointer = (CH7*)(void*)NullHandle;
 		}
 		*(int*)self = (int)(nint)pointer;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
@@ -487,14 +487,14 @@ internal partial class Module1
 		CH7* pointer;
 		if (value != null)
 		{
-			pointer = (CH7*)(void*)value;
+			pointer = (CH7*)value;
 		}
 		else
 		{
 			pointer = (CH7*)(void*)NullHandle;
 		}
 		*(int*)self = (int)(nint)pointer;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
@@ -520,7 +520,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe CB3* AssignShape(CB3* self, CB3* other)
 	{
-		AssignHandle((AXC*)(void*)self, *(int*)other);
+		AssignHandle((AXC*)self, *(int*)other);
 		AssignLocation((CIH*)((nint)self + 4), (CIH*)((nint)other + 4));
 		*(int*)((nint)self + 8) = *(int*)((nint)other + 8);
 		return self;
@@ -528,7 +528,7 @@ internal partial class Module1
 
 	internal static unsafe NW* AssignHandle(NW* self, NW* other)
 	{
-		AssignHandle((AXC*)(void*)self, *(int*)other);
+		AssignHandle((AXC*)self, *(int*)other);
 		return self;
 	}
 
@@ -539,7 +539,7 @@ internal partial class Module1
 
 	internal static unsafe HO* AssignLocation(HO* self, HO* other)
 	{
-		AssignLocation((CIH*)(void*)self, (CIH*)(void*)other);
+		AssignLocation((CIH*)self, (CIH*)other);
 		return self;
 	}
 
@@ -555,7 +555,7 @@ internal partial class Module1
 
 	internal static unsafe void* A(EL* self, uint flags)
 	{
-		DestroyShape((CB3*)(void*)self);
+		DestroyShape((CB3*)self);
 		// Bit 0 of flags asks for the storage itself to be freed through OperatorDelete after cleanup; other
 		// bits are ignored. self is returned in both cases, so after a freeing call it must not be
 		// dereferenced.
@@ -568,22 +568,22 @@ internal partial class Module1
 
 	internal static unsafe void aer(EL* self)
 	{
-		DestroyShape((CB3*)(void*)self);
+		DestroyShape((CB3*)self);
 	}
 
 	internal static unsafe void A(BQY* self)
 	{
-		A((WW*)(void*)self);
+		A((WW*)self);
 	}
 
 	internal static unsafe void Release(BNI* self)
 	{
-		RemoveReference((AXC*)(void*)self);
+		RemoveReference((AXC*)self);
 	}
 
 	internal static unsafe void Release(CBD* self)
 	{
-		RemoveReference((AXC*)(void*)self);
+		RemoveReference((AXC*)self);
 	}
 
 	internal static unsafe CBD* A(CBD* self, BTJ* value)
@@ -591,14 +591,14 @@ internal partial class Module1
 		CH7* pointer;
 		if (value != null)
 		{
-			pointer = (CH7*)(void*)value;
+			pointer = (CH7*)value;
 		}
 		else
 		{
 			pointer = (CH7*)(void*)NullHandle;
 		}
 		*(int*)self = (int)(nint)pointer;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
@@ -632,65 +632,65 @@ internal partial class Module1
 
 	internal static unsafe void A(AGK* self)
 	{
-		DestroyShape((CB3*)(void*)self);
+		DestroyShape((CB3*)self);
 	}
 
 	internal static unsafe void Release(QJ* self)
 	{
-		RemoveReference((AXC*)(void*)self);
+		RemoveReference((AXC*)self);
 	}
 
 	internal static unsafe void Release(BGU* self)
 	{
-		RemoveReference((AXC*)(void*)self);
+		RemoveReference((AXC*)self);
 	}
 
 	internal static unsafe void A(AVW* self)
 	{
-		A((X3*)(void*)self);
+		A((X3*)self);
 	}
 
 	internal static unsafe void Release(AQS* self)
 	{
-		RemoveReference((AXC*)(void*)self);
+		RemoveReference((AXC*)self);
 	}
 
 	internal static unsafe void A(AFF* self)
 	{
-		A((X3*)(void*)self);
+		A((X3*)self);
 	}
 
 	internal static unsafe void A(RH* self)
 	{
 		C0M* handle = (C0M*)(void*)((nint)self + 4);
-		RemoveReference((AXC*)(void*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	internal static unsafe void Release(C0M* self)
 	{
-		RemoveReference((AXC*)(void*)self);
+		RemoveReference((AXC*)self);
 	}
 
 	internal static unsafe void A(A21* self)
 	{
-		B((DS3*)(void*)self);
+		B((DS3*)self);
 	}
 
 	internal static unsafe void A(CRZ* self)
 	{
-		B((DS3*)(void*)self);
+		B((DS3*)self);
 	}
 
 	[SpecialName]
 	internal static unsafe EH* Assign(EH* self, EH* other)
 	{
-		A((CB3*)(void*)self, (CB3*)(void*)other);
+		A((CB3*)self, (CB3*)other);
 		return self;
 	}
 
 	internal static unsafe void Release(AI7* self)
 	{
-		RemoveReference((AXC*)(void*)self);
+		RemoveReference((AXC*)self);
 	}
 
 	internal static unsafe string A(JALRONOR.Common.Geometry.Polyline polyline, JALRONOR.DBClass.IFCs.IfcSharedBldgElementsExtension.Sections.GeneralSectionEnum* sectionType)
@@ -729,17 +729,17 @@ internal partial class Module1
 
 	internal static unsafe void Release(B5I* self)
 	{
-		RemoveReference((AXC*)(void*)self);
+		RemoveReference((AXC*)self);
 	}
 
 	internal static unsafe void Release(AVJ* self)
 	{
-		RemoveReference((AXC*)(void*)self);
+		RemoveReference((AXC*)self);
 	}
 
 	internal static unsafe void Release(A2H* self)
 	{
-		RemoveReference((AXC*)(void*)self);
+		RemoveReference((AXC*)self);
 	}
 
 	internal static unsafe void* A(ABJ* self, uint flags)
@@ -816,32 +816,32 @@ internal partial class Module1
 	internal static unsafe DA1* Assign(DA1* self, DA1* other)
 	{
 		*(int*)self = *(int*)other;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
 	internal static unsafe DA1* A(DA1* self, CE7* value)
 	{
-		A((DMU*)(void*)self, (CRV*)(void*)value);
+		A((DMU*)self, (CRV*)value);
 		return self;
 	}
 
 	internal static unsafe void Release(DMU* self)
 	{
-		RemoveReference((AXC*)(void*)self);
+		RemoveReference((AXC*)self);
 	}
 
 	[SpecialName]
 	internal static unsafe COX* Assign(COX* self, COX* other)
 	{
 		*(int*)self = *(int*)other;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
 	internal static unsafe COX* A(COX* self, VW* value)
 	{
-		A((DMU*)(void*)self, (CRV*)(void*)value);
+		A((DMU*)self, (CRV*)value);
 		return self;
 	}
 
@@ -854,7 +854,7 @@ internal partial class Module1
 	internal static unsafe AAZ* Assign(AAZ* self, AAZ* other)
 	{
 		*(int*)self = *(int*)other;
-		AddReference((AXC*)(void*)self);
+		AddReference((AXC*)self);
 		return self;
 	}
 
@@ -917,18 +917,18 @@ internal partial class Module1
 
 	internal static unsafe void Release(DA1* self)
 	{
-		RemoveReference((AXC*)(void*)self);
+		RemoveReference((AXC*)self);
 	}
 
 	internal static unsafe void A(I6* self)
 	{
 		BQ2* handle = (BQ2*)((nint)self + 4);
-		RemoveReference((AXC*)(void*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	internal static unsafe void Release(COX* self)
 	{
-		RemoveReference((AXC*)(void*)self);
+		RemoveReference((AXC*)self);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -1049,7 +1049,7 @@ internal partial class Module1
 		*(int*)self = *key;
 		BQ2* handle = (BQ2*)((nint)self + 4);
 		*(int*)handle = *(int*)value;
-		AddReference((AXC*)(void*)handle);
+		AddReference((AXC*)handle);
 		return self;
 	}
 
@@ -1252,7 +1252,7 @@ internal partial class Module1
 				BQ2* handle = (BQ2*)((nint)entry + 4);
 				// Each node's payload starts at offset 12: the int key, then the handle at offset
 				// 16. The handle is released before the node is freed.
-				RemoveReference((AXC*)(void*)handle);
+				RemoveReference((AXC*)handle);
 				OperatorDelete((void*)node);
 				node = next;
 			}
@@ -1335,7 +1335,7 @@ internal partial class Module1
 	internal static unsafe void A(CTG* self, C49.A* node)
 	{
 		BQ2* handle = (BQ2*)((nint)node + 8);
-		RemoveReference((AXC*)(void*)handle);
+		RemoveReference((AXC*)handle);
 	}
 
 	internal static unsafe sbyte* B(BVE.A* self)
