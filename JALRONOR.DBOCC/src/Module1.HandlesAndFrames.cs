@@ -80,7 +80,7 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// Clear and Destroy both reach an A overload for AYP. In the shown code the only difference is
+	/// Clear and Destroy both reach an A overload for AYP. The only difference is
 	/// that Destroy also passes 1.
 	/// </summary>
 	internal static unsafe void Clear(AYP* handle)

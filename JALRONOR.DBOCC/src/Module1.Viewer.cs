@@ -217,7 +217,7 @@ internal partial class Module1
         {
             return false;
         }
-        // This call comes before the count is read, and the order is kept as written.
+        // This call comes before the count is read.
         alk(context);
         // The result is true for any non-zero result, not only for one selected shape.
         return SelectedCount(context) != 0u;

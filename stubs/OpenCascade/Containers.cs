@@ -1,6 +1,6 @@
 // Stand-in for the C++ standard library and OpenCascade collection members that JALRONOR.DBOCC's
 // Module1 calls (std::vector<int>, std::list and std::map node handling, TColgp arrays, object
-// destructors). Layouts are the ones the decompiled code reads: a vector keeps first, last and end
+// destructors). Layouts are the ones Module1 reads: a vector keeps first, last and end
 // at offsets 4, 8 and 12; a list keeps its head node at 4 and its size at 8, a node links next at 0
 // and previous at 4; a tree node links left, parent and right at 0, 4 and 8, keeps its key at 12
 // and its head marker at byte 21; a TColgp array keeps lower and upper bounds at 0 and 4 and its
