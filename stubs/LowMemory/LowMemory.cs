@@ -1,5 +1,5 @@
 // Stand-in for the C++ runtime heap (operator new/delete) that the native code of JALRONOR.DBOCC and
-// PelsaLin.ESMT.Addins.V3D.Ctrl used; compiled into both. The decompiled code keeps pointers in
+// PelsaLin.ESMT.Addins.V3D.Ctrl used; compiled into both. Their code keeps pointers in
 // 32-bit ints, so every block comes from the low 4 GiB: the arena is mapped with MAP_32BIT on
 // x86_64 and at a low hint address elsewhere.
 using System;
