@@ -5,6 +5,11 @@ using System.Runtime.InteropServices;
 internal partial class Module1
 {
 	/// <summary>
+	/// What an empty handle slot holds: no object stands behind it.
+	/// </summary>
+	internal const int NullHandle = -16973824;
+
+	/// <summary>
 	/// Assignment: copies the handle pointer from other, then calls AddReference on self. The old pointer in
 	/// self is overwritten without being passed to RemoveReference. Every [SpecialName] overload below that
 	/// copies one int follows this pattern.

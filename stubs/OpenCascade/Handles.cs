@@ -6,8 +6,6 @@
 
 internal partial class Module1
 {
-    internal const int NullHandle = -16973824;
-
     /// <summary>Handle copy: one more reference to the object in the slot.</summary>
     internal static unsafe void AddReference(AXC* handle)
     {
